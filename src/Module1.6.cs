@@ -1,0 +1,1096 @@
+internal partial class Module1
+{
+    internal static unsafe void jwk(std.vj* a, std.adl* _First, std.adl* _Last, std.adl* _Dest, std.bu __unnamed003) {
+        kub(_First, _Last, _Dest, (std.adj*)a);
+    }
+
+    internal static unsafe void jwl(std.atm* a, std.atm* A_0) {
+    }
+
+    internal static unsafe std.atm* jwm(std.atm* a, std.akf* _Parg, std._Container_base0* _Pvector) {
+        *(int*)a = (int)_Parg;
+        return a;
+    }
+
+    internal static unsafe uint jwn(std.akg* A_0) {
+        // Largest element count whose 8-byte size still fits in 32 bits: 536870911 times 8 equals
+        // 2^32 minus 8.
+        return 536870911u;
+    }
+
+    internal static unsafe std.akg* pbz(std.ake* a) {
+        return (std.akg*)a;
+    }
+
+    internal static unsafe void jwo(std.vx* a, std.akf* _First, std.akf* _Last, std.akf* _Dest, std.bu __unnamed003) {
+        kuc(_First, _Last, _Dest, (std.akg*)a);
+    }
+
+    internal static unsafe std.aut* jwp(std.anu* a) {
+        return (std.aut*)a;
+    }
+
+    internal static unsafe std.aut* pgp(std.anu* a) {
+        return (std.aut*)a;
+    }
+
+    internal static unsafe std.kj* jwq(std.kj* a, int _Off) {
+        *(int*)a = *(int*)a + (_Off << 3);
+        return a;
+    }
+
+    internal static unsafe std.kj* jwr(std.kj* a, boost.pu* _Parg, std._Container_base0* _Pvector) {
+        *(int*)a = (int)_Parg;
+        return a;
+    }
+
+    internal static unsafe uint jws(std.aut* A_0) {
+        return 536870911u;
+    }
+
+    internal static unsafe boost.pu** jwt(std.aeu* a) {
+        return (boost.pu**)((int)a + 8);
+    }
+
+    internal static unsafe boost.pu** pgq(std.aeu* a) {
+        return (boost.pu**)((int)a + 8);
+    }
+
+    internal static unsafe void jwu(std.aeu* a) {
+    }
+
+    internal static unsafe std.auv* jwv(std.anv* a) {
+        return (std.auv*)a;
+    }
+
+    internal static unsafe std.auv* pgr(std.anv* a) {
+        return (std.auv*)a;
+    }
+
+    internal static unsafe std.ki* jww(std.ki* a, int _Off) {
+        *(int*)a = *(int*)a + _Off * 24;
+        return a;
+    }
+
+    internal static unsafe std.ki* jwx(std.ki* a, std.wu* _Parg, std._Container_base0* _Pvector) {
+        *(int*)a = (int)_Parg;
+        return a;
+    }
+
+    internal static unsafe uint jwy(std.auv* A_0) {
+        // Largest count of 24-byte elements addressable in 32 bits: 178956970 times 24 is just
+        // under 2^32.
+        return 178956970u;
+    }
+
+    internal static unsafe std.wu** jwz(std.aev* a) {
+        return (std.wu**)((int)a + 8);
+    }
+
+    internal static unsafe std.wu** pgs(std.aev* a) {
+        return (std.wu**)((int)a + 8);
+    }
+
+    internal static unsafe void jxa(std.aev* a, std.aev* _Right) {
+    }
+
+    internal static unsafe void jxb(std.aev* a) {
+    }
+
+    internal static unsafe void jxc(std.wt* a, std.wu* _First, std.wu* _Last) {
+    }
+
+    internal static unsafe void jxd(std.wt* a, std.wu* _First, std.wu* _Last, std.wu* _Dest, std.bu __unnamed003) {
+        kue(_First, _Last, _Dest, (std.auv*)a);
+    }
+
+    internal static unsafe uint jxe(std.wt* a) {
+        // Element count of a buffer of 24-byte elements, taken as end minus begin. For example, a
+        // 96-byte span gives 4.
+        return (uint)((*(int*)((int)a + 8) - *(int*)a) / 24);
+    }
+
+    internal static unsafe boost.avb* jxf(boost.avb* a) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        return a;
+    }
+
+    internal static unsafe std.aux* jxg(std.anw* a) {
+        return (std.aux*)a;
+    }
+
+    internal static unsafe std.aux* pgt(std.anw* a) {
+        return (std.aux*)a;
+    }
+
+    internal static unsafe std.kh* jxh(std.kh* a, int _Off) {
+        *(int*)a = *(int*)a + (_Off << 3);
+        return a;
+    }
+
+    internal static unsafe std.kh* jxi(std.kh* a, boost.ps* _Parg, std._Container_base0* _Pvector) {
+        *(int*)a = (int)_Parg;
+        return a;
+    }
+
+    internal static unsafe uint jxj(std.aux* A_0) {
+        return 536870911u;
+    }
+
+    internal static unsafe boost.ps** jxk(std.aew* a) {
+        return (boost.ps**)((int)a + 8);
+    }
+
+    internal static unsafe boost.ps** pgu(std.aew* a) {
+        return (boost.ps**)((int)a + 8);
+    }
+
+    internal static unsafe void jxl(std.aew* a) {
+    }
+
+    internal static unsafe std.auz* jxm(std.anx* a) {
+        return (std.auz*)a;
+    }
+
+    internal static unsafe std.auz* pgv(std.anx* a) {
+        return (std.auz*)a;
+    }
+
+    internal static unsafe std.kg* jxn(std.kg* a, int _Off) {
+        *(int*)a = *(int*)a + _Off * 24;
+        return a;
+    }
+
+    internal static unsafe std.kg* jxo(std.kg* a, std.wz* _Parg, std._Container_base0* _Pvector) {
+        *(int*)a = (int)_Parg;
+        return a;
+    }
+
+    internal static unsafe uint jxp(std.auz* A_0) {
+        return 178956970u;
+    }
+
+    internal static unsafe std.wz** jxq(std.aex* a) {
+        return (std.wz**)((int)a + 8);
+    }
+
+    internal static unsafe std.wz** pgw(std.aex* a) {
+        return (std.wz**)((int)a + 8);
+    }
+
+    internal static unsafe void jxr(std.aex* a, std.aex* _Right) {
+    }
+
+    internal static unsafe void jxs(std.aex* a) {
+    }
+
+    internal static unsafe void jxt(std.wy* a, std.wz* _First, std.wz* _Last) {
+    }
+
+    internal static unsafe void jxu(std.wy* a, std.wz* _First, std.wz* _Last, std.wz* _Dest, std.bu __unnamed003) {
+        kug(_First, _Last, _Dest, (std.auz*)a);
+    }
+
+    internal static unsafe uint jxv(std.wy* a) {
+        return (uint)((*(int*)((int)a + 8) - *(int*)a) / 24);
+    }
+
+    internal static unsafe boost.avc* jxw(boost.avc* a) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        return a;
+    }
+
+    /// <summary>
+    /// Releases the handle held in the second word of each 8-byte element, skipping zero handles.
+    /// The elements themselves are not freed.
+    /// </summary>
+    internal static unsafe void jxx(std.xk* a, boost.pu* _First, boost.pu* _Last) {
+        boost.pu* _I = _First;
+        if (_First != _Last)
+        {
+            do
+            {
+                // A zero in the second word means the element holds nothing to release.
+                uint num = (uint)(*(int*)((int)_I + 4));
+                if (num != 0U)
+                {
+                    fru(num);
+                }
+                _I = (boost.pu*)((int)_I + 8);
+            }
+            while (_I != _Last);
+        }
+    }
+
+    internal static unsafe void jxy(std.xk* a, boost.pu* _First, boost.pu* _Last, boost.pu* _Dest, std.bu __unnamed003) {
+        kui(_First, _Last, _Dest, (std.aut*)a);
+    }
+
+    internal static unsafe uint jxz(std.xk* a) {
+        // Count of 8-byte elements; the shift by 3 divides the byte span by 8.
+        return (uint)(*(int*)((int)a + 8) - *(int*)a >> 3);
+    }
+
+    internal static unsafe void jya(std.xl* a, boost.ps* _First, boost.ps* _Last) {
+        boost.ps* _I = _First;
+        if (_First != _Last)
+        {
+            do
+            {
+                uint num = (uint)(*(int*)((int)_I + 4));
+                if (num != 0U)
+                {
+                    fru(num);
+                }
+                _I = (boost.ps*)((int)_I + 8);
+            }
+            while (_I != _Last);
+        }
+    }
+
+    internal static unsafe void jyb(std.xl* a, boost.ps* _First, boost.ps* _Last, boost.ps* _Dest, std.bu __unnamed003) {
+        kuk(_First, _Last, _Dest, (std.aux*)a);
+    }
+
+    internal static unsafe uint jyc(std.xl* a) {
+        return (uint)(*(int*)((int)a + 8) - *(int*)a >> 3);
+    }
+
+    internal static unsafe std.avr* jyd(std.avd* a) {
+        return (std.avr*)a;
+    }
+
+    internal static unsafe std.avg* jye(std.ave* a) {
+        return (std.avg*)a;
+    }
+
+    internal static unsafe std.avg* pgy(std.ave* a) {
+        return (std.avg*)a;
+    }
+
+    internal static unsafe std.aud* pge(std.ave* a) {
+        return (std.aud*)a;
+    }
+
+    internal static unsafe std.auf* pgh(std.avh* a) {
+        return (std.auf*)a;
+    }
+
+    internal static unsafe std.aug* pgi(std.avh* a) {
+        return (std.aug*)a;
+    }
+
+    internal static unsafe void jyf(std.avs* a, std.auj* _Ptr, uint _Count) {
+        fra(_Ptr, _Count, 28U);
+    }
+
+    internal static unsafe std.avs* jyg(std.aul* a) {
+        return (std.avs*)a;
+    }
+
+    internal static unsafe void jyh(std.aul* a) {
+        *(int*)a = jyx(a);
+    }
+
+    internal static unsafe boost.ru** jyj(std.aiw* a) {
+        return (boost.ru**)((int)a + 8);
+    }
+
+    internal static unsafe std.aun* jyk(std.aiw* a) {
+        return (std.aun*)a;
+    }
+
+    internal static unsafe void jyl(std.aiw* a) {
+    }
+
+    internal static unsafe void jyn(std.acg* a, boost.ru* _First, boost.ru* _Last) {
+        boost.ru* _I = _First;
+        if (_First != _Last)
+        {
+            do
+            {
+                uint num = (uint)(*(int*)((int)_I + 4));
+                if (num != 0U)
+                {
+                    fru(num);
+                }
+                _I = (boost.ru*)((int)_I + 8);
+            }
+            while (_I != _Last);
+        }
+    }
+
+    internal static unsafe uint jyo(std.acg* a) {
+        return (uint)(*(int*)((int)a + 8) - *(int*)a >> 3);
+    }
+
+    internal static unsafe uint jyp(std.acg* a) {
+        return 536870911u;
+    }
+
+    internal static unsafe boost.ru* jyq(std.aun* a, uint _Count) {
+        // Allocates _Count elements of 8 bytes each. Its counterpart is jyr, which must be given
+        // the same count.
+        return (boost.ru*)fqr(_Count, 8U, true);
+    }
+
+    internal static unsafe void jyr(std.aun* a, boost.ru* _Ptr, uint _Count) {
+        fra(_Ptr, _Count, 8U);
+    }
+
+    internal static unsafe void jys(std.aix* a, std.aix* _Right) {
+    }
+
+    internal static unsafe uint jyt(std.anm* A_0) {
+        return 536870911u;
+    }
+
+    internal static unsafe void jyu(std.aiy* a, std.aiy* _Right) {
+    }
+
+    internal static unsafe std.akg* pdx(std.anr* a) {
+        return (std.akg*)a;
+    }
+
+    internal static unsafe std.avr* jyv(std.avt* a) {
+        return (std.avr*)a;
+    }
+
+    internal static unsafe std.avs* jyw(std.avm* a) {
+        return (std.avs*)a;
+    }
+
+    internal static unsafe uint* pfp(std.aul* a) {
+        return (uint*)((int)a + 4);
+    }
+
+    internal static unsafe std.auj** jzb(std.atd* a) {
+        return (std.auj**)(*(int*)a + 4);
+    }
+
+    internal static unsafe std.auj** jzc(std.atd* a) {
+        return (std.auj**)(*(int*)a + 8);
+    }
+
+    /// <summary>
+    /// Frees a subtree of 28-byte nodes. A nonzero byte at offset 13 marks a sentinel node, and
+    /// recursion and the loop both stop there, so a sentinel root frees nothing.
+    /// </summary>
+    internal static unsafe void jze(std.atd* a, std.auj* _Rootnode) {
+        std.auj* _P;
+        std.auj* _Ptr = _Rootnode;
+        if (*(sbyte*)((int)_Rootnode + 13) == 0)
+        {
+            do
+            {
+                // Recurses into the link at offset 8 and then follows the link at offset 0
+                // iteratively. Recursion depth therefore grows only along the offset-8 side.
+                jze(a, *(std.auj**)((int)_Ptr + 8));
+                // The next link is read before the node is released, because the node's memory
+                // can't be read after fra.
+                _P = *(std.auj**)_Ptr;
+                fra(_Ptr, 1U, 28U);
+                _Ptr = _P;
+            }
+            while (*(sbyte*)((int)_P + 13) == 0);
+        }
+    }
+
+    internal static unsafe std.aun* jzf(std.aoh* a) {
+        return (std.aun*)a;
+    }
+
+    internal static unsafe uint jzg(std.aun* A_0) {
+        return 536870911u;
+    }
+
+    internal static unsafe boost.ru** pha(std.aiw* a) {
+        return (boost.ru**)((int)a + 8);
+    }
+
+    internal static unsafe std.aun* phb(std.aiw* a) {
+        return (std.aun*)a;
+    }
+
+    internal static unsafe std.auj* jzi(std.avs* a, uint _Count) {
+        // Allocates _Count tree nodes of 28 bytes; these are released by fra with the same size,
+        // as in jze.
+        return (std.auj*)fqr(_Count, 28U, true);
+    }
+
+    internal static unsafe std.aun* phe(std.aoh* a) {
+        return (std.aun*)a;
+    }
+
+    internal static void kbe() {
+    }
+
+    internal static unsafe std.awj* kbf(std.awj* a, pstsdk.xa** _Val1, int* _Val2) {
+        *(int*)a = *(int*)_Val1;
+        *(int*)((int)a + 4) = *_Val2;
+        return a;
+    }
+
+    internal static unsafe std.ash* kbg(std.ash* a, std.awj* _Right) {
+        *(int*)a = *(int*)_Right;
+        *(int*)((int)a + 4) = *(int*)((int)_Right + 4);
+        return a;
+    }
+
+    internal static unsafe std.ash* kbh(std.ash* a, pstsdk.xa** _Val1, uint* _Val2) {
+        *(int*)a = *(int*)_Val1;
+        *(int*)((int)a + 4) = *(int*)_Val2;
+        return a;
+    }
+
+    internal static unsafe std.awk* kbi(std.awk* a, pstsdk.ww** _Val1, int* _Val2) {
+        *(int*)a = *(int*)_Val1;
+        *(int*)((int)a + 4) = *_Val2;
+        return a;
+    }
+
+    internal static unsafe std.akf* kbj(std.akf* a, std.awk* _Right) {
+        *(int*)a = *(int*)_Right;
+        *(int*)((int)a + 4) = *(int*)((int)_Right + 4);
+        return a;
+    }
+
+    internal static unsafe std.akf* kbk(std.akf* a, pstsdk.ww** _Val1, uint* _Val2) {
+        *(int*)a = *(int*)_Val1;
+        *(int*)((int)a + 4) = *(int*)_Val2;
+        return a;
+    }
+
+    internal static unsafe uint* kbl(uint* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.api* kbm(std.api* _Arg) {
+        return _Arg;
+    }
+
+    internal static void kbn() {
+    }
+
+    internal static unsafe boost.ql* kbo(boost.ql* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.awl* kbs(std.awl* a, pstsdk.qq** _Val1, int* _Val2) {
+        *(int*)a = *(int*)_Val1;
+        *(int*)((int)a + 4) = *_Val2;
+        return a;
+    }
+
+    internal static unsafe std.adl* kbt(std.adl* a, std.awl* _Right) {
+        *(int*)a = *(int*)_Right;
+        *(int*)((int)a + 4) = *(int*)((int)_Right + 4);
+        return a;
+    }
+
+    internal static unsafe std.adl* kbu(std.adl* a, pstsdk.qq** _Val1, uint* _Val2) {
+        *(int*)a = *(int*)_Val1;
+        *(int*)((int)a + 4) = *(int*)_Val2;
+        return a;
+    }
+
+    internal static unsafe pstsdk.subnode_nonleaf_block* kbx(pstsdk.subnode_nonleaf_block* t) {
+        return t;
+    }
+
+    internal static unsafe void kby(boost.pl* ppx, pstsdk.subnode_nonleaf_block* py, boost.vr* pe) {
+        // Runs the deleter only when one is supplied; a null deleter does nothing.
+        if (pe != null)
+        {
+            lik(pe, ppx, py);
+        }
+    }
+
+    internal static void kbz() {
+    }
+
+    internal static unsafe ulong* kca(ulong* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.qo* kcb(std.qo* a, uint* _Val1, ulong* _Val2) {
+        *(int*)a = *(int*)_Val1;
+        *(long*)((int)a + 8) = *(long*)_Val2;
+        return a;
+    }
+
+    internal static unsafe boost.ph* kcc(boost.ph* t) {
+        return t;
+    }
+
+    internal static unsafe std.qm* kcd(std.qm* t) {
+        return t;
+    }
+
+    internal static unsafe uint* kce(uint* t) {
+        return t;
+    }
+
+    internal static unsafe boost.pl* kcf(boost.pl* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe boost.pl* kch(boost.pl* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe pstsdk.subnode_leaf_block* kcj(pstsdk.subnode_leaf_block* t) {
+        return t;
+    }
+
+    internal static unsafe void kck(boost.pk* ppx, pstsdk.subnode_leaf_block* py, boost.vo* pe) {
+        if (pe != null)
+        {
+            lin(pe, ppx, py);
+        }
+    }
+
+    internal static void kcl() {
+    }
+
+    internal static unsafe pstsdk.SLENTRY_INFO* kcm(pstsdk.SLENTRY_INFO* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.qr* kco(std.qr* t) {
+        return t;
+    }
+
+    internal static unsafe boost.pk* kcp(boost.pk* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe boost.pk* kcr(boost.pk* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe boost.rc* kcs(boost.rc* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe boost.qt* kcu(boost.qt* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.wy* kcz(std.wy* t) {
+        return t;
+    }
+
+    internal static unsafe std.wt* kdb(std.wt* t) {
+        return t;
+    }
+
+    /// <summary>
+    /// Single-page form: the offset is used as it stands, with no page multiplier.
+    /// </summary>
+    internal static unsafe void kde(pstsdk.node_impl* a, pstsdk.disk.heap_first_header* obj, int offset) {
+        lis(gcy(a), obj, offset, (boost.pc*)((int)a + 36));
+    }
+
+    /// <summary>
+    /// The read offset is one page size from gct times page_num, plus the offset within the page.
+    /// For example, a page size of 4096 with page 2 and offset 8 reads at 8200.
+    /// </summary>
+    internal static unsafe void kde(pstsdk.node_impl* a, pstsdk.disk.heap_first_header* obj, uint page_num, int offset) {
+        lis(gcy(a), obj, (int)(gct(a, 0U) * page_num) + offset, (boost.pc*)((int)a + 36));
+    }
+
+    internal static unsafe void kdf(pstsdk.node_impl* a, pstsdk.disk.heap_page_fill_header* obj, uint page_num, int offset) {
+        lit(gcy(a), obj, (int)(gct(a, 0U) * page_num) + offset, (boost.pc*)((int)a + 36));
+    }
+
+    /// <summary>
+    /// Fills the caller's buffer b and returns the same pointer, so the call can be chained.
+    /// </summary>
+    internal static unsafe pstsdk.disk.heap_first_header* kdg(pstsdk.node_impl* a, pstsdk.disk.heap_first_header* b, int offset) {
+        liu(gcy(a), b, offset);
+        return b;
+    }
+
+    internal static unsafe byte* kdi(byte* _Src) {
+        return _Src;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool kdk(boost.ru* p, void* __unnamed001) {
+        // True when the first word is zero; the second argument is ignored.
+        return (sbyte)((*(int*)p == 0) ? 1u : 0u) != 0;
+    }
+
+    internal static unsafe std.aci* kdr(std.aci* a, ushort* _Val1, uint* _Val2) {
+        *(short*)a = (short) (*_Val1);
+        *(int*)((int)a + 4) = *(int*)_Val2;
+        return a;
+    }
+
+    internal static unsafe std.aci* kds(std.aci* a, ushort* _Val1, uint* _Val2) {
+        *(short*)a = (short) (*_Val1);
+        *(int*)((int)a + 4) = *(int*)_Val2;
+        return a;
+    }
+
+    internal static unsafe std.aws* kdu(std.aws* a, pstsdk.uv** _Val1, int* _Val2) {
+        *(int*)a = *(int*)_Val1;
+        *(int*)((int)a + 4) = *_Val2;
+        return a;
+    }
+
+    internal static unsafe std.asz* kdv(std.asz* a, std.aws* _Right) {
+        *(int*)a = *(int*)_Right;
+        *(int*)((int)a + 4) = *(int*)((int)_Right + 4);
+        return a;
+    }
+
+    internal static unsafe std.asz* kdw(std.asz* a, pstsdk.uv** _Val1, uint* _Val2) {
+        *(int*)a = *(int*)_Val1;
+        *(int*)((int)a + 4) = *(int*)_Val2;
+        return a;
+    }
+
+    internal static unsafe byte* kdx(std.iu* _Iter) {
+        return (byte*)*(int*)_Iter;
+    }
+
+    internal static unsafe char* kdz(std.fc* _Iter) {
+        return (char*)*(int*)_Iter;
+    }
+
+    internal static unsafe char* kea(char* _Ptr) {
+        return _Ptr;
+    }
+
+    /// <summary>
+    /// Reserves the full length up front, since forward iterators allow the distance to be
+    /// measured. It then defers to the input-iterator form to append the characters.
+    /// </summary>
+    internal static unsafe void keb(std.dc* a, char* _First, char* _Last, std.forward_iterator_tag __unnamed002) {
+        ldj(a, (uint) (_Last - _First));
+        std.input_iterator_tag right = default(std.input_iterator_tag);
+        keb(a, _First, _Last, right);
+    }
+
+    internal static void kfp() {
+    }
+
+    internal static void kfq() {
+    }
+
+    internal static unsafe std.lb* kfs(std.lb* a, std.iz* _Iter) {
+        *(int*)a = *(int*)_Iter;
+        return a;
+    }
+
+    internal static unsafe boost.op* kfv(boost.op* _Arg) {
+        return _Arg;
+    }
+
+    internal static void kgb() {
+    }
+
+    internal static void kgc() {
+    }
+
+    internal static void kge() {
+    }
+
+    internal static unsafe boost.os* kgg(std.je* _Iter) {
+        return (boost.os*)*(int*)_Iter;
+    }
+
+    /// <summary>
+    /// Linear search over 8-byte elements, comparing only the first word with the first word of
+    /// _Val. It returns the first match, or _Last when nothing matches or the range is empty.
+    /// </summary>
+    internal static unsafe boost.os* kgh(boost.os* _First, boost.os* _Last, boost.tf* _Val) {
+        boost.os* objB = _First;
+        if (_First != _Last)
+        {
+            int num = *(int*)_Val;
+            while (((sbyte)((*(int*)objB == num) ? 1u : 0u)) == 0)
+            {
+                objB = (boost.os*)((int)objB + 8);
+                if (objB == _Last)
+                {
+                    break;
+                }
+            }
+        }
+        return objB;
+    }
+
+    internal static unsafe std.je* kgi(std.je* _Iter, boost.os* _Right) {
+        *(int*)_Iter = (int)_Right;
+        return _Iter;
+    }
+
+    internal static unsafe TallerexMIMEEngineCommon.AssetFolderType* kgk(std.jf* _Iter) {
+        return (TallerexMIMEEngineCommon.AssetFolderType*)*(int*)_Iter;
+    }
+
+    /// <summary>
+    /// Same linear search over 4-byte elements; returns _Last if the value is absent or the range
+    /// is empty.
+    /// </summary>
+    internal static unsafe TallerexMIMEEngineCommon.AssetFolderType* kgl(TallerexMIMEEngineCommon.AssetFolderType* _First, TallerexMIMEEngineCommon.AssetFolderType* _Last, TallerexMIMEEngineCommon.AssetFolderType* _Val) {
+        TallerexMIMEEngineCommon.AssetFolderType* objB = _First;
+        if (_First != _Last)
+        {
+            int num = *(int*)_Val;
+            while (*(int*)objB != num)
+            {
+                objB = objB + 1;
+                if (objB == _Last)
+                {
+                    break;
+                }
+            }
+        }
+        return objB;
+    }
+
+    internal static unsafe std.jf* kgm(std.jf* _Iter, TallerexMIMEEngineCommon.AssetFolderType* _Right) {
+        *(int*)_Iter = (int)_Right;
+        return _Iter;
+    }
+
+    internal static void kgn() {
+    }
+
+    internal static void kgp() {
+    }
+
+    internal static unsafe boost.os* kgr(boost.os* _First, boost.os* _Last, boost.zt* _Val) {
+        boost.os* objB = _First;
+        if (_First != _Last)
+        {
+            int num = *(int*)_Val;
+            while (((sbyte)((*(int*)objB == num) ? 1u : 0u)) == 0)
+            {
+                objB = (boost.os*)((int)objB + 8);
+                if (objB == _Last)
+                {
+                    break;
+                }
+            }
+        }
+        return objB;
+    }
+
+    internal static void kgt() {
+    }
+
+    internal static void kgu() {
+    }
+
+    internal static unsafe sbyte* kgv(sbyte* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.abo* kgw(std.abo* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.ail* kgx(std.ail* a, std._One_then_variadic_args_t __unnamed000, std.abo* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe TallerexMIMEEngineCommon.AssetFolderType* kgy(TallerexMIMEEngineCommon.AssetFolderType* _First, TallerexMIMEEngineCommon.AssetFolderType* _Last, TallerexMIMEEngineCommon.AssetFolderType* _Dest, std.abo* _Al) {
+        // Raw byte move that copes with overlap through memmove. It returns one past the last
+        // destination byte, and an empty range moves nothing.
+        uint length = (uint) ((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, length);
+        return (TallerexMIMEEngineCommon.AssetFolderType*)((byte*)_Dest + length);
+    }
+
+    internal static void kgz() {
+    }
+
+    internal static unsafe std.ada* kha(std.ada* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.ajm* khb(std.ajm* a, std._One_then_variadic_args_t __unnamed000, std.ada* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe std.adj* khd(std.adj* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.ajw* khe(std.ajw* a, std._One_then_variadic_args_t __unnamed000, std.adj* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static void khg() {
+    }
+
+    internal static void khh() {
+    }
+
+    internal static unsafe std.vn* khk(std.vn* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.ado* kho(std.ado* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.ajy* khp(std.ajy* a, std._One_then_variadic_args_t __unnamed000, std.ado* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static void khr() {
+    }
+
+    internal static unsafe std.qo* kht(std.qo* _First, std.qo* _Last, std.qo* _Dest, std._General_ptr_iterator_tag __unnamed003) {
+        // Copies 16-byte elements front to back: the 4-byte head at offset 0 and the 8-byte value
+        // at offset 8, leaving offsets 4 to 7 untouched. An empty range copies nothing and returns
+        // _Dest unchanged.
+        if (_First != _Last)
+        {
+            do
+            {
+                *(int*)_Dest = *(int*)_First;
+                *(long*)((int)_Dest + 8) = *(long*)((int)_First + 8);
+                _Dest = (std.qo*)((int)_Dest + 16);
+                _First = (std.qo*)((int)_First + 16);
+            }
+            while (_First != _Last);
+        }
+        return _Dest;
+    }
+
+    internal static unsafe std.qo* khu(std.qo* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.qo* khx(std.qo* _First, std.qo* _Last, std.qo* _Dest) {
+        std.qo* _Ptr = _Dest;
+        std.qo* _Ptr2 = _Last;
+        if (_First != _Last)
+        {
+            // The second half of each element is read through the distance from _Dest to _Last
+            // rather than through _Ptr2. With 16-byte elements, _Ptr plus that distance lands on
+            // the same element as _Ptr2 only while both pointers step down in lockstep.
+            int num = (int) ((byte*)_Last - (byte*)_Dest);
+            do
+            {
+                // Walks both ranges backward from their ends, so an overlapping destination that
+                // lies after the source is read before it is overwritten. The result is the new
+                // start of the copied block.
+                _Ptr2 = (std.qo*)((int)_Ptr2 - 16);
+                _Ptr = (std.qo*)((int)_Ptr - 16);
+                *(int*)_Ptr = *(int*)_Ptr2;
+                *(long*)((int)_Ptr + 8) = *(long*)((int)_Ptr + num + 8);
+            }
+            while (_Ptr2 != _First);
+        }
+        return _Ptr;
+    }
+
+    internal static unsafe std.adv* khy(std.adv* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.aka* khz(std.aka* a, std._One_then_variadic_args_t __unnamed000, std.adv* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static void kib() {
+    }
+
+    internal static void kic() {
+    }
+
+    internal static void kid() {
+    }
+
+    internal static unsafe std.vu* kie(std.vu* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.akb* kif(std.akb* a, std._One_then_variadic_args_t __unnamed000, std.vu* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe std.vv* kih(std.vv* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.akd* kii(std.akd* a, std._One_then_variadic_args_t __unnamed000, std.vv* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe ulong* kij(ulong* _First, ulong* _Last, ulong* _Dest, std.vv* _Al) {
+        uint length = (uint) ((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, length);
+        return (ulong*)((byte*)_Dest + length);
+    }
+
+    internal static unsafe std.vv* kik(std.vv* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.akd* kil(std.akd* a, std._One_then_variadic_args_t __unnamed000, std.vv* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static void kim() {
+    }
+
+    internal static unsafe std.afa* kin(std.afa* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.akx* kio(std.akx* a, std._One_then_variadic_args_t __unnamed000, std.afa* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe boost.pd* kiq(boost.pd* _First, boost.pd* _Last, boost.pd* _Dest, std._General_ptr_iterator_tag __unnamed003) {
+        // Forward element-wise copy of 8-byte elements through grm. The returned pointer is one
+        // past the last written element, or _Dest itself for an empty range.
+        if (_First != _Last)
+        {
+            do
+            {
+                grm(_Dest, _First);
+                _Dest = (boost.pd*)((int)_Dest + 8);
+                _First = (boost.pd*)((int)_First + 8);
+            }
+            while (_First != _Last);
+        }
+        return _Dest;
+    }
+
+    internal static unsafe boost.pd* kir(boost.pd* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe boost.pd* kit(boost.pd* _First, boost.pd* _Last, boost.pd* _Dest) {
+        boost.pd* objIn = _Dest;
+        boost.pd* _My_data = _Last;
+        if (_First != _Last)
+        {
+            do
+            {
+                // Steps both pointers back one 8-byte element before copying, so _Last and _Dest
+                // are one-past-the-end bounds. Copying from the back keeps a forward-overlapping
+                // move intact.
+                _My_data = (boost.pd*)((int)_My_data - 8);
+                objIn = (boost.pd*)((int)objIn - 8);
+                grm(objIn, _My_data);
+            }
+            while (_My_data != _First);
+        }
+        return objIn;
+    }
+
+    internal static unsafe std.xm* kiu(std.xm* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.ajz* kiv(std.ajz* a, std._One_then_variadic_args_t __unnamed000, std.xm* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe std.xm* kix(std.xm* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.ajz* kiy(std.ajz* a, std._One_then_variadic_args_t __unnamed000, std.xm* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe std.afi* kiz(std.afi* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.ald* kja(std.ald* a, std._One_then_variadic_args_t __unnamed000, std.afi* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe std.agw* kjc(std.agw* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.amk* kjd(std.amk* a, std._One_then_variadic_args_t __unnamed000, std.agw* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* kjf(std._Really_trivial_ptr_iterator_tag* a, byte** A_0, byte** A_1) {
+        return a;
+    }
+
+    internal static unsafe byte* kjg(byte* _First, byte* _Last, byte* _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003) {
+        uint length = (uint) (_Last - _First);
+        memmove(_Dest, _First, length);
+        return _Dest + length;
+    }
+
+    internal static unsafe std.zj* kjj(std.zj* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.amp* kjk(std.amp* a, std._One_then_variadic_args_t __unnamed000, std.zj* _Val1) {
+        *(int*)a = 0;
+        *(int*)((int)a + 4) = 0;
+        *(int*)((int)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe byte* kjl(byte* _First, byte* _Last, byte* _Dest, std.zj* _Al) {
+        uint length = (uint) (_Last - _First);
+        memmove(_Dest, _First, length);
+        return _Dest + length;
+    }
+
+    internal static unsafe std.zj* kjm(std.zj* _Arg) {
+        return _Arg;
+    }
+}

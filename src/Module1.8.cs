@@ -1,0 +1,1208 @@
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    /// <summary>
+    /// Builds an 8-byte pair from a pointer word and an int.
+    /// </summary>
+    internal static unsafe std.bfa* ncv(std.bfa* self, pstsdk.bcg** _Val1, int* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *_Val2;
+        return self;
+    }
+
+    /// <summary>
+    /// Copies both words of the pair from right.
+    /// </summary>
+    internal static unsafe std.bdz* ncw(std.bdz* self, std.bfa* _Right)
+    {
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
+        return self;
+    }
+
+    internal static unsafe std.bdz* ncx(std.bdz* self, pstsdk.bcg** _Val1, uint* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *(int*)_Val2;
+        return self;
+    }
+
+    /// <summary>
+    /// True when the first word of the entry is zero.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ncy(boost.abz* _X, void* unused)
+    {
+        return *(int*)_X == 0;
+    }
+
+    internal static unsafe std.api* ndb(std.api* self, uint* _Val1, uint* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *(int*)_Val2;
+        return self;
+    }
+
+    internal static unsafe std.api* ndc(std.api* self, uint* _Val1, uint* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *(int*)_Val2;
+        return self;
+    }
+
+    internal static unsafe std.api* ndd(std.api* self, uint* _Val1, uint* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *(int*)_Val2;
+        return self;
+    }
+
+    internal static unsafe std.bfb* nde(std.bfb* self, pstsdk.bcd** _Val1, int* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *_Val2;
+        return self;
+    }
+
+    internal static unsafe std.bdv* ndf(std.bdv* self, std.bfb* _Right)
+    {
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
+        return self;
+    }
+
+    internal static unsafe std.bdv* ndg(std.bdv* self, pstsdk.bcd** _Val1, uint* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *(int*)_Val2;
+        return self;
+    }
+
+    /// <summary>
+    /// True when the first word is zero.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ndh(boost.acb* _X, void* unused)
+    {
+        return *(int*)_X == 0;
+    }
+
+    /// <summary>
+    /// Stores a 4-byte value followed by a 2-byte value. The remaining bytes of the 8-byte entry
+    /// are left untouched.
+    /// </summary>
+    internal static unsafe std.bck* ndk(std.bck* self, uint* _Val1, ushort* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(ushort*)((byte*)self + 4) = *_Val2;
+        return self;
+    }
+
+    internal static void ndl()
+    {
+    }
+
+    internal static void ndm()
+    {
+    }
+
+    internal static void ndn()
+    {
+    }
+
+    internal static void ndo()
+    {
+    }
+
+    /// <summary>
+    /// Copies the pointer word from r, then builds a weak count at offset 4 from the shared count
+    /// in r. After this, self observes the same object without owning a strong reference.
+    /// </summary>
+    internal static unsafe boost.ayb* ndp(boost.ayb* self, boost.app* r)
+    {
+        boost.ayb* result = self;
+        *(int*)self = *(int*)r;
+        boost.detail.weak_count* pn = (boost.detail.weak_count*)((byte*)self + 4);
+        boost.detail.shared_count* pn2 = (boost.detail.shared_count*)((byte*)r + 4);
+        ocv(pn, pn2);
+        return result;
+    }
+
+    /// <summary>
+    /// Builds a weak reference from a shared one in the same way as ndp.
+    /// </summary>
+    internal static unsafe boost.ava* nds(boost.ava* self, boost.aru* r)
+    {
+        boost.ava* result = self;
+        *(int*)self = *(int*)r;
+        boost.detail.weak_count* pn = (boost.detail.weak_count*)((byte*)self + 4);
+        boost.detail.shared_count* pn2 = (boost.detail.shared_count*)((byte*)r + 4);
+        ocv(pn, pn2);
+        return result;
+    }
+
+    /// <summary>
+    /// Copies the pointer and builds a weak count from the shared count of r.
+    /// </summary>
+    internal static unsafe boost.ahf* ndt(boost.ahf* self, boost.arv* r)
+    {
+        boost.ahf* result = self;
+        *(int*)self = *(int*)r;
+        boost.detail.weak_count* pn = (boost.detail.weak_count*)((byte*)self + 4);
+        boost.detail.shared_count* pn2 = (boost.detail.shared_count*)((byte*)r + 4);
+        ocv(pn, pn2);
+        return result;
+    }
+
+    /// <summary>
+    /// Does nothing for a null node. Otherwise it releases any nonzero handle before it frees the
+    /// 8-byte block, so the handle is never read from freed memory.
+    /// </summary>
+    internal static unsafe void ndu(pstsdk.node* x)
+    {
+        if (x != null)
+        {
+            uint handle = (uint)(*(int*)((byte*)x + 4));
+            if (handle != 0U)
+            {
+                fru(handle);
+            }
+            delete((void*)x, 8U);
+        }
+    }
+
+    internal static void ndv()
+    {
+    }
+
+    /// <summary>
+    /// Copies the pointer, then builds a weak count from the shared count.
+    /// </summary>
+    internal static unsafe boost.beh* ndx(boost.beh* self, boost.tl* r)
+    {
+        boost.beh* result = self;
+        *(int*)self = *(int*)r;
+        boost.detail.weak_count* pn = (boost.detail.weak_count*)((byte*)self + 4);
+        boost.detail.shared_count* pn2 = (boost.detail.shared_count*)((byte*)r + 4);
+        ocv(pn, pn2);
+        return result;
+    }
+
+        internal static unsafe std.ayq* nec(std.ayq* self, std._Exact_args_t tag) { return self; }
+
+    /// <summary>
+    /// Stores the address itself, not the value it points at.
+    /// </summary>
+    internal static unsafe std.bff* ned(std.bff* self, uint* _Arg)
+    {
+        *(int*)self = (int)_Arg;
+        return self;
+    }
+
+    /// <summary>
+    /// Stores the pointer value as the first word.
+    /// </summary>
+    internal static unsafe std.bfg* nee(std.bfg* self, uint* _Arg)
+    {
+        *(int*)self = (int)_Arg;
+        return self;
+    }
+
+    /// <summary>
+    /// Stores the argument pointer as the first word.
+    /// </summary>
+    internal static unsafe std.bfi* nef(std.bfi* self, boost.op* _Arg)
+    {
+        *(int*)self = (int)_Arg;
+        return self;
+    }
+
+    internal static unsafe std.ahp* neh(std.aaz* self, std.ahp* _Node, std.aay* tag) { return _Node; }
+
+    internal static unsafe std.ahu* nej(std.abb* self, std.ahu* _Node, std.aba* tag) { return _Node; }
+
+    internal static unsafe std.aih* nel(std.abk* self, std.aih* _Node, std.aii* tag) { return _Node; }
+
+    internal static unsafe std.atb* nen(std.atb* _Arg) { return _Arg; }
+
+    internal static unsafe std.aci* ner(std.aci* _Arg) { return _Arg; }
+
+    internal static unsafe std.ack* nes(std.ack* _Arg) { return _Arg; }
+
+    internal static unsafe std.wu* net(std.wu* _Arg) { return _Arg; }
+
+    internal static unsafe std.wz* neu(std.wz* _Arg) { return _Arg; }
+
+    internal static unsafe void nex(std.bck* first, std.bck* last, std.bcw* allocator, std.bu tag) { }
+
+    internal static unsafe void ney(std.api* first, std.api* last, std.bcz* allocator, std.bu tag) { }
+
+    internal static unsafe std.bej* nez(std.bej* _Val) { return _Val; }
+
+    internal static unsafe std.bdv* nfa(std.bdv* _Ptr) { return _Ptr; }
+
+    internal static unsafe void nfb(std.bek* allocator, std.bdv* _Ptr) { }
+
+    internal static unsafe std.bdv* nfc(std.bdv* _Arg) { return _Arg; }
+
+    internal static unsafe std.bdv* nfd(std.bdv* _Arg) { return _Arg; }
+
+    internal static unsafe std.bem* nfg(std.bem* _Val) { return _Val; }
+
+    internal static unsafe std.bdz* nfh(std.bdz* _Ptr) { return _Ptr; }
+
+    internal static unsafe void nfi(std.ben* allocator, std.bdz* _Ptr) { }
+
+    internal static unsafe std.bdz* nfj(std.bdz* _Arg) { return _Arg; }
+
+    internal static unsafe std.bdz* nfk(std.bdz* _Arg) { return _Arg; }
+
+    internal static unsafe std.bcu* nfn(std.bcu* _Val) { return _Val; }
+
+    internal static unsafe std.bcv* nfp(std.bcv* _Val) { return _Val; }
+
+    /// <summary>
+    /// Copies 8-byte entries forward, a 4-byte word followed by a 2-byte field. The offset is the
+    /// distance from dest back to source, so dest plus offset points at the matching source entry.
+    /// It returns the end of what was written and returns dest unchanged when the range is empty.
+    /// </summary>
+    internal static unsafe std.bck* nfq(std.bck* _First, std.bck* _Last, std.bck* _Dest)
+    {
+        std.bck* dest = _Dest;
+        std.bck* source = _First;
+        if (_First != _Last)
+        {
+            int offset = (int)((byte*)_First - (byte*)_Dest);
+            do
+            {
+                *(int*)dest = *(int*)source;
+                *(ushort*)((byte*)dest + 4) = *(ushort*)((byte*)dest + offset + 4);
+                dest = (std.bck*)((byte*)dest + 8);
+                source = (std.bck*)((byte*)source + 8);
+            }
+            while (source != _Last);
+        }
+        return dest;
+    }
+
+    internal static unsafe std.bck* nfr(std.bck* _Ptr) { return _Ptr; }
+
+    internal static unsafe void nfs(std.bcw* allocator, std.bck* _Ptr) { }
+
+    internal static unsafe std.bck* nft(std.bck* _Arg) { return _Arg; }
+
+    internal static unsafe std.bck* nfv(std.bck* _Arg) { return _Arg; }
+
+    internal static unsafe std.bcw* nfy(std.bcw* _Arg) { return _Arg; }
+
+    /// <summary>
+    /// Zeroes all three words (start, end and capacity-end), so the list starts empty and owns no
+    /// block. The allocator argument is not stored.
+    /// </summary>
+    internal static unsafe std.bcr* nfz(std.bcr* self, std.bcw* _Al)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.bcj* nga(std.bcj* _Arg) { return _Arg; }
+
+    /// <summary>
+    /// Forwards to njs, using self as the allocator.
+    /// </summary>
+    internal static unsafe std.bck* ngb(std.bcj* self, std.bck* _First, std.bck* _Last, std.bck* _Dest)
+    {
+        return njs(_First, _Last, _Dest, (std.bcw*)self);
+    }
+
+    internal static unsafe std.bcx* ngc(std.bcx* _Val) { return _Val; }
+
+    internal static unsafe std.bcy* nge(std.bcy* _Val) { return _Val; }
+
+    /// <summary>
+    /// Copies two-word entries forward. The second word is reached through the fixed source-to-dest
+    /// offset.
+    /// </summary>
+    internal static unsafe std.api* ngf(std.api* _First, std.api* _Last, std.api* _Dest)
+    {
+        std.api* dest = _Dest;
+        std.api* source = _First;
+        if (_First != _Last)
+        {
+            int offset = (int)((byte*)_First - (byte*)_Dest);
+            do
+            {
+                *(int*)dest = *(int*)source;
+                *(int*)((byte*)dest + 4) = *(int*)((byte*)dest + offset + 4);
+                dest = (std.api*)((byte*)dest + 8);
+                source = (std.api*)((byte*)source + 8);
+            }
+            while (source != _Last);
+        }
+        return dest;
+    }
+
+    internal static unsafe std.api* ngg(std.api* _Ptr) { return _Ptr; }
+
+    internal static unsafe void ngh(std.bcz* allocator, std.api* _Ptr) { }
+
+    internal static unsafe std.api* ngi(std.api* _Arg) { return _Arg; }
+
+    internal static unsafe std.bcz* ngm(std.bcz* _Arg) { return _Arg; }
+
+    /// <summary>
+    /// Leaves the list empty with three null words.
+    /// </summary>
+    internal static unsafe std.bct* ngn(std.bct* self, std.bcz* _Al)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.bcn* ngo(std.bcn* _Arg) { return _Arg; }
+
+    /// <summary>
+    /// Forwards to nkg, using self as the allocator.
+    /// </summary>
+    internal static unsafe std.api* ngp(std.bcn* self, std.api* _First, std.api* _Last, std.api* _Dest)
+    {
+        return nkg(_First, _Last, _Dest, (std.bcz*)self);
+    }
+
+    internal static unsafe std.bcq* ngq(std.bcq* self, std.beo* _Al)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// Produces an empty three-word list.
+    /// </summary>
+    internal static unsafe std.bdb* ngr(std.bdb* self, std._Zero_then_variadic_args_t tag)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.bcs* ngs(std.bcs* self, std.beq* _Al)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.bdd* ngt(std.bdd* self, std._Zero_then_variadic_args_t tag)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe void ngu(std.bdv* _First, std.bdv* _Last, std.bek* _Al) { }
+
+    internal static unsafe void ngw(std.bdz* _First, std.bdz* _Last, std.ben* _Al) { }
+
+    /// <summary>
+    /// Forwards to nkw with a default tag.
+    /// </summary>
+    internal static unsafe boost.abz* ngy(boost.abz* _First, uint _Count, std.beo* _Al)
+    {
+        return nkw(_First, _Count, _Al, default(std.cn));
+    }
+
+    /// <summary>
+    /// Forwards to nla with a default tag.
+    /// </summary>
+    internal static unsafe boost.acb* nha(boost.acb* _First, uint _Count, std.beq* _Al)
+    {
+        return nla(_First, _Count, _Al, default(std.cn));
+    }
+
+    /// <summary>
+    /// Releases the handle in the second word of each 8-byte entry from first up to last. A zero
+    /// handle is skipped. The storage itself is not freed here.
+    /// </summary>
+    internal static unsafe void nhc(boost.abz* _First, boost.abz* _Last, std.beo* _Al)
+    {
+        boost.abz* ptr = _First;
+        if (_First != _Last)
+        {
+            do
+            {
+                uint handle = (uint)(*(int*)((byte*)ptr + 4));
+                if (handle != 0U)
+                {
+                    fru(handle);
+                }
+                ptr = (boost.abz*)((byte*)ptr + 8);
+            }
+            while (ptr != _Last);
+        }
+    }
+
+    /// <summary>
+    /// Walks acb entries and releases every nonzero handle.
+    /// </summary>
+    internal static unsafe void nhd(boost.acb* _First, boost.acb* _Last, std.beq* _Al)
+    {
+        boost.acb* ptr = _First;
+        if (_First != _Last)
+        {
+            do
+            {
+                uint handle = (uint)(*(int*)((byte*)ptr + 4));
+                if (handle != 0U)
+                {
+                    fru(handle);
+                }
+                ptr = (boost.acb*)((byte*)ptr + 8);
+            }
+            while (ptr != _Last);
+        }
+    }
+
+    /// <summary>
+    /// Releases the handle held in the second word of the node. Only when bit 0 of flags is set is
+    /// the 8-byte node freed as well. The pointer is returned either way.
+    /// </summary>
+    internal static unsafe void* nhe(pstsdk.node* _X, uint flags)
+    {
+        uint handle = (uint)(*(int*)((byte*)_X + 4));
+        if (handle != 0U)
+        {
+            fru(handle);
+        }
+        if ((flags & 1U) != 0U)
+        {
+            delete((void*)_X, 8U);
+        }
+        return _X;
+    }
+
+    internal static unsafe void nhf(std.bdw* self, std.bdv* first, std.bdv* last) { }
+
+    internal static unsafe void nhg(std.bea* self, std.bdz* first, std.bdz* last) { }
+
+    internal static unsafe void nhh(std.bci* self, boost.abz* first, boost.abz* last) { }
+
+    /// <summary>
+    /// Swaps in a new buffer. Every live entry in the old buffer releases its handle, the old block
+    /// is freed, and then the start, end and capacity-end words are set from the new vector. Sizes
+    /// are entry counts and are scaled by 8 bytes per entry.
+    /// </summary>
+    internal static unsafe void nhi(std.bci* self, boost.abz* _Newvec, uint _Newsize, uint _Newcapacity)
+    {
+        uint start = (uint)(*(int*)self);
+        if (start != 0U)
+        {
+            boost.abz* end = (boost.abz*)(*(int*)((byte*)self + 4));
+            boost.abz* ptr = (boost.abz*)start;
+            if (ptr != end)
+            {
+                do
+                {
+                    uint handle = (uint)(*(int*)((byte*)ptr + 4));
+                    if (handle != 0U)
+                    {
+                        fru(handle);
+                    }
+                    ptr = (boost.abz*)((byte*)ptr + 8);
+                }
+                while (ptr != end);
+            }
+            // The start is read again after the release loop. The block is freed with the count
+            // taken from the capacity-end, not the used end, so the whole allocation is returned.
+            start = (uint)(*(int*)self);
+            fra(start, (uint)((int)((uint)(*(int*)((byte*)self + 8)) - start) >> 3), 8U);
+        }
+        *(int*)self = (int)_Newvec;
+        *(int*)((byte*)self + 4) = (int)_Newsize * 8 + (int)_Newvec;
+        *(int*)((byte*)self + 8) = (int)_Newcapacity * 8 + (int)_Newvec;
+    }
+
+    /// <summary>
+    /// Picks the new capacity for a list of 8-byte entries. It grows by half the current capacity,
+    /// but never to less than the size asked for. Example: capacity 10 and newsize 12 gives 15;
+    /// capacity 10 and newsize 20 gives 20.
+    /// </summary>
+    internal static unsafe uint nhj(std.bci* self, uint _Newsize)
+    {
+        uint capacity = (uint)(*(int*)((byte*)self + 8) - *(int*)self >> 3);
+        uint result;
+        // The bound is written as a subtraction so that capacity plus half of it cannot overflow
+        // 32 bits. Past the bound, the list grows only to the exact size asked for.
+        if (capacity > 536870911U - (capacity >> 1))
+        {
+            result = _Newsize;
+        }
+        else
+        {
+            uint grown = (capacity >> 1) + capacity;
+            if (grown >= _Newsize)
+            {
+                result = grown;
+            }
+            else
+            {
+                result = _Newsize;
+            }
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Delegates the move to nlg. The return value is dropped here.
+    /// </summary>
+    internal static unsafe void nhk(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest)
+    {
+        nlg(_First, _Last, _Dest, (std.beo*)self);
+    }
+
+    /// <summary>
+    /// Returns the end from nlg.
+    /// </summary>
+    internal static unsafe boost.abz* nhl(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest)
+    {
+        return nlg(_First, _Last, _Dest, (std.beo*)self);
+    }
+
+    /// <summary>
+    /// True while there is spare room, meaning the capacity-end differs from the used end, so an
+    /// append needs no reallocation.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool nhm(std.bci* self)
+    {
+        return *(int*)((byte*)self + 8) != *(int*)((byte*)self + 4);
+    }
+
+    /// <summary>
+    /// Clears all three list words to zero.
+    /// </summary>
+    internal static unsafe std.bcv* nhn(std.bcv* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe void nho(std.bcj* self, std.bck* first, std.bck* last) { }
+
+    /// <summary>
+    /// Forwards to ngz with self as the allocator.
+    /// </summary>
+    internal static unsafe std.bck* nhp(std.bcj* self, std.bck* _First, std.bck* _Last, std.bck* _Dest)
+    {
+        return ngz(_First, _Last, _Dest, (std.bcw*)self);
+    }
+
+    internal static unsafe std.bcw* nhq(std.bcw* self) { return self; }
+
+    /// <summary>
+    /// Copies the int and the ushort from right.
+    /// </summary>
+    internal static unsafe std.bck* nhr(std.bck* self, std.bck* _Right)
+    {
+        *(int*)self = *(int*)_Right;
+        *(ushort*)((byte*)self + 4) = *(ushort*)((byte*)_Right + 4);
+        return self;
+    }
+
+    internal static unsafe void nhs(std.bcm* self, boost.acb* first, boost.acb* last) { }
+
+    /// <summary>
+    /// Does the same as nhi for acb entries. The handles are released before the block is freed,
+    /// because the release loop reads the handle words out of that block.
+    /// </summary>
+    internal static unsafe void nht(std.bcm* self, boost.acb* _Newvec, uint _Newsize, uint _Newcapacity)
+    {
+        uint start = (uint)(*(int*)self);
+        if (start != 0U)
+        {
+            boost.acb* end = (boost.acb*)(*(int*)((byte*)self + 4));
+            boost.acb* ptr = (boost.acb*)start;
+            if (ptr != end)
+            {
+                do
+                {
+                    uint handle = (uint)(*(int*)((byte*)ptr + 4));
+                    if (handle != 0U)
+                    {
+                        fru(handle);
+                    }
+                    ptr = (boost.acb*)((byte*)ptr + 8);
+                }
+                while (ptr != end);
+            }
+            start = (uint)(*(int*)self);
+            fra(start, (uint)((int)((uint)(*(int*)((byte*)self + 8)) - start) >> 3), 8U);
+        }
+        *(int*)self = (int)_Newvec;
+        *(int*)((byte*)self + 4) = (int)_Newsize * 8 + (int)_Newvec;
+        *(int*)((byte*)self + 8) = (int)_Newcapacity * 8 + (int)_Newvec;
+    }
+
+    /// <summary>
+    /// Uses the same 1.5x growth rule as nhj. Example: capacity 4 and newsize 5 gives 6.
+    /// </summary>
+    internal static unsafe uint nhu(std.bcm* self, uint _Newsize)
+    {
+        uint capacity = (uint)(*(int*)((byte*)self + 8) - *(int*)self >> 3);
+        uint result;
+        if (capacity > 536870911U - (capacity >> 1))
+        {
+            result = _Newsize;
+        }
+        else
+        {
+            uint grown = (capacity >> 1) + capacity;
+            if (grown >= _Newsize)
+            {
+                result = grown;
+            }
+            else
+            {
+                result = _Newsize;
+            }
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Moves entries through nlh.
+    /// </summary>
+    internal static unsafe void nhv(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest)
+    {
+        nlh(_First, _Last, _Dest, (std.beq*)self);
+    }
+
+    internal static unsafe boost.acb* nhw(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest)
+    {
+        return nlh(_First, _Last, _Dest, (std.beq*)self);
+    }
+
+    /// <summary>
+    /// True while the capacity-end is ahead of the used end.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool nhx(std.bcm* self)
+    {
+        return *(int*)((byte*)self + 8) != *(int*)((byte*)self + 4);
+    }
+
+    /// <summary>
+    /// Zeroes start, end and capacity-end.
+    /// </summary>
+    internal static unsafe std.bcy* nhy(std.bcy* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe void nhz(std.bcn* self, std.api* first, std.api* last) { }
+
+    /// <summary>
+    /// Forwards to nhb with self as the allocator.
+    /// </summary>
+    internal static unsafe std.api* nia(std.bcn* self, std.api* _First, std.api* _Last, std.api* _Dest)
+    {
+        return nhb(_First, _Last, _Dest, (std.bcz*)self);
+    }
+
+    internal static unsafe std.bcz* nib(std.bcz* self) { return self; }
+
+    /// <summary>
+    /// Initializes the object through mzs, treating it as aui, and returns it.
+    /// </summary>
+    internal static unsafe std.atc* nic(std.atc* self)
+    {
+        mzs((std.aui*)self);
+        return self;
+    }
+
+    internal static unsafe uint nid(std.atd* self)
+    {
+        return 153391689U;
+    }
+
+    /// <summary>
+    /// Copies both words.
+    /// </summary>
+    internal static unsafe std.api* nie(std.api* self, std.api* _Right)
+    {
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
+        return self;
+    }
+
+    /// <summary>
+    /// Uses the tagged form of the same move through nlg.
+    /// </summary>
+    internal static unsafe void nif(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest, std.bu tag)
+    {
+        nlg(_First, _Last, _Dest, (std.beo*)self);
+    }
+
+    /// <summary>
+    /// Uses the tagged form of the same move through nlh.
+    /// </summary>
+    internal static unsafe void nig(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest, std.bu tag)
+    {
+        nlh(_First, _Last, _Dest, (std.beq*)self);
+    }
+
+    internal static unsafe uint nih(std.avs* self)
+    {
+        return 153391689U;
+    }
+
+    internal static unsafe std.avs* pgz(std.aul* self) { return (std.avs*)self; }
+
+    internal static unsafe std.avs* phd(std.avm* self) { return (std.avs*)self; }
+
+    internal static unsafe std.api* nii(std.api* self, uint* _Val1, uint* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *(int*)_Val2;
+        return self;
+    }
+
+    internal static unsafe std.bck* nik(std.bck* self, uint* _Val1, ushort* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(ushort*)((byte*)self + 4) = *_Val2;
+        return self;
+    }
+
+    internal static unsafe std.bck* nil(std.bck* self, uint* _Val1, ushort* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(ushort*)((byte*)self + 4) = *_Val2;
+        return self;
+    }
+
+    internal static unsafe pstsdk.bcg** nip(pstsdk.bcg** _Arg) { return _Arg; }
+
+    internal static unsafe std.bfa* niq(std.bfa* self, pstsdk.bcg** _Val1, int* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *_Val2;
+        return self;
+    }
+
+    internal static unsafe std.bdz* nir(std.bdz* self, pstsdk.bcg** _Val1, uint* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *(int*)_Val2;
+        return self;
+    }
+
+    internal static unsafe std.api* nis(std.api* self, uint* _Val1, uint* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *(int*)_Val2;
+        return self;
+    }
+
+    internal static unsafe pstsdk.bcd** nit(pstsdk.bcd** _Arg) { return _Arg; }
+
+    internal static unsafe std.bfb* niu(std.bfb* self, pstsdk.bcd** _Val1, int* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *_Val2;
+        return self;
+    }
+
+    internal static unsafe std.bdv* niv(std.bdv* self, pstsdk.bcd** _Val1, uint* _Val2)
+    {
+        *(int*)self = *(int*)_Val1;
+        *(int*)((byte*)self + 4) = *(int*)_Val2;
+        return self;
+    }
+
+    internal static void niw()
+    {
+    }
+
+    internal static unsafe std.auj* njb(std.atd* self, std.auj* _Node, std.atb* tag) { return _Node; }
+
+    internal static unsafe std.aub* njd(std.aub* _Arg) { return _Arg; }
+
+    internal static void nje()
+    {
+    }
+
+    internal static unsafe boost.abz* njf(boost.abz* _Ptr) { return _Ptr; }
+
+    internal static unsafe boost.abz* njg(boost.abz* _Arg) { return _Arg; }
+
+    internal static unsafe boost.abz* njj(boost.abz* _Arg) { return _Arg; }
+
+    /// <summary>
+    /// Moves entries backward, one jdv call for each 8-byte entry, ending at first. The return
+    /// value is the lowest destination entry written.
+    /// </summary>
+    internal static unsafe boost.abz* njl(boost.abz* _First, boost.abz* _Last, boost.abz* _Dest)
+    {
+        boost.abz* source;
+        boost.abz* dest = _Dest;
+        source = _Last;
+        if (_First != _Last)
+        {
+            do
+            {
+                source = (boost.abz*)((byte*)source - 8);
+                dest = (boost.abz*)((byte*)dest - 8);
+                jdv(dest, source);
+            }
+            while (source != _First);
+        }
+        return dest;
+    }
+
+    internal static void njm()
+    {
+    }
+
+    /// <summary>
+    /// Does a plain forward copy with no offset trick. Dest advances alongside first.
+    /// </summary>
+    internal static unsafe std.bck* njo(std.bck* _First, std.bck* _Last, std.bck* _Dest, std._General_ptr_iterator_tag tag)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                *(int*)_Dest = *(int*)_First;
+                *(ushort*)((byte*)_Dest + 4) = *(ushort*)((byte*)_First + 4);
+                _Dest = (std.bck*)((byte*)_Dest + 8);
+                _First = (std.bck*)((byte*)_First + 8);
+            }
+            while (_First != _Last);
+        }
+        return _Dest;
+    }
+
+    /// <summary>
+    /// Copies backward from last down to first and returns the new start of the destination. Going
+    /// backward is what allows the destination to overlap the tail of the source.
+    /// </summary>
+    internal static unsafe std.bck* njp(std.bck* _First, std.bck* _Last, std.bck* _Dest)
+    {
+        std.bck* dest = _Dest;
+        std.bck* source = _Last;
+        if (_First != _Last)
+        {
+            // The offset is measured from last. Both pointers step down together, so dest plus
+            // offset stays on the matching source entry.
+            int offset = (int)((byte*)_Last - (byte*)_Dest);
+            do
+            {
+                source = (std.bck*)((byte*)source - 8);
+                dest = (std.bck*)((byte*)dest - 8);
+                *(int*)dest = *(int*)source;
+                *(ushort*)((byte*)dest + 4) = *(ushort*)((byte*)dest + offset + 4);
+            }
+            while (source != _First);
+        }
+        return dest;
+    }
+
+    internal static unsafe std.bcw* njq(std.bcw* _Arg) { return _Arg; }
+
+    /// <summary>
+    /// Gives an empty list. The allocator argument is ignored.
+    /// </summary>
+    internal static unsafe std.bdb* njr(std.bdb* self, std._One_then_variadic_args_t tag, std.bcw* _Val1)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static void njt()
+    {
+    }
+
+    internal static unsafe boost.acb* nju(boost.acb* _Ptr) { return _Ptr; }
+
+    internal static unsafe boost.acb* njv(boost.acb* _Arg) { return _Arg; }
+
+    internal static unsafe boost.acb* njy(boost.acb* _Arg) { return _Arg; }
+
+    /// <summary>
+    /// Does a backward move using jdz on each entry. An empty range returns dest untouched.
+    /// </summary>
+    internal static unsafe boost.acb* nka(boost.acb* _First, boost.acb* _Last, boost.acb* _Dest)
+    {
+        boost.acb* source;
+        boost.acb* dest = _Dest;
+        source = _Last;
+        if (_First != _Last)
+        {
+            do
+            {
+                source = (boost.acb*)((byte*)source - 8);
+                dest = (boost.acb*)((byte*)dest - 8);
+                jdz(dest, source);
+            }
+            while (source != _First);
+        }
+        return dest;
+    }
+
+    /// <summary>
+    /// Copies two words forward for each 8-byte entry.
+    /// </summary>
+    internal static unsafe std.api* nkc(std.api* _First, std.api* _Last, std.api* _Dest, std._General_ptr_iterator_tag tag)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                *(int*)_Dest = *(int*)_First;
+                *(int*)((byte*)_Dest + 4) = *(int*)((byte*)_First + 4);
+                _Dest = (std.api*)((byte*)_Dest + 8);
+                _First = (std.api*)((byte*)_First + 8);
+            }
+            while (_First != _Last);
+        }
+        return _Dest;
+    }
+
+    /// <summary>
+    /// Does a backward copy of two-word entries, so a source and destination that overlap toward
+    /// higher addresses are still copied correctly.
+    /// </summary>
+    internal static unsafe std.api* nkd(std.api* _First, std.api* _Last, std.api* _Dest)
+    {
+        std.api* dest = _Dest;
+        std.api* source = _Last;
+        if (_First != _Last)
+        {
+            int offset = (int)((byte*)_Last - (byte*)_Dest);
+            do
+            {
+                source = (std.api*)((byte*)source - 8);
+                dest = (std.api*)((byte*)dest - 8);
+                *(int*)dest = *(int*)source;
+                *(int*)((byte*)dest + 4) = *(int*)((byte*)dest + offset + 4);
+            }
+            while (source != _First);
+        }
+        return dest;
+    }
+
+    internal static unsafe std.bcz* nke(std.bcz* _Arg) { return _Arg; }
+
+    /// <summary>
+    /// Zeroes all three words and does not keep the allocator.
+    /// </summary>
+    internal static unsafe std.bdd* nkf(std.bdd* self, std._One_then_variadic_args_t tag, std.bcz* _Val1)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static void nkh()
+    {
+    }
+
+    internal static unsafe std.beo* nki(std.beo* _Arg) { return _Arg; }
+
+    /// <summary>
+    /// Leaves the list empty.
+    /// </summary>
+    internal static unsafe std.bda* nkj(std.bda* self, std._One_then_variadic_args_t tag, std.beo* _Val1)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe std.beq* nkk(std.beq* _Arg) { return _Arg; }
+
+    /// <summary>
+    /// Leaves the list empty.
+    /// </summary>
+    internal static unsafe std.bdc* nkl(std.bdc* self, std._One_then_variadic_args_t tag, std.beq* _Val1)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static unsafe void nkm(std.bdv* first, std.bdv* last, std.bek* allocator, std.bu tag) { }
+
+    internal static unsafe std.bdv* nkn(std.bdv* _Src) { return _Src; }
+
+    /// <summary>
+    /// Writes the source pointer into the slot at dest.
+    /// </summary>
+    internal static unsafe std.bdv** nkq(std.bdv** _Dest, std.bdv* _Src)
+    {
+        *(int*)_Dest = (int)_Src;
+        return _Dest;
+    }
+
+    internal static unsafe void nkr(std.bdz* first, std.bdz* last, std.ben* allocator, std.bu tag) { }
+
+    internal static unsafe std.bdz* nks(std.bdz* _Src) { return _Src; }
+
+    internal static unsafe std.bdz** nkv(std.bdz** _Dest, std.bdz* _Src)
+    {
+        *(int*)_Dest = (int)_Src;
+        return _Dest;
+    }
+
+    internal static unsafe std.bck* nkx(std.bck* _Src) { return _Src; }
+
+    internal static unsafe std.bck** nkz(std.bck** _Dest, std.bck* _Src)
+    {
+        *(int*)_Dest = (int)_Src;
+        return _Dest;
+    }
+
+    internal static unsafe std.api* nlb(std.api* _Src) { return _Src; }
+
+    internal static unsafe std.api** nld(std.api** _Dest, std.api* _Src)
+    {
+        *(int*)_Dest = (int)_Src;
+        return _Dest;
+    }
+
+    /// <summary>
+    /// Does the same release walk as nhc. An empty range does nothing.
+    /// </summary>
+    internal static unsafe void nle(boost.abz* _First, boost.abz* _Last, std.beo* _Al, std.cn tag)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                uint handle = (uint)(*(int*)((byte*)_First + 4));
+                if (handle != 0U)
+                {
+                    fru(handle);
+                }
+                _First = (boost.abz*)((byte*)_First + 8);
+            }
+            while (_First != _Last);
+        }
+    }
+
+    /// <summary>
+    /// Releases each nonzero handle in the range, stepping 8 bytes per entry.
+    /// </summary>
+    internal static unsafe void nlf(boost.acb* _First, boost.acb* _Last, std.beq* _Al, std.cn tag)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                uint handle = (uint)(*(int*)((byte*)_First + 4));
+                if (handle != 0U)
+                {
+                    fru(handle);
+                }
+                _First = (boost.acb*)((byte*)_First + 8);
+            }
+            while (_First != _Last);
+        }
+    }
+
+    /// <summary>
+    /// Clears the three words, giving an empty list.
+    /// </summary>
+    internal static unsafe std.bcu* nli(std.bcu* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// Clears the three words.
+    /// </summary>
+    internal static unsafe std.bcx* nlj(std.bcx* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// Calls nnx only when pe is non-null. A null pe means there is nothing to hook up.
+    /// </summary>
+    internal static unsafe void nll(boost.baw* ppx, pstsdk.bcc* py, boost.beg* pe)
+    {
+        if (pe != (boost.beg*)0)
+        {
+            nnx(pe, ppx, py);
+        }
+    }
+
+    /// <summary>
+    /// Calls nnz only when pe is non-null.
+    /// </summary>
+    internal static unsafe void nln(boost.bax* ppx, pstsdk.bcb* py, boost.bcl* pe)
+    {
+        if (pe != (boost.bcl*)0)
+        {
+            nnz(pe, ppx, py);
+        }
+    }
+
+    /// <summary>
+    /// Calls nob only when pe is non-null.
+    /// </summary>
+    internal static unsafe void nlp(boost.bay* ppx, pstsdk.bcf* py, boost.bec* pe)
+    {
+        if (pe != (boost.bec*)0)
+        {
+            nob(pe, ppx, py);
+        }
+    }
+
+    /// <summary>
+    /// Calls nod only when pe is non-null.
+    /// </summary>
+    internal static unsafe void nlr(boost.baz* ppx, pstsdk.bce* py, boost.bch* pe)
+    {
+        if (pe != (boost.bch*)0)
+        {
+            nod(pe, ppx, py);
+        }
+    }
+
+    internal static unsafe std.ayr* nls(std.ayr* _Arg) { return _Arg; }
+
+    /// <summary>
+    /// Returns the first word of the tuple read as a uint pointer.
+    /// </summary>
+    internal static unsafe uint* nlt(std.ayr* _Tuple) { return (uint*)(*(int*)_Tuple); }
+
+    internal static unsafe std.ays* nlu(std.ays* _Arg) { return _Arg; }
+}

@@ -14,12 +14,14 @@ internal unsafe partial class Module1
     );
 
     [SuppressUnmanagedCodeSecurity]
+    [DllImport("msvcrt.dll", EntryPoint = "free", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal unsafe static extern void delete(
         void* p0
     );
 
     [SuppressUnmanagedCodeSecurity]
+    [DllImport("msvcrt.dll", EntryPoint = "free", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal unsafe static extern void delete(
         void* p0,

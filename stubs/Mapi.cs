@@ -1,0 +1,4 @@
+internal partial class Module1
+{
+    internal static unsafe int MAPIInitialize(void* initialization) { throw new System.NotImplementedException(); }
+}

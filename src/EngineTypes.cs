@@ -20,12 +20,3 @@ namespace TallerexMIMEEngineCommon
     internal unsafe struct PSTAssetStore { }
     internal unsafe struct TallerexLogger { }
 }
-
-
-namespace TallerexMIMEEngineCommon
-{
-    /// <summary>A store opened from a file and shown in the UI's list.</summary>
-    public class LoadedStore
-    {
-    }
-}

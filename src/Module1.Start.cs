@@ -1,10 +1,99 @@
+/// <summary>
+/// The program's start and its own jobs: the entry point, the module's start-up and exit hook,
+/// store loading and export.
+/// </summary>
 internal partial class Module1
 {
-    internal static unsafe void DoExport(object parameter) { throw new System.NotImplementedException(); }
+    /// <summary>What HandleExport hands to the export thread.</summary>
+    internal class ExportParam
+    {
+        internal string outputPath;
+        internal TallerexProductUI.ExportOptionsViewModel exportOptions;
+    }
 
-    internal static unsafe void OpenAndAddStores(object parameter) { throw new System.NotImplementedException(); }
+    /// <summary>Set once MAPI has been initialised for this process.</summary>
+    internal static bool gMapiInitialized;
 
-    internal static unsafe void abh() { throw new System.NotImplementedException(); }
+    /// <summary>The built-in value of this build; trial mode is on when it is 4545343.</summary>
+    internal const int TEMPER_CHECK_18_DEMO = 4545343;
 
-    internal static unsafe void giv() { throw new System.NotImplementedException(); }
+    [System.STAThread]
+    internal static void Main()
+    {
+        var controller = TallerexProductUI.ApplicationController.Current;
+        controller.StoreLoadOccurred += OnStoreLoadOccurred;
+        controller.ExportRequested += HandleExport;
+        var application = new System.Windows.Application();
+        // An explicit delegate: a cached method-group conversion would put a WPF-typed static
+        // field beside the cached delegates that the handlers use, which Mono cannot load.
+        application.Startup += new System.Windows.StartupEventHandler(OnStartup);
+        application.Startup += (sender, e) => new TallerexProductUI.MainWindow(controller).Show();
+        application.Run();
+    }
+
+    /// <summary>The module's start-up: registers its exit hook.</summary>
+    internal static void abh()
+    {
+        giu();
+    }
+
+    /// <summary>Runs at process exit: undoes MAPI's initialisation when the module made it.</summary>
+    internal static void giv()
+    {
+        if (gMapiInitialized)
+        {
+            MAPIUninitialize();
+            gMapiInitialized = false;
+        }
+    }
+
+    /// <summary>
+    /// Opens each path as a store of the given type and adds it to the UI's list of loaded stores.
+    /// A path that cannot be opened is left out; the others still load.
+    /// </summary>
+    internal static void OpenAndAddStores(object parameter)
+    {
+        var request = (System.Tuple<TallerexMIMEEngineNET.StoreType, string[]>)parameter;
+        foreach (string path in request.Item2)
+        {
+            try
+            {
+                TallerexProductUI.ApplicationController.Current.AppData.AddStore(OpenStore(request.Item1, path));
+            }
+            catch (System.Exception e) when (e is System.IO.IOException || e is System.IO.InvalidDataException || e is System.UnauthorizedAccessException || e is System.NotSupportedException || e is System.ArgumentException)
+            {
+            }
+        }
+    }
+
+    private static TallerexMIMEEngineNET.Store OpenStore(TallerexMIMEEngineNET.StoreType storeType, string path)
+    {
+        if (storeType != TallerexMIMEEngineNET.StoreType.StoreType_PST_InputStore)
+        {
+            throw new System.NotSupportedException("Only PST files are opened as stores.");
+        }
+
+        return new TallerexMIMEEngineNET.Store(storeType, path, new pstsdk.pst(path).get_name());
+    }
+
+    /// <summary>
+    /// Writes every loaded store under the output path: each store becomes a folder named by the
+    /// store, to hold its messages in the chosen format (.msg through MAPI, or .eml). The PST
+    /// stand-in reads no folders or messages, so each store's folder stays empty.
+    /// </summary>
+    internal static void DoExport(object parameter)
+    {
+        var exportParam = (ExportParam)parameter;
+        var loadedStores = TallerexProductUI.ApplicationController.Current.AppData.LoadedStores;
+        TallerexMIMEEngineNET.Store[] stores;
+        lock (loadedStores)
+        {
+            stores = loadedStores.ToArray();
+        }
+
+        foreach (var store in stores)
+        {
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(exportParam.outputPath, store.Name));
+        }
+    }
 }

@@ -15,7 +15,21 @@ namespace TallerexProductUI
     {
         public bool IsTrialMode { get; set; }
 
-        public System.Collections.Generic.List<TallerexMIMEEngineCommon.LoadedStore> LoadedStores { get; } = new System.Collections.Generic.List<TallerexMIMEEngineCommon.LoadedStore>();
+        /// <summary>The loaded stores; stores are added from a background thread, under a lock on the list.</summary>
+        public System.Collections.Generic.List<TallerexMIMEEngineNET.Store> LoadedStores { get; } = new System.Collections.Generic.List<TallerexMIMEEngineNET.Store>();
+
+        /// <summary>Raised, on the thread that added it, after a store is added.</summary>
+        public event System.EventHandler StoresChanged;
+
+        public void AddStore(TallerexMIMEEngineNET.Store store)
+        {
+            lock (LoadedStores)
+            {
+                LoadedStores.Add(store);
+            }
+
+            StoresChanged?.Invoke(this, System.EventArgs.Empty);
+        }
     }
 
     /// <summary>The UI controller: the window raises its events, the module handles them.</summary>

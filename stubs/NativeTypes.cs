@@ -738,9 +738,18 @@ namespace std
     internal unsafe struct dc { }
     internal unsafe struct fc { }
     internal unsafe struct forward_iterator_tag { }
-    internal unsafe struct ic { }
-    internal unsafe struct ie { }
-    internal unsafe struct ig { }
+    internal unsafe struct ic
+    {
+        public std.qo* _Ptr;
+    }
+    internal unsafe struct ie
+    {
+        public boost.pd* _Ptr;
+    }
+    internal unsafe struct ig
+    {
+        public std.vn* _Ptr;
+    }
     internal unsafe struct input_iterator_tag { }
     internal unsafe struct ir { }
     internal unsafe struct iu { }
@@ -758,12 +767,27 @@ namespace std
     internal unsafe struct kb { }
     internal unsafe struct kg { }
     internal unsafe struct kh { }
-    internal unsafe struct ki { }
+    internal unsafe struct ki
+    {
+        public std.wu* _Ptr;
+    }
     internal unsafe struct kj { }
-    internal unsafe struct kk { }
-    internal unsafe struct kt { }
-    internal unsafe struct ku { }
-    internal unsafe struct kv { }
+    internal unsafe struct kk
+    {
+        public std.vh* _Ptr;
+    }
+    internal unsafe struct kt
+    {
+        public boost.ru* _Ptr;
+    }
+    internal unsafe struct ku
+    {
+        public std.aci* _Ptr;
+    }
+    internal unsafe struct kv
+    {
+        public std.ack* _Ptr;
+    }
     internal unsafe struct lb { }
     internal unsafe struct lu
     {

@@ -1,148 +1,573 @@
+// Stands in for the standard library's vector operations (32-bit layout: first, last and end of
+// storage at 0, 4 and 8) that the first commit's vector members call: push-back, insert, tidy,
+// uninitialised move, value construction and fill, shared-pointer move-assignment.
 internal partial class Module1
 {
-    internal static unsafe void gkg(std.tu* a, TallerexMIMEEngineCommon.AssetFolderType* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void gme(boost.ru* a, boost.ru* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void gns(std.qr* a, std.vn* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void goi(std.qm* a, std.qo* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void gqa(std.po* a, uint* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void gqb(std.po* a, uint* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void gqf(std.rd* a, pstsdk.bbt_update_action* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void gqk(std.xj* a, pstsdk.nbt_update_action* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void gqw(std.qn* a, boost.pd* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void grm(boost.pd* a, boost.pd* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void gsb(boost.ps* a, boost.ps* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void gse(boost.pu* a, boost.pu* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void gtu(std.tn* a, boost.iw* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void gzk(std.tu* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void hbb(std.ui* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void hcb(std.rq* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void hcz(std.vj* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void hdn(std.qr* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void hep(std.qm* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void hfn(std.qk* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void hft(std.qj* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void hgq(std.po* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void hha(std.rd* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void hhk(std.xj* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void hhw(std.qn* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void hjm(std.tn* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void iky(std.qr* a, std.vm* b, std.ig c, std.vn* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void ilm(std.qm* a, std.vq* b, std.ic c, std.qo* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void ini(std.qn* a, std.vp* b, std.ie c, boost.pd* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void isc(std.vh* a, std.vh* b, std.vh* c, std.ada* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe std.vn* isf(std.vn* a, std.vn* b, std.vn* c, std.ado* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe std.qo* ish(std.qo* a, std.qo* b, std.qo* c, std.adv* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void iss(boost.pd* a, boost.pd* b, boost.pd* c, std.xm* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void isw(boost.iw* a, boost.iw* b, boost.iw* c, std.agw* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void isz(boost.op* a, boost.op* b, boost.op* c, std.ahn* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void ito(boost.os* a, boost.os* b, boost.os* c, std.aid* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void itq(boost.pc* a, boost.pc* b, boost.pc* c, std.vu* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void jam(std.asg* a, std.ash* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void jdc(std.ata* a, std.asz* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void jdv(boost.abz* a, boost.abz* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void jdz(boost.acb* a, boost.acb* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void jfp(std.ach* a, std.aci* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void jgr(std.rq* a, std.vh* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void jhe(std.vj* a, std.adl* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void jih(std.vx* a, std.akf* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void jir(std.wt* a, std.wu* b) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void jpq(std.ach* a) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void kdj(std.pa* a, byte* b, byte* c, std.forward_iterator_tag d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe boost.pc* kkb(boost.pc* a, uint b, std.vu* c, std.cn d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe ulong* kkd(ulong* a, uint b, ulong* c, std.vv* d, std.cn e) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void koz(std.acg* a, std.ate* b, std.kt c, boost.ru* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void kpe(std.ach* a, std.atf* b, std.ku c, std.aci* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void kpp(std.acj* a, std.ath* b, std.kv c, std.ack* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void kpx(std.rq* a, std.atj* b, std.kk c, std.vh* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void kqy(std.wt* a, std.atp* b, std.ki c, std.wu* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void kub(std.adl* a, std.adl* b, std.adl* c, std.adj* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void kuc(std.akf* a, std.akf* b, std.akf* c, std.akg* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void kue(std.wu* a, std.wu* b, std.wu* c, std.auv* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void kug(std.wz* a, std.wz* b, std.wz* c, std.auz* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void kui(boost.pu* a, boost.pu* b, boost.pu* c, std.aut* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe void kuk(boost.ps* a, boost.ps* b, boost.ps* c, std.aux* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe std.aub* ltd(std.aub* a, std.aub* b, std.aub* c, std.axy* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe std.aub* mdu(std.aub* a, std.aub* b, std.aub* c, std.axy* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe boost.pu* mem(boost.pu* a, uint b, std.aut* c, std.cn d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe boost.ps* men(boost.ps* a, uint b, std.aux* c, std.cn d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe std.bck* ngz(std.bck* a, std.bck* b, std.bck* c, std.bcw* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe std.api* nhb(std.api* a, std.api* b, std.api* c, std.bcz* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe std.bck* njs(std.bck* a, std.bck* b, std.bck* c, std.bcw* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe std.api* nkg(std.api* a, std.api* b, std.api* c, std.bcz* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe boost.abz* nkw(boost.abz* a, uint b, std.beo* c, std.cn d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe boost.acb* nla(boost.acb* a, uint b, std.beq* c, std.cn d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe boost.abz* nlg(boost.abz* a, boost.abz* b, boost.abz* c, std.beo* d) { throw new System.NotImplementedException(); }
-
-    internal static unsafe boost.acb* nlh(boost.acb* a, boost.acb* b, boost.acb* c, std.beq* d) { throw new System.NotImplementedException(); }
+    // ---- Private helpers, by element size (sz bytes). A shared element is a shared pointer:
+    // object word, count word; copying one adds a use (inr), moving one carries both words over.
+
+    /// <summary>
+    /// Common part of adding one element at where (the standard library's emplace). With spare
+    /// room it goes in place: [where, last) moves up one slot and a copy of val (taken first, as
+    /// val may lie in the vector) lands at where; null is returned. A shared element goes in place
+    /// only at the end (ini and koz shift theirs with their own backward moves). Without room the
+    /// length is checked, the capacity grows by half (or to the new size if that is more, or just
+    /// to it near the limit), the storage is allocated and val copied into the new element's slot,
+    /// where's offset on. That storage is returned: the caller moves the old elements across and
+    /// adopts it with VecAdopt.
+    /// </summary>
+    private static unsafe byte* VecEmplace(void* v, byte* where, void* val, uint sz, bool shared, out uint newcap)
+    {
+        byte* first = *(byte**)v;
+        byte* last = *((byte**)v + 1);
+        byte* end = *((byte**)v + 2);
+        newcap = 0;
+        if (last != end)
+        {
+            byte* copy = stackalloc byte[40];
+            memmove(copy, val, sz);
+            memmove(where + sz, where, (uint)(last - where));
+            if (shared)
+                inr((std.agf*)where, (std.agf*)copy);
+            else
+                memmove(where, copy, sz);
+            *((byte**)v + 1) = last + sz;
+            return null;
+        }
+
+        uint size = (uint)(last - first) / sz;
+        uint max = uint.MaxValue / sz;
+        if (size == max)
+            hun();
+        uint capacity = (uint)(end - first) / sz;
+        uint grown = capacity + (capacity >> 1);
+        newcap = (capacity > max - (capacity >> 1) || grown < size + 1) ? size + 1 : grown;
+        byte* newvec = (byte*)fqr(newcap, sz, true);
+        byte* slot = newvec + (where - first);
+        if (shared)
+            inr((std.agf*)slot, (std.agf*)val);
+        else
+            memmove(slot, val, sz);
+        return newvec;
+    }
+
+    /// <summary>
+    /// Takes new storage holding the old elements and the added one (the standard library's
+    /// change-array): frees the old storage by capacity, then sets first, last and end.
+    /// </summary>
+    private static unsafe void VecAdopt(void* v, byte* newvec, uint newcap, uint sz)
+    {
+        byte* first = *(byte**)v;
+        uint newsize = (uint)(*((byte**)v + 1) - first) / sz + 1;
+        if (first != null)
+            fra(first, (uint)(*((byte**)v + 2) - first) / sz, sz);
+        *(byte**)v = newvec;
+        *((byte**)v + 1) = newvec + newsize * sz;
+        *((byte**)v + 2) = newvec + newcap * sz;
+    }
+
+    /// <summary>
+    /// Adds one element at where for a vector that holds no move member of its own: VecEmplace,
+    /// then the old elements go across bytewise (which is how a shared pointer moves too) and the
+    /// storage is adopted. Returns the added element.
+    /// </summary>
+    private static unsafe byte* VecInsert(void* v, byte* where, void* val, uint sz, bool shared)
+    {
+        byte* first = *(byte**)v;
+        byte* last = *((byte**)v + 1);
+        byte* newvec = VecEmplace(v, where, val, sz, shared, out uint newcap);
+        if (newvec == null)
+            return where;
+        memmove(newvec, first, (uint)(where - first));
+        memmove(newvec + (where - first) + sz, where, (uint)(last - where));
+        VecAdopt(v, newvec, newcap, sz);
+        return newvec + (where - first);
+    }
+
+    /// <summary>
+    /// The standard library's tidy after the elements are destroyed: frees the storage by its
+    /// capacity in sz-byte elements and nulls the three words. Null storage is left alone.
+    /// </summary>
+    private static unsafe void VecFree(void* v, uint sz)
+    {
+        byte* first = *(byte**)v;
+        if (first != null)
+        {
+            fra(first, (uint)(*((byte**)v + 2) - first) / sz, sz);
+            *(byte**)v = null;
+            *((byte**)v + 1) = null;
+            *((byte**)v + 2) = null;
+        }
+    }
+
+    /// <summary>Moves trivially copyable elements into raw storage; returns the end written.</summary>
+    private static unsafe byte* VecMoveBytes(void* _First, void* _Last, void* _Dest)
+    {
+        uint bytes = (uint)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, bytes);
+        return (byte*)_Dest + bytes;
+    }
+
+    /// <summary>
+    /// Moves shared pointers into raw storage: both words go across and the source is zeroed, so
+    /// no count changes. Returns the end written.
+    /// </summary>
+    private static unsafe byte* VecMoveShared(void* _First, void* _Last, void* _Dest)
+    {
+        int* source = (int*)_First;
+        int* dest = (int*)_Dest;
+        for (; source != _Last; source += 2, dest += 2)
+        {
+            dest[0] = source[0];
+            dest[1] = source[1];
+            source[0] = 0;
+            source[1] = 0;
+        }
+        return (byte*)dest;
+    }
+
+    /// <summary>
+    /// Shared-pointer move-assignment: the target takes both words of the source, the source is
+    /// left empty and the target's old count loses a use. Assigning one to itself changes nothing.
+    /// </summary>
+    private static unsafe void VecMoveAssign(void* _Dest, void* _Src)
+    {
+        int px = *(int*)_Src;
+        int pi = *((int*)_Src + 1);
+        *(int*)_Src = 0;
+        *((int*)_Src + 1) = 0;
+        int old = *((int*)_Dest + 1);
+        *(int*)_Dest = px;
+        *((int*)_Dest + 1) = pi;
+        if (old != 0)
+            fru((uint)old);
+    }
+
+    /// <summary>Constructs _Count 8-byte elements equal to _Val in raw storage; returns the end.</summary>
+    private static unsafe ulong* VecFill(ulong* _Dest, uint _Count, ulong _Val)
+    {
+        for (uint i = 0; i < _Count; i++)
+            _Dest[i] = _Val;
+        return _Dest + _Count;
+    }
+
+    // ---- Push-back: append one element (emplace at the end), growing when full.
+
+    internal static unsafe void gkg(std.tu* a, TallerexMIMEEngineCommon.AssetFolderType* _Val)
+    {
+        TallerexMIMEEngineCommon.AssetFolderType* first = *(TallerexMIMEEngineCommon.AssetFolderType**)a;
+        TallerexMIMEEngineCommon.AssetFolderType* last = *((TallerexMIMEEngineCommon.AssetFolderType**)a + 1);
+        byte* newvec = VecEmplace(a, (byte*)last, _Val, 4, false, out uint newcap);
+        if (newvec != null)
+        {
+            hou(a, first, last, (TallerexMIMEEngineCommon.AssetFolderType*)newvec, default(std.bu));
+            VecAdopt(a, newvec, newcap, 4);
+        }
+    }
+
+    internal static unsafe void gns(std.qr* a, std.vn* _Val)
+    {
+        int result;
+        iky(a, (std.vm*)&result, new std.ig { _Ptr = *((std.vn**)a + 1) }, _Val);
+    }
+
+    internal static unsafe void goi(std.qm* a, std.qo* _Val)
+    {
+        int result;
+        ilm(a, (std.vq*)&result, new std.ic { _Ptr = *((std.qo**)a + 1) }, _Val);
+    }
+
+    internal static unsafe void gqa(std.po* a, uint* _Val)
+    {
+        uint* first = *(uint**)a;
+        uint* last = *((uint**)a + 1);
+        byte* newvec = VecEmplace(a, (byte*)last, _Val, 4, false, out uint newcap);
+        if (newvec != null)
+        {
+            hty(a, first, last, (uint*)newvec, default(std.bu));
+            VecAdopt(a, newvec, newcap, 4);
+        }
+    }
+
+    /// <summary>The moving push-back; a 4-byte word moves as it copies.</summary>
+    internal static unsafe void gqb(std.po* a, uint* _Val)
+    {
+        gqa(a, _Val);
+    }
+
+    internal static unsafe void gqf(std.rd* a, pstsdk.bbt_update_action* _Val)
+    {
+        pstsdk.bbt_update_action* first = *(pstsdk.bbt_update_action**)a;
+        pstsdk.bbt_update_action* last = *((pstsdk.bbt_update_action**)a + 1);
+        byte* newvec = VecEmplace(a, (byte*)last, _Val, 40, false, out uint newcap);
+        if (newvec != null)
+        {
+            hub(a, first, last, (pstsdk.bbt_update_action*)newvec, default(std.bu));
+            VecAdopt(a, newvec, newcap, 40);
+        }
+    }
+
+    internal static unsafe void gqk(std.xj* a, pstsdk.nbt_update_action* _Val)
+    {
+        pstsdk.nbt_update_action* first = *(pstsdk.nbt_update_action**)a;
+        pstsdk.nbt_update_action* last = *((pstsdk.nbt_update_action**)a + 1);
+        byte* newvec = VecEmplace(a, (byte*)last, _Val, 40, false, out uint newcap);
+        if (newvec != null)
+        {
+            hue(a, first, last, (pstsdk.nbt_update_action*)newvec, default(std.bu));
+            VecAdopt(a, newvec, newcap, 40);
+        }
+    }
+
+    internal static unsafe void gqw(std.qn* a, boost.pd* _Val)
+    {
+        int result;
+        ini(a, (std.vp*)&result, new std.ie { _Ptr = *((boost.pd**)a + 1) }, _Val);
+    }
+
+    /// <summary>Push-back of a shared pointer through the vector's own grow-to, allocate, move and replace members.</summary>
+    internal static unsafe void gtu(std.tn* a, boost.iw* _Val)
+    {
+        boost.iw* first = gts(a);
+        boost.iw* last = gtr(a);
+        if (MemCheckVectorHasUnusedCapacity(a))
+        {
+            inr((std.agf*)last, (std.agf*)_Val);
+            *((boost.iw**)a + 1) = (boost.iw*)((byte*)last + 8);
+            return;
+        }
+
+        uint size = gtq(a);
+        if (size == MemCheckVectorMaxSize(a))
+            hjl();
+        uint newcap = MemCheckVectorGrowTo(a, size + 1);
+        boost.iw* newvec = MemCheckAllocate((std.agw*)a, newcap);
+        inr((std.agf*)((byte*)newvec + size * 8), (std.agf*)_Val);
+        MemCheckVectorUmove(a, first, last, newvec);
+        MemCheckVectorReplace(a, newvec, size + 1, newcap);
+    }
+
+    internal static unsafe void jam(std.asg* _This, std.ash* _Val)
+    {
+        VecInsert(_This, (byte*)_This->_Mylast, _Val, 8, false);
+    }
+
+    internal static unsafe void jdc(std.ata* _This, std.asz* _Val)
+    {
+        VecInsert(_This, (byte*)_This->_Mylast, _Val, 8, false);
+    }
+
+    internal static unsafe void jfp(std.ach* _This, std.aci* _Val)
+    {
+        std.atf result;
+        kpe(_This, &result, new std.ku { _Ptr = _This->_Mylast }, _Val);
+    }
+
+    internal static unsafe void jgr(std.rq* _This, std.vh* _Val)
+    {
+        std.atj result;
+        kpx(_This, &result, new std.kk { _Ptr = _This->_Mylast }, _Val);
+    }
+
+    internal static unsafe void jhe(std.vj* _This, std.adl* _Val)
+    {
+        std.adl* first = _This->_Myfirst;
+        std.adl* last = _This->_Mylast;
+        byte* newvec = VecEmplace(_This, (byte*)last, _Val, 8, false, out uint newcap);
+        if (newvec != null)
+        {
+            jwk(_This, first, last, (std.adl*)newvec, default(std.bu));
+            VecAdopt(_This, newvec, newcap, 8);
+        }
+    }
+
+    internal static unsafe void jih(std.vx* _This, std.akf* _Val)
+    {
+        std.akf* first = _This->_Myfirst;
+        std.akf* last = _This->_Mylast;
+        byte* newvec = VecEmplace(_This, (byte*)last, _Val, 8, false, out uint newcap);
+        if (newvec != null)
+        {
+            jwo(_This, first, last, (std.akf*)newvec, default(std.bu));
+            VecAdopt(_This, newvec, newcap, 8);
+        }
+    }
+
+    internal static unsafe void jir(std.wt* _This, std.wu* _Val)
+    {
+        std.atp result;
+        kqy(_This, &result, new std.ki { _Ptr = _This->_Mylast }, _Val);
+    }
+
+    // ---- Insert one element before _Where; the iterator to it goes to the second argument.
+
+    internal static unsafe void iky(std.qr* a, std.vm* b, std.ig _Where, std.vn* _Val)
+    {
+        std.vn* first = *(std.vn**)a;
+        std.vn* last = *((std.vn**)a + 1);
+        byte* newvec = VecEmplace(a, (byte*)_Where._Ptr, _Val, 32, false, out uint newcap);
+        if (newvec == null)
+        {
+            *(std.vn**)b = _Where._Ptr;
+            return;
+        }
+
+        byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
+        hrt(a, first, _Where._Ptr, (std.vn*)newvec, default(std.bu));
+        hrt(a, _Where._Ptr, last, (std.vn*)(slot + 32), default(std.bu));
+        VecAdopt(a, newvec, newcap, 32);
+        *(std.vn**)b = (std.vn*)slot;
+    }
+
+    internal static unsafe void ilm(std.qm* a, std.vq* b, std.ic _Where, std.qo* _Val)
+    {
+        std.qo* first = *(std.qo**)a;
+        std.qo* last = *((std.qo**)a + 1);
+        byte* newvec = VecEmplace(a, (byte*)_Where._Ptr, _Val, 16, false, out uint newcap);
+        if (newvec == null)
+        {
+            *(std.qo**)b = _Where._Ptr;
+            return;
+        }
+
+        byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
+        hsl(a, first, _Where._Ptr, (std.qo*)newvec, default(std.bu));
+        hsl(a, _Where._Ptr, last, (std.qo*)(slot + 16), default(std.bu));
+        VecAdopt(a, newvec, newcap, 16);
+        *(std.qo**)b = (std.qo*)slot;
+    }
+
+    /// <summary>
+    /// Insert of a shared pointer. In place before the end: a copy of _Val is taken, the raw slot
+    /// at the end is made an empty pointer and kit moves [_Where, last) up one slot, then the copy
+    /// is moved into _Where. When full, the old elements move across through huh.
+    /// </summary>
+    internal static unsafe void ini(std.qn* a, std.vp* b, std.ie _Where, boost.pd* _Val)
+    {
+        boost.pd* first = *(boost.pd**)a;
+        boost.pd* last = *((boost.pd**)a + 1);
+        boost.pd* where = _Where._Ptr;
+        if (where != last && last != *((boost.pd**)a + 2))
+        {
+            boost.pd copy;
+            inr((std.agf*)&copy, (std.agf*)_Val);
+            *(ulong*)last = 0;
+            kit(where, last, (boost.pd*)((byte*)last + 8));
+            grm(where, &copy);
+            *((boost.pd**)a + 1) = (boost.pd*)((byte*)last + 8);
+            *(boost.pd**)b = where;
+            return;
+        }
+
+        byte* newvec = VecEmplace(a, (byte*)where, _Val, 8, true, out uint newcap);
+        if (newvec == null)
+        {
+            *(boost.pd**)b = where;
+            return;
+        }
+
+        byte* slot = newvec + ((byte*)where - (byte*)first);
+        huh(a, first, where, (boost.pd*)newvec, default(std.bu));
+        huh(a, where, last, (boost.pd*)(slot + 8), default(std.bu));
+        hug(a, first, last);
+        VecAdopt(a, newvec, newcap, 8);
+        *(boost.pd**)b = (boost.pd*)slot;
+    }
+
+    /// <summary>Insert of a shared pointer; in place before the end it shifts through mcm (gme).</summary>
+    internal static unsafe void koz(std.acg* _This, std.ate* _Pnode, std.kt _Where, boost.ru* _Val)
+    {
+        boost.ru* last = _This->_Mylast;
+        if (_Where._Ptr != last && last != _This->_Myend)
+        {
+            ulong copy;
+            inr((std.agf*)&copy, (std.agf*)_Val);
+            *(ulong*)last = 0;
+            mcm(_Where._Ptr, last, (boost.ru*)((byte*)last + 8), default(std._General_ptr_iterator_tag));
+            gme(_Where._Ptr, (boost.ru*)&copy);
+            _This->_Mylast = (boost.ru*)((byte*)last + 8);
+            _Pnode->_Ptr = _Where._Ptr;
+            return;
+        }
+
+        _Pnode->_Ptr = (boost.ru*)VecInsert(_This, (byte*)_Where._Ptr, _Val, 8, true);
+    }
+
+    internal static unsafe void kpe(std.ach* _This, std.atf* _Pnode, std.ku _Where, std.aci* _Val)
+    {
+        _Pnode->_Ptr = (std.aci*)VecInsert(_This, (byte*)_Where._Ptr, _Val, 8, false);
+    }
+
+    internal static unsafe void kpp(std.acj* _This, std.ath* _Pnode, std.kv _Where, std.ack* _Val)
+    {
+        _Pnode->_Ptr = (std.ack*)VecInsert(_This, (byte*)_Where._Ptr, _Val, 8, false);
+    }
+
+    internal static unsafe void kpx(std.rq* _This, std.atj* _Pnode, std.kk _Where, std.vh* _Val)
+    {
+        std.vh* first = _This->_Myfirst;
+        std.vh* last = _This->_Mylast;
+        byte* newvec = VecEmplace(_This, (byte*)_Where._Ptr, _Val, 32, false, out uint newcap);
+        if (newvec == null)
+        {
+            _Pnode->_Ptr = _Where._Ptr;
+            return;
+        }
+
+        byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
+        hqo(_This, first, _Where._Ptr, (std.vh*)newvec, default(std.bu));
+        hqo(_This, _Where._Ptr, last, (std.vh*)(slot + 32), default(std.bu));
+        VecAdopt(_This, newvec, newcap, 32);
+        _Pnode->_Ptr = (std.vh*)slot;
+    }
+
+    internal static unsafe void kqy(std.wt* _This, std.atp* _Pnode, std.ki _Where, std.wu* _Val)
+    {
+        std.wu* first = _This->_Myfirst;
+        std.wu* last = _This->_Mylast;
+        byte* newvec = VecEmplace(_This, (byte*)_Where._Ptr, _Val, 24, false, out uint newcap);
+        if (newvec == null)
+        {
+            _Pnode->_Ptr = _Where._Ptr;
+            return;
+        }
+
+        byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
+        jxd(_This, first, _Where._Ptr, (std.wu*)newvec, default(std.bu));
+        jxd(_This, _Where._Ptr, last, (std.wu*)(slot + 24), default(std.bu));
+        VecAdopt(_This, newvec, newcap, 24);
+        _Pnode->_Ptr = (std.wu*)slot;
+    }
+
+    // ---- Tidy: destroy the elements (shared pointers release their counts), free by capacity.
+
+    internal static unsafe void gzk(std.tu* a) { VecFree(a, 4); }
+
+    internal static unsafe void hbb(std.ui* a)
+    {
+        hpy(a, *(pstsdk.message.embeded_message_data**)a, *((pstsdk.message.embeded_message_data**)a + 1));
+        VecFree(a, 12);
+    }
+
+    internal static unsafe void hcb(std.rq* a) { VecFree(a, 32); }
+
+    internal static unsafe void hcz(std.vj* a) { VecFree(a, 8); }
+
+    internal static unsafe void hdn(std.qr* a) { VecFree(a, 32); }
+
+    internal static unsafe void hep(std.qm* a) { VecFree(a, 16); }
+
+    internal static unsafe void hfn(std.qk* a)
+    {
+        hsx(a, a->_Myfirst, a->_Mylast);
+        VecFree(a, 8);
+    }
+
+    internal static unsafe void hft(std.qj* a) { VecFree(a, 8); }
+
+    internal static unsafe void hgq(std.po* a) { VecFree(a, 4); }
+
+    internal static unsafe void hha(std.rd* a) { VecFree(a, 40); }
+
+    internal static unsafe void hhk(std.xj* a) { VecFree(a, 40); }
+
+    internal static unsafe void hhw(std.qn* a)
+    {
+        hug(a, *(boost.pd**)a, *((boost.pd**)a + 1));
+        VecFree(a, 8);
+    }
+
+    internal static unsafe void hjm(std.tn* a) { MemCheckVectorTidy(a); }
+
+    internal static unsafe void jpq(std.ach* _This) { VecFree(_This, 8); }
+
+    // ---- Uninitialised move of a range into raw storage (the allocator argument is unused).
+
+    internal static unsafe void isc(std.vh* _First, std.vh* _Last, std.vh* _Dest, std.ada* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe std.vn* isf(std.vn* _First, std.vn* _Last, std.vn* _Dest, std.ado* _Al) { return (std.vn*)VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe std.qo* ish(std.qo* _First, std.qo* _Last, std.qo* _Dest, std.adv* _Al) { return (std.qo*)VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe void iss(boost.pd* _First, boost.pd* _Last, boost.pd* _Dest, std.xm* _Al) { VecMoveShared(_First, _Last, _Dest); }
+
+    internal static unsafe void isw(boost.iw* _First, boost.iw* _Last, boost.iw* _Dest, std.agw* _Al) { VecMoveShared(_First, _Last, _Dest); }
+
+    internal static unsafe void isz(boost.op* _First, boost.op* _Last, boost.op* _Dest, std.ahn* _Al) { VecMoveShared(_First, _Last, _Dest); }
+
+    internal static unsafe void ito(boost.os* _First, boost.os* _Last, boost.os* _Dest, std.aid* _Al) { VecMoveShared(_First, _Last, _Dest); }
+
+    internal static unsafe void itq(boost.pc* _First, boost.pc* _Last, boost.pc* _Dest, std.vu* _Al) { VecMoveShared(_First, _Last, _Dest); }
+
+    internal static unsafe void kub(std.adl* _First, std.adl* _Last, std.adl* _Dest, std.adj* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe void kuc(std.akf* _First, std.akf* _Last, std.akf* _Dest, std.akg* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe void kue(std.wu* _First, std.wu* _Last, std.wu* _Dest, std.auv* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe void kug(std.wz* _First, std.wz* _Last, std.wz* _Dest, std.auz* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe void kui(boost.pu* _First, boost.pu* _Last, boost.pu* _Dest, std.aut* _Al) { VecMoveShared(_First, _Last, _Dest); }
+
+    internal static unsafe void kuk(boost.ps* _First, boost.ps* _Last, boost.ps* _Dest, std.aux* _Al) { VecMoveShared(_First, _Last, _Dest); }
+
+    internal static unsafe std.aub* ltd(std.aub* _First, std.aub* _Last, std.aub* _Dest, std.axy* _Al) { return (std.aub*)VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe std.aub* mdu(std.aub* _First, std.aub* _Last, std.aub* _Dest, std.axy* _Al) { return (std.aub*)VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe std.bck* ngz(std.bck* _First, std.bck* _Last, std.bck* _Dest, std.bcw* _Al) { return (std.bck*)VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe std.api* nhb(std.api* _First, std.api* _Last, std.api* _Dest, std.bcz* _Al) { return (std.api*)VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe std.bck* njs(std.bck* _First, std.bck* _Last, std.bck* _Dest, std.bcw* _Al) { return (std.bck*)VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe std.api* nkg(std.api* _First, std.api* _Last, std.api* _Dest, std.bcz* _Al) { return (std.api*)VecMoveBytes(_First, _Last, _Dest); }
+
+    internal static unsafe boost.abz* nlg(boost.abz* _First, boost.abz* _Last, boost.abz* _Dest, std.beo* _Al) { return (boost.abz*)VecMoveShared(_First, _Last, _Dest); }
+
+    internal static unsafe boost.acb* nlh(boost.acb* _First, boost.acb* _Last, boost.acb* _Dest, std.beq* _Al) { return (boost.acb*)VecMoveShared(_First, _Last, _Dest); }
+
+    // ---- Shared-pointer move-assignment, used by the backward moves (kit, mcm, mdf, mdj, njl, nka).
+
+    internal static unsafe void gme(boost.ru* _This, boost.ru* _Right) { VecMoveAssign(_This, _Right); }
+
+    internal static unsafe void grm(boost.pd* _This, boost.pd* _Right) { VecMoveAssign(_This, _Right); }
+
+    internal static unsafe void gsb(boost.ps* _This, boost.ps* _Right) { VecMoveAssign(_This, _Right); }
+
+    internal static unsafe void gse(boost.pu* _This, boost.pu* _Right) { VecMoveAssign(_This, _Right); }
+
+    internal static unsafe void jdv(boost.abz* _This, boost.abz* _Right) { VecMoveAssign(_This, _Right); }
+
+    internal static unsafe void jdz(boost.acb* _This, boost.acb* _Right) { VecMoveAssign(_This, _Right); }
+
+    // ---- Value construction of _Count elements in raw storage (empty shared pointers), and fill.
+
+    internal static unsafe boost.pc* kkb(boost.pc* _First, uint _Count, std.vu* _Al, std.cn _Tag) { return (boost.pc*)VecFill((ulong*)_First, _Count, 0); }
+
+    /// <summary>
+    /// Fills _Count elements with copies of *_Val: the caller (gpg, the resize-with-value lambda)
+    /// passes the value it captured.
+    /// </summary>
+    internal static unsafe ulong* kkd(ulong* _First, uint _Count, ulong* _Val, std.vv* _Al, std.cn _Tag) { return VecFill(_First, _Count, *_Val); }
+
+    internal static unsafe boost.pu* mem(boost.pu* _First, uint _Count, std.aut* _Al, std.cn _Tag) { return (boost.pu*)VecFill((ulong*)_First, _Count, 0); }
+
+    internal static unsafe boost.ps* men(boost.ps* _First, uint _Count, std.aux* _Al, std.cn _Tag) { return (boost.ps*)VecFill((ulong*)_First, _Count, 0); }
+
+    internal static unsafe boost.abz* nkw(boost.abz* _First, uint _Count, std.beo* _Al, std.cn _Tag) { return (boost.abz*)VecFill((ulong*)_First, _Count, 0); }
+
+    internal static unsafe boost.acb* nla(boost.acb* _First, uint _Count, std.beq* _Al, std.cn _Tag) { return (boost.acb*)VecFill((ulong*)_First, _Count, 0); }
+
+    // ---- Byte vector from a range.
+
+    /// <summary>Buys exactly the range's length and copies the bytes in; an empty range buys nothing.</summary>
+    internal static unsafe void kdj(std.pa* a, byte* _First, byte* _Last, std.forward_iterator_tag _Tag)
+    {
+        if (CharVectorBuy(a, (uint)(_Last - _First)))
+        {
+            CharVectorUmove(a, _First, _Last, *(byte**)a);
+            *((byte**)a + 1) = *(byte**)a + (_Last - _First);
+        }
+    }
 }

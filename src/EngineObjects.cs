@@ -1,8 +1,30 @@
+// Destructors of the program's own engine objects. The files name none of their fields; each holds
+// the least its destructor releases:
+// - ExportProgressPresenter (88 bytes; its destructor is virtual, mex, so word 0 is its function
+//   table): a boost shared pointer at 4 (object word; count word at 8).
+// - Cancelable's member at 4 (boost.da, one word): the buffer it owns.
+// - TallerexLogger (248 bytes): the buffer it owns, a pointer word at 0.
 internal partial class Module1
 {
-    internal static unsafe void fha(TallerexMIMEEngineCommon.ExportProgressPresenter* a) { throw new System.NotImplementedException(); }
+    /// <summary>Destroys a progress presenter: releases its shared pointer's count.</summary>
+    internal static unsafe void fha(TallerexMIMEEngineCommon.ExportProgressPresenter* a)
+    {
+        uint num = (uint)(*(int*)((byte*)a + 8));
+        if (num != 0u)
+        {
+            fru(num);
+        }
+    }
 
-    internal static unsafe void fhp(boost.da* a) { throw new System.NotImplementedException(); }
+    /// <summary>Destroys a cancelable's member at 4: frees the buffer it owns.</summary>
+    internal static unsafe void fhp(boost.da* a)
+    {
+        delete(*(void**)a);
+    }
 
-    internal static unsafe void mfd(TallerexMIMEEngineCommon.TallerexLogger* a) { throw new System.NotImplementedException(); }
+    /// <summary>Destroys a logger: frees the buffer it owns.</summary>
+    internal static unsafe void mfd(TallerexMIMEEngineCommon.TallerexLogger* a)
+    {
+        delete(*(void**)a);
+    }
 }

@@ -312,8 +312,11 @@ namespace pstsdk
 
 namespace pstsdk.disk
 {
+    [StructLayout(LayoutKind.Sequential, Size = 12)]
     internal unsafe struct heap_first_header { }
+    [StructLayout(LayoutKind.Sequential, Size = 66)]
     internal unsafe struct heap_page_fill_header { }
+    [StructLayout(LayoutKind.Sequential, Size = 2)]
     internal unsafe struct heap_page_header { }
     internal unsafe struct prop_entry { }
 }

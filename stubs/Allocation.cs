@@ -62,25 +62,99 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void gvf(boost.ue* a) { throw new System.NotImplementedException(); }
+    /// <summary>
+    /// Weak pointer destructors (object word, count word), run by the enable-shared-from-this
+    /// destructors for their weak_this: a nonzero count block loses one weak reference.
+    /// </summary>
+    internal static unsafe void gvf(boost.ue* a)
+    {
+        uint pi = (uint)*((int*)a + 1);
+        if (pi != 0)
+        {
+            oeb(pi);
+        }
+    }
 
-    internal static unsafe void gvg(boost.zw* a) { throw new System.NotImplementedException(); }
+    internal static unsafe void gvg(boost.zw* a)
+    {
+        uint pi = (uint)*((int*)a + 1);
+        if (pi != 0)
+        {
+            oeb(pi);
+        }
+    }
 
-    internal static unsafe void gvh(boost.zx* a) { throw new System.NotImplementedException(); }
+    internal static unsafe void gvh(boost.zx* a)
+    {
+        uint pi = (uint)*((int*)a + 1);
+        if (pi != 0)
+        {
+            oeb(pi);
+        }
+    }
 
-    internal static unsafe void gvi(boost.zz* a) { throw new System.NotImplementedException(); }
+    internal static unsafe void gvi(boost.zz* a)
+    {
+        uint pi = (uint)*((int*)a + 1);
+        if (pi != 0)
+        {
+            oeb(pi);
+        }
+    }
 
-    internal static unsafe void gvo(boost.aaa* a) { throw new System.NotImplementedException(); }
+    internal static unsafe void gvo(boost.aaa* a)
+    {
+        uint pi = (uint)*((int*)a + 1);
+        if (pi != 0)
+        {
+            oeb(pi);
+        }
+    }
 
-    internal static unsafe void gvp(boost.aaf* a) { throw new System.NotImplementedException(); }
+    internal static unsafe void gvp(boost.aaf* a)
+    {
+        uint pi = (uint)*((int*)a + 1);
+        if (pi != 0)
+        {
+            oeb(pi);
+        }
+    }
 
-    internal static unsafe void gvq(boost.aag* a) { throw new System.NotImplementedException(); }
+    internal static unsafe void gvq(boost.aag* a)
+    {
+        uint pi = (uint)*((int*)a + 1);
+        if (pi != 0)
+        {
+            oeb(pi);
+        }
+    }
 
-    internal static unsafe void gvr(boost.aah* a) { throw new System.NotImplementedException(); }
+    internal static unsafe void gvr(boost.aah* a)
+    {
+        uint pi = (uint)*((int*)a + 1);
+        if (pi != 0)
+        {
+            oeb(pi);
+        }
+    }
 
-    internal static unsafe void gvs(boost.aai* a) { throw new System.NotImplementedException(); }
+    internal static unsafe void gvs(boost.aai* a)
+    {
+        uint pi = (uint)*((int*)a + 1);
+        if (pi != 0)
+        {
+            oeb(pi);
+        }
+    }
 
-    internal static unsafe void gvt(boost.aaj* a) { throw new System.NotImplementedException(); }
+    internal static unsafe void gvt(boost.aaj* a)
+    {
+        uint pi = (uint)*((int*)a + 1);
+        if (pi != 0)
+        {
+            oeb(pi);
+        }
+    }
 
     internal static unsafe void hgp()
     {
@@ -107,7 +181,10 @@ internal partial class Module1
         throw new System.InvalidOperationException("vector<T> too long");
     }
 
-    /// <summary>Copies a shared pointer (object word, count word) and adds a use to its count.</summary>
+    /// <summary>
+    /// Copies a weak pointer (object word, count word) and adds a weak reference to its count: it
+    /// is the copy step of the weak pointer that gti builds and gth releases through oeb.
+    /// </summary>
     internal static unsafe void inr(std.agf* a, std.agf* _Other)
     {
         *(int*)a = *(int*)_Other;
@@ -115,43 +192,116 @@ internal partial class Module1
         *((int*)a + 1) = pi;
         if (pi != 0)
         {
-            System.Threading.Interlocked.Increment(ref *(int*)(pi + 4));
+            System.Threading.Interlocked.Increment(ref *(int*)(pi + 8));
         }
     }
 
-    internal static unsafe void lik(boost.vr* a, boost.pl* b, pstsdk.subnode_nonleaf_block* c) { throw new System.NotImplementedException(); }
+    /// <summary>
+    /// Enable-shared-from-this hooks (accept owner): pe is the object's weak_this (object word,
+    /// count word). When it is expired (no count block, or a use count of 0) it is set to observe
+    /// py through the count of the new shared pointer ppx: one more weak reference there, the old
+    /// block's weak reference released. A weak_this that is still alive is left alone.
+    /// </summary>
+    internal static unsafe void lik(boost.vr* a, boost.pl* b, pstsdk.subnode_nonleaf_block* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void lin(boost.vo* a, boost.pk* b, pstsdk.subnode_leaf_block* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void lin(boost.vo* a, boost.pk* b, pstsdk.subnode_leaf_block* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void lyo(boost.att* a, boost.apq* b, pstsdk.pr* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void lyo(boost.att* a, boost.apq* b, pstsdk.pr* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void lyr(boost.atq* a, boost.apr* b, pstsdk.pt* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void lyr(boost.atq* a, boost.apr* b, pstsdk.pt* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void lyu(boost.acy* a, std.ro* b, pstsdk.xo* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void lyu(boost.acy* a, std.ro* b, pstsdk.xo* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void mae(int a) { throw new System.NotImplementedException(); }
+    /// <summary>Deletes the object that an impl block owns (its dispose, lts); the object has no destructor to run.</summary>
+    internal static unsafe void mae(int a)
+    {
+        delete((void*)a);
+    }
 
-    internal static unsafe void mnu(boost.axq* a, boost.app* b, std.atv* c) { throw new System.NotImplementedException(); }
+    private static unsafe void AcceptOwner(void* pe, void* ppx, void* py)
+    {
+        int pi = *((int*)pe + 1);
+        if (pi == 0 || *(int*)(pi + 4) == 0)
+        {
+            ocv((boost.detail.weak_count*)((byte*)pe + 4), (boost.detail.shared_count*)((byte*)ppx + 4));
+            if (pi != 0)
+            {
+                oeb((uint)pi);
+            }
 
-    internal static unsafe void mon(boost.atg* a, boost.aru* b, pstsdk.uy* c) { throw new System.NotImplementedException(); }
+            *(int*)pe = (int)py;
+        }
+    }
 
-    internal static unsafe void mop(boost.acl* a, boost.arv* b, pstsdk.ux* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void mnu(boost.axq* a, boost.app* b, std.atv* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void mpf(boost.bau* a, boost.tl* b, TallerexMIMEEngineCommon.EMLAssetStore* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void mon(boost.atg* a, boost.aru* b, pstsdk.uy* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void mph(boost.bau* a, boost.tl* b, TallerexMIMEEngineCommon.MBOXAssetStore* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void mop(boost.acl* a, boost.arv* b, pstsdk.ux* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void mpo(boost.bau* a, boost.tf* b, TallerexMIMEEngineCommon.PSTAssetStore* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void mpf(boost.bau* a, boost.tl* b, TallerexMIMEEngineCommon.EMLAssetStore* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void mpq(boost.bau* a, boost.zt* b, TallerexMIMEEngineCommon.MAPIAssetStore* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void mph(boost.bau* a, boost.tl* b, TallerexMIMEEngineCommon.MBOXAssetStore* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void nnx(boost.beg* a, boost.baw* b, pstsdk.bcc* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void mpo(boost.bau* a, boost.tf* b, TallerexMIMEEngineCommon.PSTAssetStore* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void nnz(boost.bcl* a, boost.bax* b, pstsdk.bcb* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void mpq(boost.bau* a, boost.zt* b, TallerexMIMEEngineCommon.MAPIAssetStore* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void nob(boost.bec* a, boost.bay* b, pstsdk.bcf* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void nnx(boost.beg* a, boost.baw* b, pstsdk.bcc* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
-    internal static unsafe void nod(boost.bch* a, boost.baz* b, pstsdk.bce* c) { throw new System.NotImplementedException(); }
+    internal static unsafe void nnz(boost.bcl* a, boost.bax* b, pstsdk.bcb* c)
+    {
+        AcceptOwner(a, b, c);
+    }
+
+    internal static unsafe void nob(boost.bec* a, boost.bay* b, pstsdk.bcf* c)
+    {
+        AcceptOwner(a, b, c);
+    }
+
+    internal static unsafe void nod(boost.bch* a, boost.baz* b, pstsdk.bce* c)
+    {
+        AcceptOwner(a, b, c);
+    }
 
     /// <summary>Makes a weak count from a shared count: the same block, one more weak reference.</summary>
     internal static unsafe void ocv(boost.detail.weak_count* a, boost.detail.shared_count* r)
@@ -173,5 +323,13 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void oon(boost.detail.basic_timed_mutex* a) { throw new System.NotImplementedException(); }
+    /// <summary>
+    /// Unlocks a timed mutex: its first word is the lock word, whose top bit is the lock flag (the
+    /// other bits count waiters). Adding the flag value clears it, as the unlock does. No waiter is
+    /// woken: nothing here waits on the mutex's event.
+    /// </summary>
+    internal static unsafe void oon(boost.detail.basic_timed_mutex* a)
+    {
+        System.Threading.Interlocked.Add(ref *(int*)a, int.MinValue);
+    }
 }

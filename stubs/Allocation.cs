@@ -202,37 +202,41 @@ internal partial class Module1
     /// py through the count of the new shared pointer ppx: one more weak reference there, the old
     /// block's weak reference released. A weak_this that is still alive is left alone.
     /// </summary>
-    internal static unsafe void lik(boost.vr* a, boost.pl* b, pstsdk.subnode_nonleaf_block* c)
+    internal static unsafe void lik(boost.vr* pe, boost.pl* ppx, pstsdk.subnode_nonleaf_block* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void lin(boost.vo* a, boost.pk* b, pstsdk.subnode_leaf_block* c)
+    internal static unsafe void lin(boost.vo* pe, boost.pk* ppx, pstsdk.subnode_leaf_block* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void lyo(boost.att* a, boost.apq* b, pstsdk.pr* c)
+    internal static unsafe void lyo(boost.att* pe, boost.apq* ppx, pstsdk.pr* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void lyr(boost.atq* a, boost.apr* b, pstsdk.pt* c)
+    internal static unsafe void lyr(boost.atq* pe, boost.apr* ppx, pstsdk.pt* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void lyu(boost.acy* a, std.ro* b, pstsdk.xo* c)
+    internal static unsafe void lyu(boost.acy* pe, std.ro* ppx, pstsdk.xo* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    /// <summary>Deletes the object that an impl block owns (its dispose, lts); the object has no destructor to run.</summary>
+    /// <summary>
+    /// The delete of the object that the impl block azf owns (its dispose lts passes the word at
+    /// 12): the object has no destructor to run, so its memory is freed.
+    /// </summary>
     internal static unsafe void mae(int a)
     {
         delete((void*)a);
     }
 
+    /// <summary>The body the hooks share (see lik): weak_this = shared_ptr(*ppx, py) when expired.</summary>
     private static unsafe void AcceptOwner(void* pe, void* ppx, void* py)
     {
         int pi = *((int*)pe + 1);
@@ -248,59 +252,59 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void mnu(boost.axq* a, boost.app* b, std.atv* c)
+    internal static unsafe void mnu(boost.axq* pe, boost.app* ppx, std.atv* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void mon(boost.atg* a, boost.aru* b, pstsdk.uy* c)
+    internal static unsafe void mon(boost.atg* pe, boost.aru* ppx, pstsdk.uy* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void mop(boost.acl* a, boost.arv* b, pstsdk.ux* c)
+    internal static unsafe void mop(boost.acl* pe, boost.arv* ppx, pstsdk.ux* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void mpf(boost.bau* a, boost.tl* b, TallerexMIMEEngineCommon.EMLAssetStore* c)
+    internal static unsafe void mpf(boost.bau* pe, boost.tl* ppx, TallerexMIMEEngineCommon.EMLAssetStore* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void mph(boost.bau* a, boost.tl* b, TallerexMIMEEngineCommon.MBOXAssetStore* c)
+    internal static unsafe void mph(boost.bau* pe, boost.tl* ppx, TallerexMIMEEngineCommon.MBOXAssetStore* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void mpo(boost.bau* a, boost.tf* b, TallerexMIMEEngineCommon.PSTAssetStore* c)
+    internal static unsafe void mpo(boost.bau* pe, boost.tf* ppx, TallerexMIMEEngineCommon.PSTAssetStore* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void mpq(boost.bau* a, boost.zt* b, TallerexMIMEEngineCommon.MAPIAssetStore* c)
+    internal static unsafe void mpq(boost.bau* pe, boost.zt* ppx, TallerexMIMEEngineCommon.MAPIAssetStore* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void nnx(boost.beg* a, boost.baw* b, pstsdk.bcc* c)
+    internal static unsafe void nnx(boost.beg* pe, boost.baw* ppx, pstsdk.bcc* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void nnz(boost.bcl* a, boost.bax* b, pstsdk.bcb* c)
+    internal static unsafe void nnz(boost.bcl* pe, boost.bax* ppx, pstsdk.bcb* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void nob(boost.bec* a, boost.bay* b, pstsdk.bcf* c)
+    internal static unsafe void nob(boost.bec* pe, boost.bay* ppx, pstsdk.bcf* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void nod(boost.bch* a, boost.baz* b, pstsdk.bce* c)
+    internal static unsafe void nod(boost.bch* pe, boost.baz* ppx, pstsdk.bce* py)
     {
-        AcceptOwner(a, b, c);
+        AcceptOwner(pe, ppx, py);
     }
 
     /// <summary>Makes a weak count from a shared count: the same block, one more weak reference.</summary>

@@ -4,7 +4,7 @@
 internal partial class Module1
 {
     // ---- Private helpers, by element size (sz bytes). A shared element is a shared pointer:
-    // object word, count word; copying one adds a use (inr), moving one carries both words over.
+    // object word, count word; copying one adds a use (VecCopyShared), moving one carries both words over.
 
     /// <summary>
     /// Common part of adding one element at where (the standard library's emplace). With spare
@@ -28,7 +28,7 @@ internal partial class Module1
             memmove(copy, val, sz);
             memmove(where + sz, where, (uint)(last - where));
             if (shared)
-                inr((std.agf*)where, (std.agf*)copy);
+                VecCopyShared(where, copy);
             else
                 memmove(where, copy, sz);
             *((byte**)v + 1) = last + sz;
@@ -45,10 +45,22 @@ internal partial class Module1
         byte* newvec = (byte*)fqr(newcap, sz, true);
         byte* slot = newvec + (where - first);
         if (shared)
-            inr((std.agf*)slot, (std.agf*)val);
+            VecCopyShared(slot, val);
         else
             memmove(slot, val, sz);
         return newvec;
+    }
+
+    /// <summary>Copies a shared pointer (object word, count word) and adds a use to its count.</summary>
+    private static unsafe void VecCopyShared(void* _Dest, void* _Src)
+    {
+        int pi = *((int*)_Src + 1);
+        *(int*)_Dest = *(int*)_Src;
+        *((int*)_Dest + 1) = pi;
+        if (pi != 0)
+        {
+            System.Threading.Interlocked.Increment(ref *(int*)(pi + 4));
+        }
     }
 
     /// <summary>
@@ -232,7 +244,7 @@ internal partial class Module1
         boost.iw* last = gtr(a);
         if (MemCheckVectorHasUnusedCapacity(a))
         {
-            inr((std.agf*)last, (std.agf*)_Val);
+            VecCopyShared(last, _Val);
             *((boost.iw**)a + 1) = (boost.iw*)((byte*)last + 8);
             return;
         }
@@ -242,7 +254,7 @@ internal partial class Module1
             hjl();
         uint newcap = MemCheckVectorGrowTo(a, size + 1);
         boost.iw* newvec = MemCheckAllocate((std.agw*)a, newcap);
-        inr((std.agf*)((byte*)newvec + size * 8), (std.agf*)_Val);
+        VecCopyShared((byte*)newvec + size * 8, _Val);
         MemCheckVectorUmove(a, first, last, newvec);
         MemCheckVectorReplace(a, newvec, size + 1, newcap);
     }
@@ -350,7 +362,7 @@ internal partial class Module1
         if (where != last && last != *((boost.pd**)a + 2))
         {
             boost.pd copy;
-            inr((std.agf*)&copy, (std.agf*)_Val);
+            VecCopyShared(&copy, _Val);
             *(ulong*)last = 0;
             kit(where, last, (boost.pd*)((byte*)last + 8));
             grm(where, &copy);
@@ -381,7 +393,7 @@ internal partial class Module1
         if (_Where._Ptr != last && last != _This->_Myend)
         {
             ulong copy;
-            inr((std.agf*)&copy, (std.agf*)_Val);
+            VecCopyShared(&copy, _Val);
             *(ulong*)last = 0;
             mcm(_Where._Ptr, last, (boost.ru*)((byte*)last + 8), default(std._General_ptr_iterator_tag));
             gme(_Where._Ptr, (boost.ru*)&copy);

@@ -1,78 +1,618 @@
+// Stands in for the standard library's red-black trees (the sets and maps the module holds),
+// its wide strings' find, reserve and range append, boost's function objects (copy and clear
+// through the manager), and the time facet's destructor.
+//
+// Tree layout (MSVC, 32-bit), as the first commit's map members read it: a node's words are
+// left (0), parent (4) and right (8); the colour byte is at 12 (red 0, black 1) and the is-nil
+// byte at 13; the value starts at 16. The head node is nil, its left word is the leftmost node,
+// its parent word the root and its right word the rightmost node. A tree object holds the head
+// pointer at 0 and the element count at 4. Keys are at the start of the value.
 internal partial class Module1
 {
-    internal static unsafe void gjo(std.tz* a) { throw new System.NotImplementedException(); }
+    // ---- shared red-black tree walk, insertion and rebalancing ----
 
-    internal static unsafe void gka(std.ua* a) { throw new System.NotImplementedException(); }
+    private static unsafe byte* TreeLeft(byte* node) { return *(byte**)node; }
 
-    internal static unsafe void hiw(boost.xy* a) { throw new System.NotImplementedException(); }
+    private static unsafe byte* TreeParent(byte* node) { return *(byte**)(node + 4); }
 
-    internal static unsafe void hkx(boost.iv* a) { throw new System.NotImplementedException(); }
+    private static unsafe byte* TreeRight(byte* node) { return *(byte**)(node + 8); }
 
-    internal static unsafe void huu(boost.xy* a, boost.xy* b) { throw new System.NotImplementedException(); }
+    private static unsafe bool TreeIsNil(byte* node) { return node[13] != 0; }
 
-    internal static unsafe void hvv(std.aho* a) { throw new System.NotImplementedException(); }
+    /// <summary>Makes a fresh node the head of an empty tree: linked to itself, black and nil.</summary>
+    private static unsafe byte* TreeHeadNode(byte* node)
+    {
+        *(byte**)node = node;
+        *(byte**)(node + 4) = node;
+        *(byte**)(node + 8) = node;
+        node[12] = 1;
+        node[13] = 1;
+        return node;
+    }
 
-    internal static unsafe void hwg(std.aht* a) { throw new System.NotImplementedException(); }
+    /// <summary>Readies a bought node for the tree: all links at the head, red, not nil.</summary>
+    private static unsafe byte* TreeNewNode(void* tree, byte* node)
+    {
+        byte* head = *(byte**)tree;
+        *(byte**)node = head;
+        *(byte**)(node + 4) = head;
+        *(byte**)(node + 8) = head;
+        node[12] = 0;
+        node[13] = 0;
+        return node;
+    }
 
-    internal static unsafe PointerWord<std.ahy> iah(std.abc* a) { throw new System.NotImplementedException(); }
+    /// <summary>In-order successor; the head (end) stays where it is.</summary>
+    private static unsafe byte* TreeNext(byte* node)
+    {
+        if (TreeIsNil(node))
+            return node;
+        if (!TreeIsNil(TreeRight(node)))
+        {
+            node = TreeRight(node);
+            while (!TreeIsNil(TreeLeft(node)))
+                node = TreeLeft(node);
+            return node;
+        }
+        byte* parent;
+        while (!TreeIsNil(parent = TreeParent(node)) && node == TreeRight(parent))
+            node = parent;
+        return parent;
+    }
 
-    internal static unsafe PointerWord<std.abe> iap(std.abi* a) { throw new System.NotImplementedException(); }
+    /// <summary>In-order predecessor; the head (end) steps back to the rightmost node.</summary>
+    private static unsafe byte* TreePrev(byte* node)
+    {
+        if (TreeIsNil(node))
+            return TreeRight(node);
+        if (!TreeIsNil(TreeLeft(node)))
+        {
+            node = TreeLeft(node);
+            while (!TreeIsNil(TreeRight(node)))
+                node = TreeRight(node);
+            return node;
+        }
+        byte* parent;
+        while (!TreeIsNil(parent = TreeParent(node)) && node == TreeLeft(parent))
+            node = parent;
+        return parent;
+    }
 
-    internal static unsafe void iay(std.abq* a) { throw new System.NotImplementedException(); }
+    /// <summary>First node whose key is not less than key, or the head.</summary>
+    private static unsafe byte* TreeLowerBound(void* tree, byte* key, delegate*<void*, byte*, byte*, bool> less)
+    {
+        byte* where = *(byte**)tree;
+        byte* node = TreeParent(where);
+        while (!TreeIsNil(node))
+        {
+            if (less(tree, node + 16, key))
+                node = TreeRight(node);
+            else
+            {
+                where = node;
+                node = TreeLeft(node);
+            }
+        }
+        return where;
+    }
 
-    internal static unsafe PointerWord<std.abr> ibb(std.abu* a) { throw new System.NotImplementedException(); }
+    /// <summary>First node whose key is greater than key, or the head.</summary>
+    private static unsafe byte* TreeUpperBound(void* tree, byte* key, delegate*<void*, byte*, byte*, bool> less)
+    {
+        byte* where = *(byte**)tree;
+        byte* node = TreeParent(where);
+        while (!TreeIsNil(node))
+        {
+            if (less(tree, key, node + 16))
+            {
+                where = node;
+                node = TreeLeft(node);
+            }
+            else
+                node = TreeRight(node);
+        }
+        return where;
+    }
 
-    internal static unsafe PointerWord<std.ahp> ibi(std.ahr* a) { throw new System.NotImplementedException(); }
+    /// <summary>
+    /// The descent of an insertion without a hint (keys unique). Returns null when key is new, with
+    /// the node to hang it from and the side; otherwise returns the node holding an equivalent key.
+    /// A leftish descent goes left on equal keys.
+    /// </summary>
+    private static unsafe byte* TreeInsertPlace(void* tree, byte* key, bool leftish, delegate*<void*, byte*, byte*, bool> less, out byte* where, out bool addLeft)
+    {
+        byte* head = *(byte**)tree;
+        byte* node = TreeParent(head);
+        where = head;
+        addLeft = true;
+        while (!TreeIsNil(node))
+        {
+            where = node;
+            addLeft = leftish ? !less(tree, node + 16, key) : less(tree, key, node + 16);
+            node = addLeft ? TreeLeft(node) : TreeRight(node);
+        }
+        byte* before = where;
+        if (addLeft)
+        {
+            if (where == TreeLeft(head))
+                return null;
+            before = TreePrev(where);
+        }
+        return less(tree, before + 16, key) ? null : before;
+    }
 
-    internal static unsafe PointerWord<std.ahu> ibk(std.ahw* a) { throw new System.NotImplementedException(); }
+    /// <summary>Promotes the right child of where to the root of its subtree.</summary>
+    private static unsafe void TreeRotateLeft(byte* head, byte* where)
+    {
+        byte* node = TreeRight(where);
+        *(byte**)(where + 8) = TreeLeft(node);
+        if (!TreeIsNil(TreeLeft(node)))
+            *(byte**)(TreeLeft(node) + 4) = where;
+        *(byte**)(node + 4) = TreeParent(where);
+        if (where == TreeParent(head))
+            *(byte**)(head + 4) = node;
+        else if (where == TreeLeft(TreeParent(where)))
+            *(byte**)TreeParent(where) = node;
+        else
+            *(byte**)(TreeParent(where) + 8) = node;
+        *(byte**)node = where;
+        *(byte**)(where + 4) = node;
+    }
 
-    internal static unsafe void ibl(std.aog* a) { throw new System.NotImplementedException(); }
+    /// <summary>Promotes the left child of where to the root of its subtree.</summary>
+    private static unsafe void TreeRotateRight(byte* head, byte* where)
+    {
+        byte* node = TreeLeft(where);
+        *(byte**)where = TreeRight(node);
+        if (!TreeIsNil(TreeRight(node)))
+            *(byte**)(TreeRight(node) + 4) = where;
+        *(byte**)(node + 4) = TreeParent(where);
+        if (where == TreeParent(head))
+            *(byte**)(head + 4) = node;
+        else if (where == TreeRight(TreeParent(where)))
+            *(byte**)(TreeParent(where) + 8) = node;
+        else
+            *(byte**)TreeParent(where) = node;
+        *(byte**)(node + 8) = where;
+        *(byte**)(where + 4) = node;
+    }
 
-    internal static unsafe PointerWord<std.aih> ibq(std.aik* a) { throw new System.NotImplementedException(); }
+    /// <summary>
+    /// Hangs node (red) from where on the given side, counts it, keeps the head's leftmost and
+    /// rightmost words, then recolours and rotates until no red node has a red parent; the root
+    /// ends black.
+    /// </summary>
+    private static unsafe byte* TreeInsertAt(void* tree, bool addLeft, byte* where, byte* node)
+    {
+        byte* head = *(byte**)tree;
+        ++*((uint*)tree + 1);
+        *(byte**)(node + 4) = where;
+        if (where == head)
+        {
+            *(byte**)(head + 4) = node;
+            *(byte**)head = node;
+            *(byte**)(head + 8) = node;
+        }
+        else if (addLeft)
+        {
+            *(byte**)where = node;
+            if (where == TreeLeft(head))
+                *(byte**)head = node;
+        }
+        else
+        {
+            *(byte**)(where + 8) = node;
+            if (where == TreeRight(head))
+                *(byte**)(head + 8) = node;
+        }
 
-    internal static unsafe void iby(std.aig* a) { throw new System.NotImplementedException(); }
+        for (byte* p = node; TreeParent(p)[12] == 0;)
+        {
+            byte* parent = TreeParent(p);
+            byte* grand = TreeParent(parent);
+            if (parent == TreeLeft(grand))
+            {
+                byte* uncle = TreeRight(grand);
+                if (uncle[12] == 0)
+                {
+                    parent[12] = 1;
+                    uncle[12] = 1;
+                    grand[12] = 0;
+                    p = grand;
+                }
+                else
+                {
+                    if (p == TreeRight(parent))
+                    {
+                        p = parent;
+                        TreeRotateLeft(head, p);
+                    }
+                    TreeParent(p)[12] = 1;
+                    TreeParent(TreeParent(p))[12] = 0;
+                    TreeRotateRight(head, TreeParent(TreeParent(p)));
+                }
+            }
+            else
+            {
+                byte* uncle = TreeLeft(grand);
+                if (uncle[12] == 0)
+                {
+                    parent[12] = 1;
+                    uncle[12] = 1;
+                    grand[12] = 0;
+                    p = grand;
+                }
+                else
+                {
+                    if (p == TreeLeft(parent))
+                    {
+                        p = parent;
+                        TreeRotateRight(head, p);
+                    }
+                    TreeParent(p)[12] = 1;
+                    TreeParent(TreeParent(p))[12] = 0;
+                    TreeRotateLeft(head, TreeParent(TreeParent(p)));
+                }
+            }
+        }
+        TreeParent(head)[12] = 1;
+        return node;
+    }
 
-    internal static unsafe uint iqs(char* a, uint b, uint c, char* d, uint e) { throw new System.NotImplementedException(); }
+    // ---- the comparers of each tree, as its own members order keys ----
 
-    internal static unsafe void iqz(std.aaz* a, std.ahs* b, boost.op* c) { throw new System.NotImplementedException(); }
+    private static unsafe bool OwnerKeyLess(void* tree, byte* left, byte* right) { return UIntKeyLess((std.abd*)tree, (boost.op*)left, (boost.op*)right); }
 
-    internal static unsafe std.ahp* ira(std.aaz* a, boost.op* b) { throw new System.NotImplementedException(); }
+    private static unsafe bool StringMapKeyLess(void* tree, byte* left, byte* right) { return jdg((std.aaz*)tree, (boost.op*)left, (boost.op*)right); }
 
-    internal static unsafe void irc(std.abb* a, std.ahx* b, boost.op* c) { throw new System.NotImplementedException(); }
+    private static unsafe bool FolderTypeMapKeyLess(void* tree, byte* left, byte* right) { return jdh((std.abb*)tree, (boost.op*)left, (boost.op*)right); }
 
-    internal static unsafe std.ahu* ird(std.abb* a, boost.op* b) { throw new System.NotImplementedException(); }
+    private static unsafe bool StoreMapKeyLess(void* tree, byte* left, byte* right) { return jdk((std.abk*)tree, (boost.op*)left, (boost.op*)right); }
 
-    internal static unsafe std.aih* iro(std.abk* a, boost.op* b) { throw new System.NotImplementedException(); }
+    private static unsafe bool UIntMapKeyLess(void* tree, byte* left, byte* right) { return *(uint*)left < *(uint*)right; }
 
-    internal static unsafe void ixa(std.aii* a, uint b) { throw new System.NotImplementedException(); }
+    // ---- head nodes: bought through each tree's node allocator, linked to themselves ----
 
-    internal static unsafe void iys(std.aay* a) { throw new System.NotImplementedException(); }
+    internal static unsafe PointerWord<std.ahy> iah(std.abc* a) { return (std.ahy*)TreeHeadNode((byte*)ibo(hww(a), 1u)); }
 
-    internal static unsafe void iyt(std.aba* a) { throw new System.NotImplementedException(); }
+    internal static unsafe PointerWord<std.abe> iap(std.abi* a) { return (std.abe*)TreeHeadNode((byte*)ibp((std.abg*)a, 1u)); }
 
-    internal static unsafe void jew(std.atd* a) { throw new System.NotImplementedException(); }
+    internal static unsafe PointerWord<std.abr> ibb(std.abu* a) { return (std.abr*)TreeHeadNode((byte*)ibv(hyb(a), 1u)); }
 
-    internal static unsafe void joo(std.aui* a) { throw new System.NotImplementedException(); }
+    internal static unsafe PointerWord<std.ahp> ibi(std.ahr* a) { return (std.ahp*)TreeHeadNode((byte*)ibw(hvz(a), 1u)); }
 
-    internal static unsafe PointerWord<std.auj> jyx(std.aul* a) { throw new System.NotImplementedException(); }
+    internal static unsafe PointerWord<std.ahu> ibk(std.ahw* a) { return (std.ahu*)TreeHeadNode((byte*)ibx(hwk(a), 1u)); }
 
-    internal static unsafe void kfr(std.ua* a, std.apx* b, bool c, boost.tl* d, std._Nil e) { throw new System.NotImplementedException(); }
+    internal static unsafe PointerWord<std.aih> ibq(std.aik* a) { return (std.aih*)TreeHeadNode((byte*)icb(hxn(a), 1u)); }
 
-    internal static unsafe void kfw(std.tz* a, std.apy* b, bool c, boost.op* d, std._Nil e) { throw new System.NotImplementedException(); }
+    internal static unsafe PointerWord<std.auj> jyx(std.aul* a) { return (std.auj*)TreeHeadNode((byte*)jzi(jyg(a), 1u)); }
 
-    internal static unsafe void ldj(std.dc* a, uint b) { throw new System.NotImplementedException(); }
+    // ---- whole-tree tidy: erase every node through the tree's own erase, then free the head ----
 
-    internal static unsafe std.abe* mpi(std.abi* a, boost.tl* b) { throw new System.NotImplementedException(); }
+    internal static unsafe void gjo(std.tz* a)
+    {
+        std.ahy* head = *(std.ahy**)a;
+        iao(a, *(std.ahy**)((byte*)head + 4));
+        CountMapFreeNode((std.abc*)a, head);
+    }
 
-    internal static unsafe std.ahy* mpj(std.abc* a, boost.op* b) { throw new System.NotImplementedException(); }
+    internal static unsafe void gka(std.ua* a)
+    {
+        std.abe* head = *(std.abe**)a;
+        iaq(a, *(std.abe**)((byte*)head + 4));
+        NodeTreeFreeNode((std.abi*)a, head);
+    }
 
-    internal static unsafe std.auj* mqp(std.aul* a, std.piecewise_construct_t* b, std.ayr* c, std.ayq* d) { throw new System.NotImplementedException(); }
+    internal static unsafe void jew(std.atd* a)
+    {
+        std.auj* head = a->_Myhead;
+        jze(a, *(std.auj**)((byte*)head + 4));
+        jyf(jyg((std.aul*)a), head, 1u);
+    }
 
-    internal static unsafe void mqq(std.atd* a, std.atc* b, std.lu c, std.atb* d, std.auj* e) { throw new System.NotImplementedException(); }
+    // ---- map values: a shared-pointer key (object word, count word) and plain mapped words ----
 
-    internal static unsafe std.auj* mqt(std.aul* a, std.piecewise_construct_t* b, std.ays* c, std.ayq* d) { throw new System.NotImplementedException(); }
+    /// <summary>Destroys a string map value: releases the key's count; the mapped words own nothing.</summary>
+    internal static unsafe void iys(std.aay* a)
+    {
+        uint pi = *((uint*)a + 1);
+        if (pi != 0)
+            fru(pi);
+    }
 
-    internal static unsafe void mzs(std.aui* a) { throw new System.NotImplementedException(); }
+    /// <summary>Destroys a folder-type map value the same way.</summary>
+    internal static unsafe void iyt(std.aba* a)
+    {
+        uint pi = *((uint*)a + 1);
+        if (pi != 0)
+            fru(pi);
+    }
 
-    internal static unsafe void keb(std.dc* a, char* _First, char* _Last, std.input_iterator_tag tag) { throw new System.NotImplementedException(); }
+    /// <summary>
+    /// Destroys a 32-byte store map value (releases the key's count); bit 0 of flags also frees it.
+    /// </summary>
+    internal static unsafe void ixa(std.aii* a, uint b)
+    {
+        uint pi = *((uint*)a + 1);
+        if (pi != 0)
+            fru(pi);
+        if ((b & 1) != 0)
+            delete(a, 32u);
+    }
+
+    // ---- iterator steps: the iterator's word is its node ----
+
+    internal static unsafe void hvv(std.aho* a) { *(byte**)a = TreeNext(*(byte**)a); }
+
+    internal static unsafe void hwg(std.aht* a) { *(byte**)a = TreeNext(*(byte**)a); }
+
+    internal static unsafe void iay(std.abq* a) { *(byte**)a = TreeNext(*(byte**)a); }
+
+    internal static unsafe void ibl(std.aog* a) { *(byte**)a = TreeNext(*(byte**)a); }
+
+    internal static unsafe void iby(std.aig* a) { *(byte**)a = TreeNext(*(byte**)a); }
+
+    internal static unsafe void joo(std.aui* a) { *(byte**)a = TreeNext(*(byte**)a); }
+
+    /// <summary>Steps back (the const iterator's decrement, nic); from the head to the rightmost node.</summary>
+    internal static unsafe void mzs(std.aui* a) { *(byte**)a = TreePrev(*(byte**)a); }
+
+    // ---- lower bound and equal range ----
+
+    internal static unsafe std.ahp* ira(std.aaz* a, boost.op* b) { return (std.ahp*)TreeLowerBound(a, (byte*)b, &StringMapKeyLess); }
+
+    internal static unsafe std.ahu* ird(std.abb* a, boost.op* b) { return (std.ahu*)TreeLowerBound(a, (byte*)b, &FolderTypeMapKeyLess); }
+
+    internal static unsafe std.aih* iro(std.abk* a, boost.op* b) { return (std.aih*)TreeLowerBound(a, (byte*)b, &StoreMapKeyLess); }
+
+    /// <summary>Writes the lower and upper bound of the key into the pair b.</summary>
+    internal static unsafe void iqz(std.aaz* a, std.ahs* b, boost.op* c)
+    {
+        *(byte**)b = TreeLowerBound(a, (byte*)c, &StringMapKeyLess);
+        *((byte**)b + 1) = TreeUpperBound(a, (byte*)c, &StringMapKeyLess);
+    }
+
+    internal static unsafe void irc(std.abb* a, std.ahx* b, boost.op* c)
+    {
+        *(byte**)b = TreeLowerBound(a, (byte*)c, &FolderTypeMapKeyLess);
+        *((byte**)b + 1) = TreeUpperBound(a, (byte*)c, &FolderTypeMapKeyLess);
+    }
+
+    // ---- node buy and insertion ----
+
+    /// <summary>Buys a node tree node and copies the shared pointer into it (one more use).</summary>
+    internal static unsafe std.abe* mpi(std.abi* a, boost.tl* b)
+    {
+        byte* node = TreeNewNode(a, (byte*)ibp((std.abg*)a, 1u));
+        inr((std.agf*)(node + 16), (std.agf*)b);
+        return (std.abe*)node;
+    }
+
+    /// <summary>Buys a count map node and copies the shared pointer into it (one more use).</summary>
+    internal static unsafe std.ahy* mpj(std.abc* a, boost.op* b)
+    {
+        byte* node = TreeNewNode(a, (byte*)ibo(hww(a), 1u));
+        inr((std.agf*)(node + 16), (std.agf*)b);
+        return (std.ahy*)node;
+    }
+
+    /// <summary>
+    /// Inserts a copy of d unless an equivalent key is there; b gets the node and whether it was
+    /// inserted. The node is bought (maj) only when the key is new.
+    /// </summary>
+    internal static unsafe void kfr(std.ua* a, std.apx* b, bool c, boost.tl* d, std._Nil e)
+    {
+        byte* where;
+        bool addLeft;
+        byte* node = TreeInsertPlace(a, (byte*)d, c, &OwnerKeyLess, out where, out addLeft);
+        bool inserted = node == null;
+        if (inserted)
+            node = TreeInsertAt(a, addLeft, where, (byte*)maj(a, e, d));
+        *(byte**)b = node;
+        *((byte*)b + 4) = (byte)(inserted ? 1 : 0);
+    }
+
+    internal static unsafe void kfw(std.tz* a, std.apy* b, bool c, boost.op* d, std._Nil e)
+    {
+        byte* where;
+        bool addLeft;
+        byte* node = TreeInsertPlace(a, (byte*)d, c, &OwnerKeyLess, out where, out addLeft);
+        bool inserted = node == null;
+        if (inserted)
+            node = TreeInsertAt(a, addLeft, where, (byte*)man(a, e, d));
+        *(byte**)b = node;
+        *((byte*)b + 4) = (byte)(inserted ? 1 : 0);
+    }
+
+    /// <summary>
+    /// Buys a 28-byte node of the uint map: its key is moved from the tuple d, its 8 mapped bytes
+    /// are value-initialised (zero).
+    /// </summary>
+    internal static unsafe std.auj* mqp(std.aul* a, std.piecewise_construct_t* b, std.ayr* c, std.ayq* d)
+    {
+        byte* node = TreeNewNode(a, (byte*)jzi(jyg(a), 1u));
+        *(uint*)(node + 16) = *nlt(c);
+        *(ulong*)(node + 20) = 0;
+        return (std.auj*)node;
+    }
+
+    /// <summary>The same with the key copied from a tuple of a const reference.</summary>
+    internal static unsafe std.auj* mqt(std.aul* a, std.piecewise_construct_t* b, std.ays* c, std.ayq* d)
+    {
+        byte* node = TreeNewNode(a, (byte*)jzi(jyg(a), 1u));
+        *(uint*)(node + 16) = **(uint**)c;
+        *(ulong*)(node + 20) = 0;
+        return (std.auj*)node;
+    }
+
+    /// <summary>
+    /// Inserts the bought node e (value d) using c as a hint: beside the hint when the key falls
+    /// just before or after it, else by a plain descent. When the key is already there, e is freed
+    /// and b gets the node that holds it; otherwise b gets e.
+    /// </summary>
+    internal static unsafe void mqq(std.atd* a, std.atc* b, std.lu c, std.atb* d, std.auj* e)
+    {
+        byte* head = (byte*)a->_Myhead;
+        byte* where = (byte*)c._Ptr;
+        byte* key = (byte*)d;
+        byte* node = (byte*)e;
+        std.atc next;
+        if (a->_Mysize == 0)
+        {
+            b->_Ptr = (std.auj*)TreeInsertAt(a, true, head, node);
+            return;
+        }
+        if (where == TreeLeft(head))
+        {
+            if (UIntMapKeyLess(a, key, where + 16))
+            {
+                b->_Ptr = (std.auj*)TreeInsertAt(a, true, where, node);
+                return;
+            }
+        }
+        else if (where == head)
+        {
+            if (UIntMapKeyLess(a, TreeRight(head) + 16, key))
+            {
+                b->_Ptr = (std.auj*)TreeInsertAt(a, false, TreeRight(head), node);
+                return;
+            }
+        }
+        else if (UIntMapKeyLess(a, key, where + 16))
+        {
+            next._Ptr = (std.auj*)where;
+            nic(&next);
+            if (UIntMapKeyLess(a, (byte*)next._Ptr + 16, key))
+            {
+                bool rightFree = TreeIsNil(TreeRight((byte*)next._Ptr));
+                b->_Ptr = (std.auj*)TreeInsertAt(a, !rightFree, rightFree ? (byte*)next._Ptr : where, node);
+                return;
+            }
+        }
+        else if (UIntMapKeyLess(a, where + 16, key))
+        {
+            next._Ptr = (std.auj*)where;
+            jeq(&next);
+            if ((byte*)next._Ptr == head || UIntMapKeyLess(a, key, (byte*)next._Ptr + 16))
+            {
+                bool rightFree = TreeIsNil(TreeRight(where));
+                b->_Ptr = (std.auj*)TreeInsertAt(a, !rightFree, rightFree ? where : (byte*)next._Ptr, node);
+                return;
+            }
+        }
+
+        byte* place;
+        bool addLeft;
+        byte* found = TreeInsertPlace(a, key, false, &UIntMapKeyLess, out place, out addLeft);
+        if (found == null)
+            found = TreeInsertAt(a, addLeft, place, node);
+        else
+            jyf(jyg((std.aul*)a), e, 1u);
+        b->_Ptr = (std.auj*)found;
+    }
+
+    // ---- wide strings: 8 inline characters or a buffer pointer at 0, size at 16, capacity at 20 ----
+
+    /// <summary>
+    /// Finds the run of e characters at d in the b characters at a, from offset c; an empty run is
+    /// found at c. Returns the position, or the no-match value 0xFFFFFFFF.
+    /// </summary>
+    internal static unsafe uint iqs(char* a, uint b, uint c, char* d, uint e)
+    {
+        if (e > b || c > b - e)
+            return 0xFFFFFFFFu;
+        for (uint i = c; i <= b - e; i++)
+        {
+            uint n = 0;
+            while (n < e && a[i + n] == d[n])
+                n++;
+            if (n == e)
+                return i;
+        }
+        return 0xFFFFFFFFu;
+    }
+
+    /// <summary>
+    /// Moves the string into a separate buffer for at least newsize characters: the capacity
+    /// becomes newsize | 7, or half as much again as the old one when that is larger. The text and
+    /// its nul move over; an old separate buffer is freed.
+    /// </summary>
+    private static unsafe void WideStringGrow(std.dc* a, uint newsize)
+    {
+        uint size = *((uint*)a + 4);
+        uint capacity = *((uint*)a + 5);
+        uint newres = newsize | 7u;
+        if (newres / 3 < capacity / 2)
+            newres = capacity + capacity / 2;
+        char* buffer = (char*)fqr(newres + 1, 2u, true);
+        char* old = capacity >= 8 ? *(char**)a : (char*)a;
+        memmove(buffer, old, (size + 1) * 2);
+        if (capacity >= 8)
+            fra(old, capacity + 1, 2u);
+        *(char**)a = buffer;
+        *((uint*)a + 5) = newres;
+    }
+
+    /// <summary>Reserves room for b characters; a smaller request leaves the string as it is.</summary>
+    internal static unsafe void ldj(std.dc* a, uint b)
+    {
+        if (b > *((uint*)a + 5))
+            WideStringGrow(a, b);
+    }
+
+    /// <summary>Appends the characters of [_First, _Last) one at a time, growing as needed.</summary>
+    internal static unsafe void keb(std.dc* a, char* _First, char* _Last, std.input_iterator_tag tag)
+    {
+        for (; _First != _Last; ++_First)
+        {
+            uint size = *((uint*)a + 4);
+            if (size + 1 > *((uint*)a + 5))
+                WideStringGrow(a, size + 1);
+            char* data = *((uint*)a + 5) >= 8 ? *(char**)a : (char*)a;
+            data[size] = *_First;
+            data[size + 1] = '\0';
+            *((uint*)a + 4) = size + 1;
+        }
+    }
+
+    // ---- boost function objects: word 0 is the vtable (bit 0 set: trivial copy and destroy),
+    // whose first word is the manager; the function buffer follows at 4 ----
+
+    /// <summary>Size of boost's function buffer under MSVC x86 (a general member pointer and an object pointer).</summary>
+    private const uint FunctionBufferSize = 20;
+
+    /// <summary>
+    /// Copies f into a (whose vtable word is clear): an empty f leaves a empty; a trivial functor's
+    /// buffer is copied; otherwise the manager clones it (operation 0).
+    /// </summary>
+    internal static unsafe void huu(boost.xy* a, boost.xy* b)
+    {
+        uint vtable = *(uint*)b;
+        if (vtable == 0)
+            return;
+        *(uint*)a = vtable;
+        if ((vtable & 1) != 0)
+            memmove((byte*)a + 4, (byte*)b + 4, FunctionBufferSize);
+        else
+            ((delegate*<void*, void*, int, void>)(*(int*)FunctionGetManager(b)))((byte*)b + 4, (byte*)a + 4, 0);
+    }
+
+    /// <summary>Clears a function object: a non-trivial functor is destroyed by its manager (operation 2).</summary>
+    internal static unsafe void hiw(boost.xy* a)
+    {
+        uint vtable = *(uint*)a;
+        if (vtable == 0)
+            return;
+        if ((vtable & 1) == 0)
+            ((delegate*<void*, void*, int, void>)(*(int*)FunctionGetManager(a)))((byte*)a + 4, (byte*)a + 4, 2);
+        *(uint*)a = 0;
+    }
+
+    /// <summary>
+    /// The time facet's destructor. The 8-byte facet holds only its table word and its reference
+    /// count, so there is nothing to release.
+    /// </summary>
+    internal static unsafe void hkx(boost.iv* a)
+    {
+    }
 }

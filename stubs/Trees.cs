@@ -519,7 +519,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint iqs(char* a, uint b, uint c, char* d, uint e)
     {
-        if (e > b || c > b - e)
+        if (e > b)
             return 0xFFFFFFFFu;
         for (uint i = c; i <= b - e; i++)
         {

@@ -515,7 +515,7 @@ internal partial class Module1
 
     /// <summary>
     /// Finds the run of e characters at d in the b characters at a, from offset c; an empty run is
-    /// found at c. Returns the position, or the no-match value 0xFFFFFFFF.
+    /// found at c when c is within the string. Returns the position, or the no-match value 0xFFFFFFFF.
     /// </summary>
     internal static unsafe uint iqs(char* a, uint b, uint c, char* d, uint e)
     {

@@ -181,6 +181,18 @@ internal partial class Module1
         throw new System.InvalidOperationException("vector<T> too long");
     }
 
+    /// <summary>Copies a shared pointer (object word, count word) and adds a use to its count.</summary>
+    internal static unsafe void SharedPointerCopy(void* _Dest, void* _Src)
+    {
+        int pi = *((int*)_Src + 1);
+        *(int*)_Dest = *(int*)_Src;
+        *((int*)_Dest + 1) = pi;
+        if (pi != 0)
+        {
+            System.Threading.Interlocked.Increment(ref *(int*)(pi + 4));
+        }
+    }
+
     /// <summary>
     /// Copies a weak pointer (object word, count word) and adds a weak reference to its count: it
     /// is the copy step of the weak pointer that gti builds and gth releases through oeb.

@@ -89,7 +89,7 @@ namespace boost
     [StructLayout(LayoutKind.Explicit, Size = 8)]
     internal unsafe struct op
     {
-        [FieldOffset(4)] public int pi_;
+        [FieldOffset(4)] public boost.detail.sp_counted_base* pi_;
     }
     internal unsafe struct oq { }
     [StructLayout(LayoutKind.Explicit, Size = 8)]

@@ -384,7 +384,7 @@ internal partial class Module1
     internal static unsafe std.abe* mpi(std.abi* a, boost.tl* b)
     {
         byte* node = TreeNewNode(a, (byte*)ibp((std.abg*)a, 1u));
-        inr((std.agf*)(node + 16), (std.agf*)b);
+        SharedPointerCopy(node + 16, b);
         return (std.abe*)node;
     }
 
@@ -392,7 +392,7 @@ internal partial class Module1
     internal static unsafe std.ahy* mpj(std.abc* a, boost.op* b)
     {
         byte* node = TreeNewNode(a, (byte*)ibo(hww(a), 1u));
-        inr((std.agf*)(node + 16), (std.agf*)b);
+        SharedPointerCopy(node + 16, b);
         return (std.ahy*)node;
     }
 

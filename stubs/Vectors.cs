@@ -4,7 +4,7 @@
 internal partial class Module1
 {
     // ---- Private helpers, by element size (sz bytes). A shared element is a shared pointer:
-    // object word, count word; copying one adds a use (VecCopyShared), moving one carries both words over.
+    // object word, count word; copying one adds a use (SharedPointerCopy), moving one carries both words over.
 
     /// <summary>
     /// Common part of adding one element at where (the standard library's emplace). With spare
@@ -28,7 +28,7 @@ internal partial class Module1
             memmove(copy, val, sz);
             memmove(where + sz, where, (uint)(last - where));
             if (shared)
-                VecCopyShared(where, copy);
+                SharedPointerCopy(where, copy);
             else
                 memmove(where, copy, sz);
             *((byte**)v + 1) = last + sz;
@@ -45,22 +45,10 @@ internal partial class Module1
         byte* newvec = (byte*)fqr(newcap, sz, true);
         byte* slot = newvec + (where - first);
         if (shared)
-            VecCopyShared(slot, val);
+            SharedPointerCopy(slot, val);
         else
             memmove(slot, val, sz);
         return newvec;
-    }
-
-    /// <summary>Copies a shared pointer (object word, count word) and adds a use to its count.</summary>
-    private static unsafe void VecCopyShared(void* _Dest, void* _Src)
-    {
-        int pi = *((int*)_Src + 1);
-        *(int*)_Dest = *(int*)_Src;
-        *((int*)_Dest + 1) = pi;
-        if (pi != 0)
-        {
-            System.Threading.Interlocked.Increment(ref *(int*)(pi + 4));
-        }
     }
 
     /// <summary>
@@ -244,7 +232,7 @@ internal partial class Module1
         boost.iw* last = gtr(a);
         if (MemCheckVectorHasUnusedCapacity(a))
         {
-            VecCopyShared(last, _Val);
+            SharedPointerCopy(last, _Val);
             *((boost.iw**)a + 1) = (boost.iw*)((byte*)last + 8);
             return;
         }
@@ -254,7 +242,7 @@ internal partial class Module1
             hjl();
         uint newcap = MemCheckVectorGrowTo(a, size + 1);
         boost.iw* newvec = MemCheckAllocate((std.agw*)a, newcap);
-        VecCopyShared((byte*)newvec + size * 8, _Val);
+        SharedPointerCopy((byte*)newvec + size * 8, _Val);
         MemCheckVectorUmove(a, first, last, newvec);
         MemCheckVectorReplace(a, newvec, size + 1, newcap);
     }
@@ -362,7 +350,7 @@ internal partial class Module1
         if (where != last && last != *((boost.pd**)a + 2))
         {
             boost.pd copy;
-            VecCopyShared(&copy, _Val);
+            SharedPointerCopy(&copy, _Val);
             *(ulong*)last = 0;
             kit(where, last, (boost.pd*)((byte*)last + 8));
             grm(where, &copy);
@@ -393,7 +381,7 @@ internal partial class Module1
         if (_Where._Ptr != last && last != _This->_Myend)
         {
             ulong copy;
-            VecCopyShared(&copy, _Val);
+            SharedPointerCopy(&copy, _Val);
             *(ulong*)last = 0;
             mcm(_Where._Ptr, last, (boost.ru*)((byte*)last + 8), default(std._General_ptr_iterator_tag));
             gme(_Where._Ptr, (boost.ru*)&copy);

@@ -1,3 +1,6 @@
+// Stands in for the C runtime's allocation and exit hook (fqr, fra, _atexit_m), the standard
+// library's length errors, and boost's shared and weak counts, enable-shared-from-this hooks and
+// timed-mutex unlock, in the 32-bit layout the module reads.
 internal partial class Module1
 {
     /// <summary>Runs function once when the process exits.</summary>

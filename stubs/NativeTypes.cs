@@ -1,3 +1,5 @@
+// Stands in for the native types of the standard library, boost and pstsdk that the module names:
+// unmanaged structs, with only the fields and sizes the module's code uses, in its 32-bit layout.
 using System.Runtime.InteropServices;
 
 internal unsafe struct BytesStream { }

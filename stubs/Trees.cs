@@ -310,22 +310,19 @@ internal partial class Module1
         jyf(jyg((std.aul*)a), head, 1u);
     }
 
-    // ---- map values: a shared-pointer key (object word, count word) and plain mapped words ----
+    // ---- map values: a shared-pointer key (object word, count word), destroyed by its own iww,
+    // and plain mapped words ----
 
     /// <summary>Destroys a string map value: releases the key's count; the mapped words own nothing.</summary>
     internal static unsafe void iys(std.aay* a)
     {
-        uint pi = *((uint*)a + 1);
-        if (pi != 0)
-            fru(pi);
+        iww((boost.op*)a, 0u);
     }
 
     /// <summary>Destroys a folder-type map value the same way.</summary>
     internal static unsafe void iyt(std.aba* a)
     {
-        uint pi = *((uint*)a + 1);
-        if (pi != 0)
-            fru(pi);
+        iww((boost.op*)a, 0u);
     }
 
     /// <summary>
@@ -333,9 +330,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ixa(std.aii* a, uint b)
     {
-        uint pi = *((uint*)a + 1);
-        if (pi != 0)
-            fru(pi);
+        iww((boost.op*)a, 0u);
         if ((b & 1) != 0)
             delete(a, 32u);
     }

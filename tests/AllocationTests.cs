@@ -4,9 +4,11 @@ using Xunit;
 /// <summary>
 /// Count blocks, weak pointers, length errors and the mutex unlock, through the first commit's
 /// members. A block is [table, uses, weaks, owned]; its table's third word is the dispose member.
-/// Whether a block was freed is seen by the C library handing the same block out again for the
-/// next allocation of its size on this thread. The runtime may take that block itself when it
-/// runs a call for the first time, so such a test runs its body twice and checks the second run.
+/// Whether a block was freed is seen by the C library handing the same block out again to one of
+/// the next eight allocations of its size on this thread (a live block is never handed out): its
+/// per-thread cache holds up to seven freed blocks of a size, and a block freed while the cache is
+/// full comes after them. The runtime may take that block itself when it runs a call for the first
+/// time, so such a test runs its body twice and checks the second run.
 /// </summary>
 public unsafe class AllocationTests
 {
@@ -46,9 +48,12 @@ public unsafe class AllocationTests
 
     static bool Freed(void* p, uint size)
     {
-        void* again = Module1.fqr(1, size, true);
-        Module1.fra(again, 1, size);
-        return again == p;
+        void** taken = stackalloc void*[8];
+        int n = 0;
+        while (n < 8 && (taken[n++] = Module1.fqr(1, size, true)) != p) { }
+        bool found = taken[n - 1] == p;
+        while (n > 0) Module1.fra(taken[--n], 1, size);
+        return found;
     }
 
     [Fact]

@@ -79,7 +79,8 @@ internal partial class Module1
     /// <summary>
     /// Writes every loaded store under the output path: each store becomes a folder named by the
     /// store, to hold its messages in the chosen format (.msg through MAPI, or .eml). The PST
-    /// stand-in reads no folders or messages, so each store's folder stays empty.
+    /// stand-in reads no folders or messages, so each store's folder stays empty. A store whose
+    /// folder cannot be written is left out; the others are still written.
     /// </summary>
     internal static void DoExport(object parameter)
     {
@@ -93,7 +94,16 @@ internal partial class Module1
 
         foreach (var store in stores)
         {
-            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(exportParam.outputPath, store.Name));
+            // The folder stays inside the output path: characters that a file name cannot hold
+            // are replaced, and so are the dots of a name that is only dots ("..").
+            string folderName = string.Join("_", store.Name.Split(System.IO.Path.GetInvalidFileNameChars()));
+            try
+            {
+                System.IO.Directory.CreateDirectory(System.IO.Path.Combine(exportParam.outputPath, folderName.Trim('.').Length == 0 ? folderName.Replace('.', '_') : folderName));
+            }
+            catch (System.Exception e) when (e is System.IO.IOException || e is System.UnauthorizedAccessException || e is System.NotSupportedException || e is System.ArgumentException)
+            {
+            }
         }
     }
 }

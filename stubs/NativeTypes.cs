@@ -811,11 +811,11 @@ namespace std
     }
     internal unsafe struct qm { }
     internal unsafe struct qn { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    [StructLayout(LayoutKind.Explicit, Size = 16)]
     internal unsafe struct qo
     {
-        public int first;
-        public int second;
+        [FieldOffset(0)] public uint first;
+        [FieldOffset(8)] public ulong second;
     }
     internal unsafe struct qr { }
     internal unsafe struct random_access_iterator_tag { }

@@ -99,4 +99,20 @@ public class JobTests : System.IDisposable
         Assert.Equal(0, Module1.MapiInitializeCount);
         Assert.False(Module1.gMapiInitialized);
     }
+
+    [Fact]
+    public void ExportKeepsStoreFoldersInsideTheOutputAndGoesOnPastOneThatCannotBeWritten()
+    {
+        string[] paths = { MakeFile("...pst", "!BDN"), MakeFile("Inbox archive.pst", "!BDN"), MakeFile("Sent.pst", "!BDN") };
+        Module1.OnStoreLoadOccurred(this, TallerexMIMEEngineNET.StoreType.StoreType_PST_InputStore, paths);
+        WaitFor(() => StoreNames().Contains("Sent"));
+        string output = Path.Combine(folder, "out");
+        Directory.CreateDirectory(output);
+        File.WriteAllText(Path.Combine(output, "Inbox archive"), "");
+        var options = new TallerexProductUI.ExportOptionsViewModel { ExportFormat = TallerexMIMEEngineNET.StoreType.StoreType_EML_OutputStore };
+
+        Module1.DoExport(new Module1.ExportParam { outputPath = output, exportOptions = options });
+
+        Assert.Equal(new[] { "__", "Sent" }, Directory.GetDirectories(output).Select(Path.GetFileName).OrderBy(name => name).ToArray());
+    }
 }

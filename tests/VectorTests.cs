@@ -155,4 +155,16 @@ public unsafe class VectorTests
         Assert.Equal(0ul, storage[0] | storage[1] | storage[2]);
         Assert.Equal(ulong.MaxValue, storage[3]);
     }
+
+    [Fact]
+    public void PairElementAssignCopiesTheWordAndTheSixtyFourBitValue()
+    {
+        ulong* pairs = stackalloc ulong[4];
+        uint first = 7;
+        ulong second = 0x1122334455667788;
+        Module1.kcb((std.qo*)pairs, &first, &second);
+        Module1.jhr((std.qo*)(pairs + 2), (std.qo*)pairs);
+        Assert.Equal(7u, (uint)pairs[2]);
+        Assert.Equal(second, pairs[3]);
+    }
 }

@@ -86,14 +86,15 @@ public class JobTests : System.IDisposable
     public void MsgExportInitialisesMapiOnceAndTheExitHookUndoesIt()
     {
         LoadTwoStores();
-        string output = Path.Combine(folder, "out");
+        // Two output folders, so that waiting for both sees both export threads done.
+        string[] outputs = { Path.Combine(folder, "out"), Path.Combine(folder, "out2") };
         var options = new TallerexProductUI.ExportOptionsViewModel { ExportFormat = TallerexMIMEEngineNET.StoreType.StoreType_MSG_AsyncOutputStore };
 
-        Module1.HandleExport(this, options, output);
-        Module1.HandleExport(this, options, output);
+        Module1.HandleExport(this, options, outputs[0]);
+        Module1.HandleExport(this, options, outputs[1]);
 
         Assert.Equal(1, Module1.MapiInitializeCount);
-        WaitFor(() => Directory.Exists(Path.Combine(output, "Inbox archive")) && Directory.Exists(Path.Combine(output, "Sent")));
+        WaitFor(() => outputs.All(output => Directory.Exists(Path.Combine(output, "Inbox archive")) && Directory.Exists(Path.Combine(output, "Sent"))));
 
         Module1.giv();
         Assert.Equal(0, Module1.MapiInitializeCount);

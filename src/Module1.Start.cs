@@ -60,10 +60,16 @@ internal partial class Module1
             {
                 TallerexProductUI.ApplicationController.Current.AppData.AddStore(OpenStore(request.Item1, path));
             }
-            catch (System.Exception e) when (e is System.IO.IOException || e is System.IO.InvalidDataException || e is System.UnauthorizedAccessException || e is System.NotSupportedException || e is System.ArgumentException)
+            catch (System.Exception e) when (e is System.IO.InvalidDataException || IsFileError(e))
             {
             }
         }
+    }
+
+    /// <summary>The errors that opening or writing one path's file can give; the other paths go on.</summary>
+    private static bool IsFileError(System.Exception e)
+    {
+        return e is System.IO.IOException || e is System.UnauthorizedAccessException || e is System.NotSupportedException || e is System.ArgumentException;
     }
 
     private static TallerexMIMEEngineNET.Store OpenStore(TallerexMIMEEngineNET.StoreType storeType, string path)
@@ -97,11 +103,16 @@ internal partial class Module1
             // The folder stays inside the output path: characters that a file name cannot hold
             // are replaced, and so are the dots of a name that is only dots ("..").
             string folderName = string.Join("_", store.Name.Split(System.IO.Path.GetInvalidFileNameChars()));
+            if (folderName.Trim('.').Length == 0)
+            {
+                folderName = folderName.Replace('.', '_');
+            }
+
             try
             {
-                System.IO.Directory.CreateDirectory(System.IO.Path.Combine(exportParam.outputPath, folderName.Trim('.').Length == 0 ? folderName.Replace('.', '_') : folderName));
+                System.IO.Directory.CreateDirectory(System.IO.Path.Combine(exportParam.outputPath, folderName));
             }
-            catch (System.Exception e) when (e is System.IO.IOException || e is System.UnauthorizedAccessException || e is System.NotSupportedException || e is System.ArgumentException)
+            catch (System.Exception e) when (IsFileError(e))
             {
             }
         }

@@ -7,23 +7,23 @@
 internal partial class Module1
 {
     /// <summary>Destroys a progress presenter: releases its shared pointer's count.</summary>
-    internal static unsafe void fha(TallerexMIMEEngineCommon.ExportProgressPresenter* a)
+    internal static unsafe void ExportProgressPresenterDestructor(TallerexMIMEEngineCommon.ExportProgressPresenter* a)
     {
         uint num = (uint)(*(int*)((byte*)a + 8));
         if (num != 0u)
         {
-            fru(num);
+            CountBlockRelease(num);
         }
     }
 
     /// <summary>Destroys a cancelable's member at 4: frees the buffer it owns.</summary>
-    internal static unsafe void fhp(boost.da* a)
+    internal static unsafe void CancelableBufferDestructor(boost.da* a)
     {
         delete(*(void**)a);
     }
 
     /// <summary>Destroys a logger: frees the buffer it owns.</summary>
-    internal static unsafe void mfd(TallerexMIMEEngineCommon.TallerexLogger* a)
+    internal static unsafe void LoggerDestructor(TallerexMIMEEngineCommon.TallerexLogger* a)
     {
         delete(*(void**)a);
     }

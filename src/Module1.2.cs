@@ -181,10 +181,10 @@ internal unsafe partial class Module1
         // 178956970 is 0xFFFFFFFF / 24, the most 24-byte elements whose byte count still fits in
         // 32 bits. For example, 178956971 * 24 would wrap past 2^32.
         if (_Newcapacity > 178956970u)
-            hun();
+            VectorLengthError();
         // Last starts equal to first, so size is 0. End marks the capacity, for example buffer +
         // 240 for 10 elements.
-        buffer = fqr(_Newcapacity, 24u, true);
+        buffer = RawAllocate(_Newcapacity, 24u, true);
         *(void**)self = buffer;
         *((void**)self + 1) = buffer;
         *((void**)self + 2) = (byte*)buffer + 24 * _Newcapacity;
@@ -208,7 +208,7 @@ internal unsafe partial class Module1
     internal unsafe static boost.xy* FunctionCopyConstruct(boost.xy* self, boost.xy* f)
     {
         *(uint*)self = 0;
-        huu(self, f);
+        FunctionAssignToOwn(self, f);
         return self;
     }
 
@@ -231,7 +231,7 @@ internal unsafe partial class Module1
 
         count = *((uint*)self + 1);
         if (count != 0)
-            oeb(count);
+            CountBlockWeakRelease(count);
     }
 
     internal unsafe static std.agf* SharedPairInit(std.agf* self)
@@ -326,7 +326,7 @@ internal unsafe partial class Module1
                     // are skipped.
                     count = *((uint*)current + 1);
                     if (count != 0)
-                        fru(count);
+                        CountBlockRelease(count);
                     current = (boost.iw*)((byte*)current + 8);
                 }
                 while (current != last);
@@ -335,7 +335,7 @@ internal unsafe partial class Module1
             first = *(boost.iw**)self;
             // The freed size is the capacity (end minus first, divided by 8), not the current
             // size. Storage from 10 slots with 3 in use is freed as 10.
-            fra(first, (uint)(((byte*)*((boost.iw**)self + 2) - (byte*)first) >> 3), 8u);
+            RawDeallocate(first, (uint)(((byte*)*((boost.iw**)self + 2) - (byte*)first) >> 3), 8u);
             *(uint*)self = 0;
             *((uint*)self + 1) = 0;
             *((uint*)self + 2) = 0;
@@ -365,13 +365,13 @@ internal unsafe partial class Module1
                 {
                     count = *((uint*)current + 1);
                     if (count != 0)
-                        fru(count);
+                        CountBlockRelease(count);
                     current = (boost.iw*)((byte*)current + 8);
                 }
                 while (current != last);
             }
             first = *(boost.iw**)self;
-            fra(first, (uint)(((byte*)*((boost.iw**)self + 2) - (byte*)first) >> 3), 8u);
+            RawDeallocate(first, (uint)(((byte*)*((boost.iw**)self + 2) - (byte*)first) >> 3), 8u);
         }
         *(boost.iw**)self = _Newvec;
         *((boost.iw**)self + 1) = (boost.iw*)((byte*)_Newvec + _Newsize * 8);
@@ -391,8 +391,8 @@ internal unsafe partial class Module1
         // 0x1FFFFFFF is the most 8-byte elements whose byte size fits in 32 bits, and it matches
         // the max size reported below.
         if (_Newcapacity > 0x1FFFFFFFu)
-            hjl();
-        buffer = fqr(_Newcapacity, 8u, true);
+            MemCheckVectorLengthError();
+        buffer = RawAllocate(_Newcapacity, 8u, true);
         *(void**)self = buffer;
         *((void**)self + 1) = buffer;
         *((void**)self + 2) = (byte*)buffer + _Newcapacity * 8;
@@ -424,7 +424,7 @@ internal unsafe partial class Module1
 
     internal unsafe static void MemCheckVectorUmove(std.tn* self, boost.iw* _First, boost.iw* _Last, boost.iw* _Dest)
     {
-        isw(_First, _Last, _Dest, (std.agw*)self);
+        MemCheckUmove(_First, _Last, _Dest, (std.agw*)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -442,12 +442,12 @@ internal unsafe partial class Module1
 
     internal unsafe static boost.iw* MemCheckAllocate(std.agw* self, uint _Count)
     {
-        return (boost.iw*)fqr(_Count, 8u, true);
+        return (boost.iw*)RawAllocate(_Count, 8u, true);
     }
 
     internal unsafe static void MemCheckDeallocate(std.agw* self, boost.iw* _Ptr, uint _Count)
     {
-        fra(_Ptr, _Count, 8u);
+        RawDeallocate(_Ptr, _Count, 8u);
     }
 
     internal unsafe static TallerexMIMEEngineCommon.IAssetStore* AssetStoreGet(boost.op* self)
@@ -506,7 +506,7 @@ internal unsafe partial class Module1
 
         first = *(byte**)self;
         if (first != null)
-            fra(first, (uint)(*((byte**)self + 2) - first), 1u);
+            RawDeallocate(first, (uint)(*((byte**)self + 2) - first), 1u);
         *(byte**)self = _Newvec;
         *((byte**)self + 1) = _Newvec + _Newsize;
         *((byte**)self + 2) = _Newvec + _Newcapacity;
@@ -525,8 +525,8 @@ internal unsafe partial class Module1
         // 0x7FFFFFFF is the byte vector's maximum size, and the same limit appears in the max size
         // and growth code.
         if (_Newcapacity > 0x7FFFFFFFu)
-            hke();
-        buffer = fqr(_Newcapacity, 1u, true);
+            CharVectorLengthError();
+        buffer = RawAllocate(_Newcapacity, 1u, true);
         *(void**)self = buffer;
         *((void**)self + 1) = buffer;
         *((void**)self + 2) = (byte*)buffer + _Newcapacity;
@@ -598,7 +598,7 @@ internal unsafe partial class Module1
 
     internal unsafe static byte* CharAllocate(std.zj* self, uint _Count)
     {
-        return (byte*)fqr(_Count, 1u, true);
+        return (byte*)RawAllocate(_Count, 1u, true);
     }
 
     /// <summary>
@@ -625,7 +625,7 @@ internal unsafe partial class Module1
         if (*((uint*)self + 5) >= 8u)
             data = *(char**)self;
         // The fifth word is the current length in characters.
-        return iqs(data, *((uint*)self + 4), _Off, _Ptr, length);
+        return WideCharRangeFind(data, *((uint*)self + 4), _Off, _Ptr, length);
     }
 
     /// <summary>
@@ -634,7 +634,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal unsafe static void* TimeFacetDeletingDestructor(boost.iv* self, uint flags)
     {
-        hkx(self);
+        TimeFacetDestructor(self);
         if ((flags & 1) != 0)
             delete(self, 8u);
         return self;
@@ -721,14 +721,14 @@ internal unsafe partial class Module1
                 {
                     count = *((uint*)current + 1);
                     if (count != 0)
-                        fru(count);
+                        CountBlockRelease(count);
                     current = (boost.op*)((byte*)current + 8);
                 }
                 while (current != last);
             }
             first = *(boost.op**)self;
             // The freed count is the capacity in 8-byte elements, not the size.
-            fra(first, (uint)(((byte*)*((boost.op**)self + 2) - (byte*)first) >> 3), 8u);
+            RawDeallocate(first, (uint)(((byte*)*((boost.op**)self + 2) - (byte*)first) >> 3), 8u);
             *(uint*)self = 0;
             *((uint*)self + 1) = 0;
             *((uint*)self + 2) = 0;
@@ -757,13 +757,13 @@ internal unsafe partial class Module1
                 {
                     count = *((uint*)current + 1);
                     if (count != 0)
-                        fru(count);
+                        CountBlockRelease(count);
                     current = (boost.op*)((byte*)current + 8);
                 }
                 while (current != last);
             }
             first = *(boost.op**)self;
-            fra(first, (uint)(((byte*)*((boost.op**)self + 2) - (byte*)first) >> 3), 8u);
+            RawDeallocate(first, (uint)(((byte*)*((boost.op**)self + 2) - (byte*)first) >> 3), 8u);
         }
         *(boost.op**)self = _Newvec;
         *((boost.op**)self + 1) = (boost.op*)((byte*)_Newvec + _Newsize * 8);
@@ -793,7 +793,7 @@ internal unsafe partial class Module1
 
     internal unsafe static void AssetStoreVectorUmove(std.aax* self, boost.op* _First, boost.op* _Last, boost.op* _Dest)
     {
-        isz(_First, _Last, _Dest, (std.ahn*)self);
+        AssetStoreUmove(_First, _Last, _Dest, (std.ahn*)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -820,7 +820,7 @@ internal unsafe partial class Module1
 
     internal unsafe static std.jq* StringMapIteratorIncrement(std.jq* self)
     {
-        hvv((std.aho*)self);
+        StringMapUncheckedIteratorIncrement((std.aho*)self);
         return self;
     }
 
@@ -871,7 +871,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal unsafe static void StringMapFreeHead(std.ahr* self)
     {
-        fra(*(void**)self, 1u, 32u);
+        RawDeallocate(*(void**)self, 1u, 32u);
     }
 
     internal unsafe static boost.op* StringMapNodeValue(std.aaz* self, std.ahp* _Pnode)
@@ -916,8 +916,8 @@ internal unsafe partial class Module1
                 node = *(std.ahp**)node;
                 // The stored value is destroyed before its 32-byte node is freed. The next node
                 // was read out of it first, because the node cannot be read after it is freed.
-                iys((std.aay*)((byte*)_Rootnode + 16));
-                fra(_Rootnode, 1u, 32u);
+                StringPairDestructor((std.aay*)((byte*)_Rootnode + 16));
+                RawDeallocate(_Rootnode, 1u, 32u);
                 _Rootnode = node;
             }
             while (*((sbyte*)node + 13) == 0);
@@ -926,13 +926,13 @@ internal unsafe partial class Module1
 
     internal unsafe static std.ahs* StringMapEqualRange(std.aaz* self, std.ahs* b, boost.op* _Keyval)
     {
-        iqz(self, b, _Keyval);
+        StringMapEqualRangeNodes(self, b, _Keyval);
         return b;
     }
 
     internal unsafe static std.jp* StringMapLowerBound(std.aaz* self, std.jp* b, boost.op* _Keyval)
     {
-        *(std.ahp**)b = ira(self, _Keyval);
+        *(std.ahp**)b = StringMapLowerBoundNode(self, _Keyval);
         return b;
     }
 
@@ -944,7 +944,7 @@ internal unsafe partial class Module1
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
-        *(std.ahp**)self = ibi((std.ahr*)self);
+        *(std.ahp**)self = StringMapBuyHead((std.ahr*)self);
         return self;
     }
 
@@ -961,7 +961,7 @@ internal unsafe partial class Module1
 
     internal unsafe static std.js* FolderTypeMapIteratorIncrement(std.js* self)
     {
-        hwg((std.aht*)self);
+        FolderTypeMapUncheckedIteratorIncrement((std.aht*)self);
         return self;
     }
 
@@ -1003,7 +1003,7 @@ internal unsafe partial class Module1
 
     internal unsafe static void FolderTypeMapFreeHead(std.ahw* self)
     {
-        fra(*(void**)self, 1u, 32u);
+        RawDeallocate(*(void**)self, 1u, 32u);
     }
 
     internal unsafe static boost.op* FolderTypeMapNodeValue(std.abb* self, std.ahu* _Pnode)
@@ -1041,8 +1041,8 @@ internal unsafe partial class Module1
             {
                 FolderTypeMapErase(self, *((std.ahu**)node + 2));
                 node = *(std.ahu**)node;
-                iyt((std.aba*)((byte*)_Rootnode + 16));
-                fra(_Rootnode, 1u, 32u);
+                FolderTypePairDestructor((std.aba*)((byte*)_Rootnode + 16));
+                RawDeallocate(_Rootnode, 1u, 32u);
                 _Rootnode = node;
             }
             while (*((sbyte*)node + 13) == 0);
@@ -1051,13 +1051,13 @@ internal unsafe partial class Module1
 
     internal unsafe static std.ahx* FolderTypeMapEqualRange(std.abb* self, std.ahx* b, boost.op* _Keyval)
     {
-        irc(self, b, _Keyval);
+        FolderTypeMapEqualRangeNodes(self, b, _Keyval);
         return b;
     }
 
     internal unsafe static std.jr* FolderTypeMapLowerBound(std.abb* self, std.jr* b, boost.op* _Keyval)
     {
-        *(std.ahu**)b = ird(self, _Keyval);
+        *(std.ahu**)b = FolderTypeMapLowerBoundNode(self, _Keyval);
         return b;
     }
 
@@ -1065,7 +1065,7 @@ internal unsafe partial class Module1
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
-        *(std.ahu**)self = ibk((std.ahw*)self);
+        *(std.ahu**)self = FolderTypeMapBuyHead((std.ahw*)self);
         return self;
     }
 
@@ -1081,14 +1081,14 @@ internal unsafe partial class Module1
 
     internal unsafe static void CountMapFreeNode(std.abc* self, std.ahy* _Pnode)
     {
-        fra(_Pnode, 1u, 24u);
+        RawDeallocate(_Pnode, 1u, 24u);
     }
 
     internal unsafe static std.abc* CountMapInit(std.abc* self, std.abd* _Parg)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
-        *(std.ahy**)self = iah(self);
+        *(std.ahy**)self = CountMapBuyHead(self);
         return self;
     }
 
@@ -1100,12 +1100,12 @@ internal unsafe partial class Module1
 
     internal unsafe static boost.op* AssetStoreAllocate(std.ahn* self, uint _Count)
     {
-        return (boost.op*)fqr(_Count, 8u, true);
+        return (boost.op*)RawAllocate(_Count, 8u, true);
     }
 
     internal unsafe static void AssetStoreDeallocate(std.ahn* self, boost.op* _Ptr, uint _Count)
     {
-        fra(_Ptr, _Count, 8u);
+        RawDeallocate(_Ptr, _Count, 8u);
     }
 
     internal unsafe static std.aib* TreeValueBase(std.aia* self)
@@ -1130,14 +1130,14 @@ internal unsafe partial class Module1
 
     internal unsafe static void NodeTreeFreeNode(std.abi* self, std.abe* _Pnode)
     {
-        fra(_Pnode, 1u, 24u);
+        RawDeallocate(_Pnode, 1u, 24u);
     }
 
     internal unsafe static std.abi* NodeTreeInit(std.abi* self, std.abj* _Parg)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
-        *(std.abe**)self = iap(self);
+        *(std.abe**)self = NodeTreeBuyHead(self);
         return self;
     }
 
@@ -1241,7 +1241,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal unsafe static void StoreMapFreeHead(std.aik* self)
     {
-        fra(*(void**)self, 1u, 48u);
+        RawDeallocate(*(void**)self, 1u, 48u);
     }
 
     internal unsafe static boost.op* StoreMapNodeValue(std.abk* self, std.aih* _Pnode)
@@ -1279,8 +1279,8 @@ internal unsafe partial class Module1
             {
                 StoreMapErase(self, *((std.aih**)node + 2));
                 node = *(std.aih**)node;
-                ixa((std.aii*)((byte*)_Rootnode + 16), 0u);
-                fra(_Rootnode, 1u, 48u);
+                StoreMapValueDeletingDestructor((std.aii*)((byte*)_Rootnode + 16), 0u);
+                RawDeallocate(_Rootnode, 1u, 48u);
                 _Rootnode = node;
             }
             while (*((sbyte*)node + 13) == 0);
@@ -1289,7 +1289,7 @@ internal unsafe partial class Module1
 
     internal unsafe static std.abl* StoreMapLowerBound(std.abk* self, std.abl* b, boost.op* _Keyval)
     {
-        *(std.aih**)b = iro(self, _Keyval);
+        *(std.aih**)b = StoreMapLowerBoundNode(self, _Keyval);
         return b;
     }
 
@@ -1297,7 +1297,7 @@ internal unsafe partial class Module1
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
-        *(std.aih**)self = ibq((std.aik*)self);
+        *(std.aih**)self = StoreMapBuyHead((std.aik*)self);
         return self;
     }
 

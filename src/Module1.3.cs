@@ -37,7 +37,7 @@ partial class Module1
                 
                 if (counter != 0)
                 {
-                    Module1.fru(counter);
+                    Module1.CountBlockRelease(counter);
                 }
                 
                 current = (boost.os*)((byte*)current + 8);
@@ -45,7 +45,7 @@ partial class Module1
             void* buffer = (*((void**)self));
             // Frees by capacity, not by size. For example, 16 elements of storage with 5 in use
             // passes 16, computed from the end-of-storage slot.
-            Module1.fra(buffer, (uint)(((byte*)(*((boost.os**)self + 2)) - (byte*)buffer) >> 3), 8);
+            Module1.RawDeallocate(buffer, (uint)(((byte*)(*((boost.os**)self + 2)) - (byte*)buffer) >> 3), 8);
             (*((boost.os**)self)) = default(boost.os*);
             (*((boost.os**)self + 1)) = default(boost.os*);
             (*((boost.os**)self + 2)) = default(boost.os*);
@@ -72,13 +72,13 @@ partial class Module1
                 
                 if (counter != 0)
                 {
-                    Module1.fru(counter);
+                    Module1.CountBlockRelease(counter);
                 }
                 
                 current = (boost.os*)((byte*)current + 8);
             }
             void* buffer = (*((void**)self));
-            Module1.fra(buffer, (uint)(((byte*)(*((boost.os**)self + 2)) - (byte*)buffer) >> 3), 8);
+            Module1.RawDeallocate(buffer, (uint)(((byte*)(*((boost.os**)self + 2)) - (byte*)buffer) >> 3), 8);
         }
         (*((boost.os**)self)) = _Newvec;
         (*((boost.os**)self + 1)) = (boost.os*)((byte*)_Newvec + (_Newsize * 8));
@@ -99,16 +99,16 @@ partial class Module1
         }
         
         // 536870911 is the largest count whose byte size, times 8, still fits in 32 bits
-        // (4294967295 / 8, rounded down). Larger requests go to how before any allocation.
+        // (4294967295 / 8, rounded down). Larger requests go to StorePointerVectorLengthError before any allocation.
         if (_Newcapacity > 536870911)
         {
-            Module1.how();
+            Module1.StorePointerVectorLengthError();
         }
         
         // The first and last slots both point at the start, so the list has capacity but size
         // zero. The end slot is 8 bytes times the capacity further on, for example 4 elements
         // gives start + 32.
-        byte* buffer = (byte*)Module1.fqr(_Newcapacity, 8, true);
+        byte* buffer = (byte*)Module1.RawAllocate(_Newcapacity, 8, true);
         
         (*((boost.os**)self)) = (boost.os*)buffer;
         (*((boost.os**)self + 1)) = (boost.os*)buffer;
@@ -130,7 +130,7 @@ partial class Module1
     }
 
     /// <summary>
-    /// Walks [_First, _Last) in steps of 8 bytes and passes each nonzero counter word to fru. The
+    /// Walks [_First, _Last) in steps of 8 bytes and passes each nonzero counter word to CountBlockRelease. The
     /// storage itself is not freed here.
     /// </summary>
     internal unsafe static void hpb(std.tx* self, boost.os* _First, boost.os* _Last)
@@ -142,7 +142,7 @@ partial class Module1
             
             if (counter != 0)
             {
-                Module1.fru(counter);
+                Module1.CountBlockRelease(counter);
             }
             
             current = (boost.os*)((byte*)current + 8);
@@ -151,7 +151,7 @@ partial class Module1
 
     internal unsafe static void hpc(std.tx* self, boost.os* _First, boost.os* _Last, boost.os* _Dest)
     {
-        Module1.ito(_First, _Last, _Dest, (std.aid*)self);
+        Module1.StorePointerUmove(_First, _Last, _Dest, (std.aid*)self);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -173,14 +173,14 @@ partial class Module1
     {
         // Storage for _Count 8-byte elements. The byte size is reached through the same 8-byte
         // element size that hpg frees with.
-        return (boost.os*)Module1.fqr(_Count, 8, true);
+        return (boost.os*)Module1.RawAllocate(_Count, 8, true);
     }
 
     internal unsafe static void hpg(std.aid* self, boost.os* _Ptr, uint _Count)
     {
         // Must get the same _Count that was used to allocate _Ptr, since the size is computed from
         // it.
-        Module1.fra(_Ptr, _Count, 8);
+        Module1.RawDeallocate(_Ptr, _Count, 8);
     }
 
     /// <summary>
@@ -245,14 +245,14 @@ partial class Module1
     /// </summary>
     internal unsafe static void hpq(std.abu* self, std.abr* _Pnode)
     {
-        Module1.fra(_Pnode, 1, 48);
+        Module1.RawDeallocate(_Pnode, 1, 48);
     }
 
     internal unsafe static std.abu* hpr(std.abu* self, std.abv* _Parg)
     {
         (*((std.abr**)self)) = default(std.abr*);
         (*((std.abr**)((std.abr*)self) + 1)) = default(std.abr*);
-        (*((std.abr**)self)) = Module1.ibb(self);
+        (*((std.abr**)self)) = Module1.TreeBuyHead(self);
         return self;
     }
 
@@ -297,7 +297,7 @@ partial class Module1
             
             if (counter != 0)
             {
-                Module1.fru(counter);
+                Module1.CountBlockRelease(counter);
             }
             
             // The step must match the 12-byte element size, or the walk would miss _Last.
@@ -345,7 +345,7 @@ partial class Module1
         {
             // Frees the buffer by capacity in 8-byte elements and then nulls all three slots. A
             // null buffer is skipped, so repeat calls do nothing.
-            Module1.fra(buffer, (uint)(((byte*)(*((std.vl**)self + 2)) - (byte*)buffer) >> 3), 8);
+            Module1.RawDeallocate(buffer, (uint)(((byte*)(*((std.vl**)self + 2)) - (byte*)buffer) >> 3), 8);
             (*((std.vl**)self)) = default(std.vl*);
             (*((std.vl**)self + 1)) = default(std.vl*);
             (*((std.vl**)self + 2)) = default(std.vl*);
@@ -409,7 +409,7 @@ partial class Module1
 
     internal unsafe static void hqo(std.rq* self, std.vh* _First, std.vh* _Last, std.vh* _Dest, std.bu tag)
     {
-        Module1.isc(_First, _Last, _Dest, (std.ada*)self);
+        Module1.ThirtyTwoByteUmove(_First, _Last, _Dest, (std.ada*)self);
     }
 
     internal unsafe static uint hqp(std.rq* self)
@@ -554,12 +554,12 @@ partial class Module1
 
     internal unsafe static std.adl* hri(std.adj* self, uint _Count)
     {
-        return (std.adl*)Module1.fqr(_Count, 8, true);
+        return (std.adl*)Module1.RawAllocate(_Count, 8, true);
     }
 
     internal unsafe static void hrj(std.adj* self, std.adl* _Ptr, uint _Count)
     {
-        Module1.fra(_Ptr, _Count, 8);
+        Module1.RawDeallocate(_Ptr, _Count, 8);
     }
 
     internal unsafe static std.adq* hrk(std.ajy* self)
@@ -624,7 +624,7 @@ partial class Module1
 
     internal unsafe static void hrt(std.qr* self, std.vn* _First, std.vn* _Last, std.vn* _Dest, std.bu tag)
     {
-        Module1.isf(_First, _Last, _Dest, (std.ado*)self);
+        Module1.ThirtyTwoByteUmove(_First, _Last, _Dest, (std.ado*)self);
     }
 
     internal unsafe static uint hru(std.qr* self)
@@ -745,7 +745,7 @@ partial class Module1
 
     internal unsafe static void hsl(std.qm* self, std.qo* _First, std.qo* _Last, std.qo* _Dest, std.bu tag)
     {
-        Module1.ish(_First, _Last, _Dest, (std.adv*)self);
+        Module1.UIntULongPairUmove(_First, _Last, _Dest, (std.adv*)self);
     }
 
     internal unsafe static uint hsm(std.qm* self)
@@ -845,14 +845,14 @@ partial class Module1
                 
                 if (counter != 0)
                 {
-                    Module1.fru(counter);
+                    Module1.CountBlockRelease(counter);
                 }
                 
                 current = (boost.pc*)((byte*)current + 8);
             }
             void* buffer = (*((void**)self));
             // Frees by capacity, read from the end-of-storage slot.
-            Module1.fra(buffer, (uint)(((byte*)(*((boost.pc**)self + 2)) - (byte*)buffer) >> 3), 8);
+            Module1.RawDeallocate(buffer, (uint)(((byte*)(*((boost.pc**)self + 2)) - (byte*)buffer) >> 3), 8);
         }
         (*((boost.pc**)self)) = _Newvec;
         (*((boost.pc**)self + 1)) = (boost.pc*)((byte*)_Newvec + (_Newsize * 8));
@@ -861,7 +861,7 @@ partial class Module1
 
     internal unsafe static void hsx(std.qk* self, boost.pc* _First, boost.pc* _Last)
     {
-        // Passes each nonzero counter word in [_First, _Last) to fru. The storage is kept.
+        // Passes each nonzero counter word in [_First, _Last) to CountBlockRelease. The storage is kept.
         boost.pc* current = _First;
         while (!(current == _Last))
         {
@@ -869,7 +869,7 @@ partial class Module1
             
             if (counter != 0)
             {
-                Module1.fru(counter);
+                Module1.CountBlockRelease(counter);
             }
             
             current = (boost.pc*)((byte*)current + 8);
@@ -878,17 +878,17 @@ partial class Module1
 
     internal unsafe static void hsy(std.qk* self, boost.pc* _First, boost.pc* _Last, boost.pc* _Dest)
     {
-        Module1.itq(_First, _Last, _Dest, (std.vu*)self);
+        Module1.DataBlockPointerUmove(_First, _Last, _Dest, (std.vu*)self);
     }
 
     internal unsafe static boost.pc* hsz(std.vu* self, uint _Count)
     {
-        return (boost.pc*)Module1.fqr(_Count, 8, true);
+        return (boost.pc*)Module1.RawAllocate(_Count, 8, true);
     }
 
     internal unsafe static void hta(std.vu* self, boost.pc* _Ptr, uint _Count)
     {
-        Module1.fra(_Ptr, _Count, 8);
+        Module1.RawDeallocate(_Ptr, _Count, 8);
     }
 
     internal unsafe static void htb(std.qj* self, ulong* _First, ulong* _Last, ulong* _Dest, std.bu tag)
@@ -938,7 +938,7 @@ partial class Module1
 
     internal unsafe static void htk(std.akg* self, std.akf* _Ptr, uint _Count)
     {
-        Module1.fra(_Ptr, _Count, 8);
+        Module1.RawDeallocate(_Ptr, _Count, 8);
     }
 
     internal unsafe static boost.pu** htl(std.aeu* self)
@@ -1089,7 +1089,7 @@ partial class Module1
             
             if (counter != 0)
             {
-                Module1.fru(counter);
+                Module1.CountBlockRelease(counter);
             }
             
             current = (boost.pd*)((byte*)current + 8);
@@ -1098,7 +1098,7 @@ partial class Module1
 
     internal unsafe static void huh(std.qn* self, boost.pd* _First, boost.pd* _Last, boost.pd* _Dest, std.bu tag)
     {
-        Module1.iss(_First, _Last, _Dest, (std.xm*)self);
+        Module1.SubnodeBlockPointerUmove(_First, _Last, _Dest, (std.xm*)self);
     }
 
     internal unsafe static uint hui(std.qn* self)
@@ -1149,12 +1149,12 @@ partial class Module1
     internal unsafe static boost.filesystem.path* hur(std.afi* self, uint _Count)
     {
         // The element size of 24 here must match the 24 used when freeing in hus.
-        return (boost.filesystem.path*)Module1.fqr(_Count, 24, true);
+        return (boost.filesystem.path*)Module1.RawAllocate(_Count, 24, true);
     }
 
     internal unsafe static void hus(std.afi* self, boost.filesystem.path* _Ptr, uint _Count)
     {
-        Module1.fra(_Ptr, _Count, 24);
+        Module1.RawDeallocate(_Ptr, _Count, 24);
     }
 
     internal unsafe static void huv(boost.ot* self, boost.ot* other)
@@ -1219,7 +1219,7 @@ partial class Module1
             
             if (counter != 0)
             {
-                Module1.fru(counter);
+                Module1.CountBlockRelease(counter);
             }
             
             current = (boost.iw*)((byte*)current + 8);
@@ -1228,7 +1228,7 @@ partial class Module1
 
     internal unsafe static void hvc(std.tn* self, boost.iw* _First, boost.iw* _Last, boost.iw* _Dest, std.bu tag)
     {
-        Module1.isw(_First, _Last, _Dest, (std.agw*)self);
+        Module1.MemCheckUmove(_First, _Last, _Dest, (std.agw*)self);
     }
 
     internal unsafe static uint hvd(std.tn* self)

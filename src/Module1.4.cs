@@ -18,7 +18,7 @@ internal partial class Module1
 
     /// <summary>
     /// Walks the 8-byte elements in [_First, _Last) and releases each nonzero handle held at +4
-    /// with fru. Equal bounds mean an empty range and no calls; _Last must be reachable from _First
+    /// with CountBlockRelease. Equal bounds mean an empty range and no calls; _Last must be reachable from _First
     /// in steps of 8 or the loop never ends.
     /// </summary>
     internal static unsafe void hvp(std.aax* a, boost.op* _First, boost.op* _Last)
@@ -31,7 +31,7 @@ internal partial class Module1
                 uint value = (uint)(*((int*)(((int)ptr) + 4)));
                 if (value != 0u)
                 {
-                    fru(value);
+                    CountBlockRelease(value);
                 }
             }
             while (((int)(ptr = (boost.op*)(((int)ptr) + 8))) != ((int)_Last));
@@ -40,7 +40,7 @@ internal partial class Module1
 
     internal static unsafe void hvq(std.aax* a, boost.op* _First, boost.op* _Last, boost.op* _Dest, std.bu __unnamed003)
     {
-        isz(_First, _Last, _Dest, (std.ahn*)a);
+        AssetStoreUmove(_First, _Last, _Dest, (std.ahn*)a);
     }
 
     /// <summary>
@@ -83,7 +83,7 @@ internal partial class Module1
 
     internal static unsafe void hvy(std.amv* a, std.ahp* _Ptr, uint _Count)
     {
-        fra(_Ptr, _Count, 32u);
+        RawDeallocate(_Ptr, _Count, 32u);
     }
 
     internal static unsafe std.ahp** ozp(std.ahr* a)
@@ -103,18 +103,18 @@ internal partial class Module1
 
     internal static unsafe void hwa(std.ahr* a, std.ahp* _Pnode)
     {
-        fra(_Pnode, 1u, 32u);
+        RawDeallocate(_Pnode, 1u, 32u);
     }
 
     /// <summary>
-    /// The two words are cleared before ibi runs, so ibi always sees a zeroed object and its result
+    /// The two words are cleared before StringMapBuyHead runs, so StringMapBuyHead always sees a zeroed object and its result
     /// becomes the first word.
     /// </summary>
     internal static unsafe std.ahr* hwb(std.ahr* a, std.abd* _Parg)
     {
         *((int*)a) = 0;
         *((int*)(((int)a) + 4)) = 0;
-        *((int*)a) = ibi(a);
+        *((int*)a) = StringMapBuyHead(a);
         return a;
     }
 
@@ -151,7 +151,7 @@ internal partial class Module1
 
     internal static unsafe void hwj(std.amy* a, std.ahu* _Ptr, uint _Count)
     {
-        fra(_Ptr, _Count, 32u);
+        RawDeallocate(_Ptr, _Count, 32u);
     }
 
     internal static unsafe std.ahu** ozt(std.ahw* a)
@@ -171,17 +171,17 @@ internal partial class Module1
 
     internal static unsafe void hwl(std.ahw* a, std.ahu* _Pnode)
     {
-        fra(_Pnode, 1u, 32u);
+        RawDeallocate(_Pnode, 1u, 32u);
     }
 
     /// <summary>
-    /// Same order as hwb: both words are cleared, then the first word is set from ibk.
+    /// Same order as hwb: both words are cleared, then the first word is set from FolderTypeMapBuyHead.
     /// </summary>
     internal static unsafe std.ahw* hwm(std.ahw* a, std.abd* _Parg)
     {
         *((int*)a) = 0;
         *((int*)(((int)a) + 4)) = 0;
-        *((int*)a) = ibk(a);
+        *((int*)a) = FolderTypeMapBuyHead(a);
         return a;
     }
 
@@ -220,7 +220,7 @@ internal partial class Module1
 
     internal static unsafe void hwu(std.anb* a, std.ahy* _Ptr, uint _Count)
     {
-        fra(_Ptr, _Count, 24u);
+        RawDeallocate(_Ptr, _Count, 24u);
     }
 
     /// <summary>
@@ -244,7 +244,7 @@ internal partial class Module1
 
     internal static unsafe void hwx(std.abc* a)
     {
-        *((int*)a) = iah(a);
+        *((int*)a) = CountMapBuyHead(a);
     }
 
     internal static unsafe std.ahy** hwy(std.tz* a)
@@ -259,7 +259,7 @@ internal partial class Module1
 
     internal static unsafe void hxa(std.abi* a)
     {
-        *((int*)a) = iap(a);
+        *((int*)a) = NodeTreeBuyHead(a);
     }
 
     internal static unsafe std.aif* hxc(std.ane* a)
@@ -331,7 +331,7 @@ internal partial class Module1
 
     internal static unsafe void hxm(std.anh* a, std.aih* _Ptr, uint _Count)
     {
-        fra(_Ptr, _Count, 48u);
+        RawDeallocate(_Ptr, _Count, 48u);
     }
 
     internal static unsafe std.aih** pag(std.aik* a)
@@ -346,17 +346,17 @@ internal partial class Module1
 
     internal static unsafe void hxo(std.aik* a, std.aih* _Pnode)
     {
-        fra(_Pnode, 1u, 48u);
+        RawDeallocate(_Pnode, 1u, 48u);
     }
 
     /// <summary>
-    /// Same order as hwb: both words are cleared, then the first word is set from ibq.
+    /// Same order as hwb: both words are cleared, then the first word is set from StoreMapBuyHead.
     /// </summary>
     internal static unsafe std.aik* hxp(std.aik* a, std.abd* _Parg)
     {
         *((int*)a) = 0;
         *((int*)(((int)a) + 4)) = 0;
-        *((int*)a) = ibq(a);
+        *((int*)a) = StoreMapBuyHead(a);
         return a;
     }
 
@@ -387,7 +387,7 @@ internal partial class Module1
 
     internal static unsafe void hxw(std.tx* a, boost.os* _First, boost.os* _Last, boost.os* _Dest, std.bu __unnamed003)
     {
-        ito(_First, _Last, _Dest, (std.aid*)a);
+        StorePointerUmove(_First, _Last, _Dest, (std.aid*)a);
     }
 
     /// <summary>
@@ -406,13 +406,13 @@ internal partial class Module1
 
     internal static unsafe std.jh* hpo(std.jh* a)
     {
-        iay((std.abq*)a);
+        TreeUncheckedIteratorIncrement((std.abq*)a);
         return a;
     }
 
     internal static unsafe void hxz(std.ani* a, std.abr* _Ptr, uint _Count)
     {
-        fra(_Ptr, _Count, 48u);
+        RawDeallocate(_Ptr, _Count, 48u);
     }
 
     internal static unsafe uint* hya(std.abu* a)
@@ -427,7 +427,7 @@ internal partial class Module1
 
     internal static unsafe void hyc(std.abu* a)
     {
-        *((int*)a) = ibb(a);
+        *((int*)a) = TreeBuyHead(a);
     }
 
     internal static unsafe std.abr** hyg(std.ud* a)
@@ -508,7 +508,7 @@ internal partial class Module1
 
     internal static unsafe void hyu(std.anm* a, std.ack* _Ptr, uint _Count)
     {
-        fra(_Ptr, _Count, 8u);
+        RawDeallocate(_Ptr, _Count, 8u);
     }
 
     internal static unsafe std.ajn* hyv(std.ajm* a)
@@ -608,7 +608,7 @@ internal partial class Module1
 
     internal static unsafe void hzb(std.qk* a, boost.pc* _First, boost.pc* _Last, boost.pc* _Dest, std.bu __unnamed003)
     {
-        itq(_First, _Last, _Dest, (std.vu*)a);
+        DataBlockPointerUmove(_First, _Last, _Dest, (std.vu*)a);
     }
 
     internal static unsafe std.akg* hzc(std.anr* a)
@@ -697,14 +697,14 @@ internal partial class Module1
             return false;
         }
         // Each element takes 4 bytes, so above 1073741823 the byte count no longer fits in 32
-        // bits; hgp is called before anything is allocated.
+        // bits; UIntVectorLengthError is called before anything is allocated.
         if (_Newcapacity > 1073741823u)
         {
-            hgp();
+            UIntVectorLengthError();
         }
         // Begin and current end both point at the new buffer, and the end of capacity is begin
         // plus 4 bytes per element: a capacity of 10 places it 40 bytes past begin.
-        void* pointer = fqr(_Newcapacity, 4u, true);
+        void* pointer = RawAllocate(_Newcapacity, 4u, true);
         *((int*)a) = (int)pointer;
         *((int*)(((int)a) + 4)) = (int)pointer;
         *((int*)(((int)a) + 8)) = (int)((((int)_Newcapacity) * 4) + ((int)pointer));
@@ -787,7 +787,7 @@ internal partial class Module1
 
     internal static unsafe void hzr(std.ahr* a)
     {
-        *((int*)a) = ibi(a);
+        *((int*)a) = StringMapBuyHead(a);
     }
 
     internal static unsafe std.amx* pcx(std.amw* a)
@@ -813,7 +813,7 @@ internal partial class Module1
 
     internal static unsafe void hzz(std.ahw* a)
     {
-        *((int*)a) = ibk(a);
+        *((int*)a) = FolderTypeMapBuyHead(a);
     }
 
     internal static unsafe std.ana* pdb(std.amz* a)
@@ -844,7 +844,7 @@ internal partial class Module1
 
     internal static unsafe std.jt* hws(std.jt* a)
     {
-        ibl((std.aog*)a);
+        CountMapUncheckedIteratorIncrement((std.aog*)a);
         return a;
     }
 
@@ -885,16 +885,16 @@ internal partial class Module1
                 iao(a, *((std.ahy**)(((int)ptr) + 8)));
                 ptr = (std.ahy*)(*((int*)ptr));
                 // The payload starts at +0x10 inside the node, so its nonzero handle at +4 is
-                // released with fru before the node's own 24 bytes are handed back to fra.
+                // released with CountBlockRelease before the node's own 24 bytes are handed back to RawDeallocate.
                 boost.op* ptr2 = (boost.op*)(((int)_Rootnode) + 0x10);
                 uint value = (uint)(*((int*)(((int)ptr2) + 4)));
                 if (value != 0u)
                 {
-                    fru(value);
+                    CountBlockRelease(value);
                 }
                 // The next node was read from offset 0 before this call, because the node is no
-                // longer readable after fra.
-                fra(_Rootnode, 1u, 24u);
+                // longer readable after RawDeallocate.
+                RawDeallocate(_Rootnode, 1u, 24u);
                 _Rootnode = ptr;
             }
             while (*((sbyte*)(((int)ptr) + 0xd)) == 0);
@@ -924,15 +924,15 @@ internal partial class Module1
             {
                 iaq(a, *((std.abe**)(((int)ptr) + 8)));
                 ptr = *((std.abe**)ptr);
-                // The payload at +0x10 owns a handle at +4; zero means nothing to release, so fru
+                // The payload at +0x10 owns a handle at +4; zero means nothing to release, so CountBlockRelease
                 // is skipped.
                 boost.tl* ptr2 = (boost.tl*)(((int)_Rootnode) + 0x10);
                 uint value = (uint)(*((int*)(((int)ptr2) + 4)));
                 if (value != 0u)
                 {
-                    fru(value);
+                    CountBlockRelease(value);
                 }
-                fra(_Rootnode, 1u, 24u);
+                RawDeallocate(_Rootnode, 1u, 24u);
                 _Rootnode = ptr;
             }
             while (*((sbyte*)(((int)ptr) + 0xd)) == 0);
@@ -973,7 +973,7 @@ internal partial class Module1
 
     internal static unsafe void iaw(std.aik* a)
     {
-        *((int*)a) = ibq(a);
+        *((int*)a) = StoreMapBuyHead(a);
     }
 
     internal static unsafe std.ani* iax(std.aio* a)
@@ -1051,12 +1051,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.ahy* ibo(std.anb* a, uint _Count)
     {
-        return (std.ahy*)((std.ahy*)fqr(_Count, 24u, true));
+        return (std.ahy*)((std.ahy*)RawAllocate(_Count, 24u, true));
     }
 
     internal static unsafe std.abe* ibp(std.abg* a, uint _Count)
     {
-        return (std.abe*)((std.abe*)fqr(_Count, 24u, true));
+        return (std.abe*)((std.abe*)RawAllocate(_Count, 24u, true));
     }
 
     internal static unsafe std.ang* pdh(std.anf* a)
@@ -1071,16 +1071,16 @@ internal partial class Module1
 
     internal static unsafe std.kb* iau(std.kb* a)
     {
-        iby((std.aig*)a);
+        StoreMapUncheckedIteratorIncrement((std.aig*)a);
         return a;
     }
 
     /// <summary>
-    /// Allocates 48-byte nodes, the size hxz passes to fra for these nodes.
+    /// Allocates 48-byte nodes, the size hxz passes to RawDeallocate for these nodes.
     /// </summary>
     internal static unsafe std.abr* ibv(std.ani* a, uint _Count)
     {
-        return (std.abr*)((std.abr*)fqr(_Count, 48u, true));
+        return (std.abr*)((std.abr*)RawAllocate(_Count, 48u, true));
     }
 
     internal static unsafe std.abt* oxk(std.abu* a)
@@ -1099,21 +1099,21 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Allocates 32-byte nodes, the size hwa and hvy pass to fra.
+    /// Allocates 32-byte nodes, the size hwa and hvy pass to RawDeallocate.
     /// </summary>
     internal static unsafe std.ahp* ibw(std.amv* a, uint _Count)
     {
-        return (std.ahp*)((std.ahp*)fqr(_Count, 32u, true));
+        return (std.ahp*)((std.ahp*)RawAllocate(_Count, 32u, true));
     }
 
     internal static unsafe std.ahu* ibx(std.amy* a, uint _Count)
     {
-        return (std.ahu*)((std.ahu*)fqr(_Count, 32u, true));
+        return (std.ahu*)((std.ahu*)RawAllocate(_Count, 32u, true));
     }
 
     internal static unsafe std.aih* icb(std.anh* a, uint _Count)
     {
-        return (std.aih*)((std.aih*)fqr(_Count, 48u, true));
+        return (std.aih*)((std.aih*)RawAllocate(_Count, 48u, true));
     }
 
     internal static unsafe std.aio* pam(std.ain* a)
@@ -1215,23 +1215,23 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The node handle's first word is the node_impl pointer; kdd fills the header in b, and b is
+    /// The node handle's first word is the node_impl pointer; NodeImplReadHeapPageHeader fills the header in b, and b is
     /// returned so the call can be chained.
     /// </summary>
     internal static unsafe pstsdk.disk.heap_page_header* iex(pstsdk.node* a, pstsdk.disk.heap_page_header* b, uint page_num, int offset)
     {
-        kdd((pstsdk.node_impl*)(*((int*)a)), b, page_num, offset);
+        NodeImplReadHeapPageHeader((pstsdk.node_impl*)(*((int*)a)), b, page_num, offset);
         return (pstsdk.disk.heap_page_header*)b;
     }
 
     /// <summary>
     /// Reads the first heap header at a raw offset. The field at node_impl + 0x24 is passed through
-    /// to lis along with the offset.
+    /// to DbContextReadHeapFirstHeader along with the offset.
     /// </summary>
     internal static unsafe void iey(pstsdk.node* a, pstsdk.disk.heap_first_header* obj, int offset)
     {
         pstsdk.node_impl* node_impl = (pstsdk.node_impl*)(*((int*)a));
-        lis(gcy(node_impl), obj, offset, (boost.pc*)(((int)node_impl) + 0x24));
+        DbContextReadHeapFirstHeader(NodeImplDbContext(node_impl), obj, offset, (boost.pc*)(((int)node_impl) + 0x24));
     }
 
     /// <summary>
@@ -1252,38 +1252,38 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The byte position is page_num times gct(node_impl, 0) plus offset. The product is unsigned
+    /// The byte position is page_num times NodeImplPageSize(node_impl, 0) plus offset. The product is unsigned
     /// 32-bit and wraps on overflow before the cast to int.
     /// </summary>
     internal static unsafe void iey(pstsdk.node* a, pstsdk.disk.heap_first_header* obj, uint page_num, int offset)
     {
         pstsdk.node_impl* node_impl = (pstsdk.node_impl*)(*((int*)a));
-        lis(gcy(node_impl), obj, (int)((gct(node_impl, 0u) * page_num) + ((uint)offset)), (boost.pc*)(((int)node_impl) + 0x24));
+        DbContextReadHeapFirstHeader(NodeImplDbContext(node_impl), obj, (int)((NodeImplPageSize(node_impl, 0u) * page_num) + ((uint)offset)), (boost.pc*)(((int)node_impl) + 0x24));
     }
 
     /// <summary>
-    /// Same position rule as the page overload of iey: gct(node_impl, 0) * page_num + offset.
+    /// Same position rule as the page overload of iey: NodeImplPageSize(node_impl, 0) * page_num + offset.
     /// </summary>
     internal static unsafe void ifb(pstsdk.node* a, pstsdk.disk.heap_page_fill_header* obj, uint page_num, int offset)
     {
         pstsdk.node_impl* node_impl = (pstsdk.node_impl*)(*((int*)a));
-        lit(gcy(node_impl), obj, (int)((gct(node_impl, 0u) * page_num) + ((uint)offset)), (boost.pc*)(((int)node_impl) + 0x24));
+        DbContextReadHeapPageFillHeader(NodeImplDbContext(node_impl), obj, (int)((NodeImplPageSize(node_impl, 0u) * page_num) + ((uint)offset)), (boost.pc*)(((int)node_impl) + 0x24));
     }
 
     internal static unsafe pstsdk.disk.heap_first_header* ifc(pstsdk.node* a, pstsdk.disk.heap_first_header* b, int offset)
     {
-        liu(gcy((pstsdk.node_impl*)(*((int*)a))), b, offset);
+        DbContextReadHeapFirstHeaderDirect(NodeImplDbContext((pstsdk.node_impl*)(*((int*)a))), b, offset);
         return (pstsdk.disk.heap_first_header*)b;
     }
 
     internal static unsafe pstsdk.disk.heap_page_fill_header* ifd(pstsdk.node* a, pstsdk.disk.heap_page_fill_header* b, uint page_num, int offset)
     {
-        kdh((pstsdk.node_impl*)(*((int*)a)), b, page_num, offset);
+        NodeImplReadHeapPageFillHeader((pstsdk.node_impl*)(*((int*)a)), b, page_num, offset);
         return (pstsdk.disk.heap_page_fill_header*)b;
     }
 
     /// <summary>
-    /// All three pointer words are zeroed before kdj copies [_First, _Last), so an empty range
+    /// All three pointer words are zeroed before CharVectorConstructRange copies [_First, _Last), so an empty range
     /// leaves an empty container.
     /// </summary>
     internal static unsafe std.pa* ife(std.pa* a, byte* _First, byte* _Last, std.zj* _Al)
@@ -1292,34 +1292,34 @@ internal partial class Module1
         *((int*)a) = 0;
         *((int*)(((int)a) + 4)) = 0;
         *((int*)(((int)a) + 8)) = 0;
-        kdj(a, _First, _Last, forward_iterator_tag);
+        CharVectorConstructRange(a, _First, _Last, forward_iterator_tag);
         return (std.pa*)a;
     }
 
     internal static unsafe uint ige(pstsdk.un* a, uint row)
     {
-        return kef(a, row, 0);
+        return TableReadCell(a, row, 0);
     }
 
     internal static unsafe uint igx(pstsdk.um* a, uint row)
     {
-        return keq(a, row, 0);
+        return TableReadCell(a, row, 0);
     }
 
     internal static unsafe uint ihq(pstsdk.ul* a, uint row)
     {
-        return kfa(a, row, 0);
+        return TableReadCell(a, row, 0);
     }
 
     /// <summary>
-    /// The false flag and the empty _Nil are passed straight to kfr; the result is written into b,
+    /// The false flag and the empty _Nil are passed straight to NodeTreeInsert; the result is written into b,
     /// which is returned.
     /// </summary>
     internal static unsafe std.apx* iio(std.ua* a, std.apx* b, boost.tl* _Val)
     {
         std._Nil nil = default(std._Nil);
         boost.tl* ptr = _Val;
-        kfr(a, b, false, ptr, nil);
+        NodeTreeInsert(a, b, false, ptr, nil);
         return b;
     }
 
@@ -1336,7 +1336,7 @@ internal partial class Module1
     {
         std._Nil nil = default(std._Nil);
         boost.op* ptr = _Val;
-        kfw(a, b, false, ptr, nil);
+        CountMapInsert(a, b, false, ptr, nil);
         return b;
     }
 
@@ -1373,7 +1373,7 @@ internal partial class Module1
         uint value = (uint)(*((int*)(((int)_Ptr) + 4)));
         if (value != 0u)
         {
-            fru(value);
+            CountBlockRelease(value);
         }
     }
 

@@ -32,10 +32,10 @@ internal unsafe partial class Module1
     internal static pstsdk.nbt_update_action* isq(pstsdk.nbt_update_action* _First, pstsdk.nbt_update_action* _Last, pstsdk.nbt_update_action* _Dest, std.adg* _Al) { uint byteCount = (uint)((byte*)_Last - (byte*)_First); memmove(_Dest, _First, byteCount); return (pstsdk.nbt_update_action*)((byte*)_Dest + byteCount); }
 
     /// <summary>
-    /// Walks [_First, _Last) and hands each non-zero pi_ counter to fru; an empty range does
+    /// Walks [_First, _Last) and hands each non-zero pi_ counter to CountBlockRelease; an empty range does
     /// nothing, and entries whose pi_ is zero are skipped.
     /// </summary>
-    internal static void isr(boost.pd* _First, boost.pd* _Last, std.xm* _Al) { for (boost.pd* _Ptr = _First; _Ptr != _Last; ++_Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } } }
+    internal static void isr(boost.pd* _First, boost.pd* _Last, std.xm* _Al) { for (boost.pd* _Ptr = _First; _Ptr != _Last; ++_Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } } }
 
     /// <summary>
     /// Exchanges the two pointers in place; what they point to is neither touched nor reference
@@ -43,14 +43,14 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void isu(TallerexMIMEEngineCommon.IAssetFolderMutable* * _Left, TallerexMIMEEngineCommon.IAssetFolderMutable* * _Right) { TallerexMIMEEngineCommon.IAssetFolderMutable* _Tmp = *_Left; *_Left = *_Right; *_Right = _Tmp; }
 
-    internal static void isv(boost.iw* _First, boost.iw* _Last, std.agw* _Al) { for (boost.iw* _Ptr = _First; _Ptr != _Last; ++_Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } } }
+    internal static void isv(boost.iw* _First, boost.iw* _Last, std.agw* _Al) { for (boost.iw* _Ptr = _First; _Ptr != _Last; ++_Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } } }
 
     /// <summary>
     /// Byte copy with element size one, so the pointer difference is already the byte count.
     /// </summary>
     internal static byte* isx(byte* _First, byte* _Last, byte* _Dest, std.zj* _Al) { uint byteCount = (uint)(_Last - _First); memmove(_Dest, _First, byteCount); return _Dest + byteCount; }
 
-    internal static void isy(boost.op* _First, boost.op* _Last, std.ahn* _Al) { for (boost.op* _Ptr = _First; _Ptr != _Last; ++_Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } } }
+    internal static void isy(boost.op* _First, boost.op* _Last, std.ahn* _Al) { for (boost.op* _Ptr = _First; _Ptr != _Last; ++_Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } } }
 
     internal static std.ahp** ita(std.ahp** _Val) { return _Val; }
 
@@ -74,7 +74,7 @@ internal unsafe partial class Module1
 
     internal static boost.op* iti(boost.op* _Val) { return _Val; }
 
-    internal static void itj(std.anb* __unnamed000, boost.op* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } }
+    internal static void itj(std.anb* __unnamed000, boost.op* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } }
 
     internal static std.aih** itk(std.aih** _Val) { return _Val; }
 
@@ -101,51 +101,51 @@ internal unsafe partial class Module1
 
     internal static void itw(std.anh* __unnamed000, std.aih** _Ptr, std.aih** _Right) { *_Ptr = *_Right; }
 
-    internal static void ivn(boost.apq* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } }
+    internal static void ivn(boost.apq* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } }
 
-    internal static void ivr(boost.apr* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } }
+    internal static void ivr(boost.apr* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } }
 
-    internal static void ivx(boost.app* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } }
+    internal static void ivx(boost.app* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } }
 
-    internal static void iwa(boost.aru* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } }
+    internal static void iwa(boost.aru* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } }
 
-    internal static void iwb(boost.arv* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } }
+    internal static void iwb(boost.arv* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } }
 
-    internal static void iwc(boost.acb* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } }
+    internal static void iwc(boost.acb* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } }
 
-    internal static void iwg(boost.arw* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } }
+    internal static void iwg(boost.arw* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } }
 
-    internal static void iwh(std.arx* _Ptr) { jew((std.atd*)_Ptr); }
+    internal static void iwh(std.arx* _Ptr) { UIntMapTidy((std.atd*)_Ptr); }
 
-    internal static void iwi(boost.abz* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } }
+    internal static void iwi(boost.abz* _Ptr) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } }
 
     /// <summary>
     /// Releases the shared counter, then frees the 8-byte object only when bit 0 of the flags is
     /// set; the pointer is returned either way, so callers must not use it after a freeing call.
     /// </summary>
-    internal static void* iwn(boost.tl* _Ptr, uint __unnamed001) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } if ((__unnamed001 & 1) != 0) { delete(_Ptr, 8); } return _Ptr; }
+    internal static void* iwn(boost.tl* _Ptr, uint __unnamed001) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } if ((__unnamed001 & 1) != 0) { delete(_Ptr, 8); } return _Ptr; }
 
     /// <summary>
     /// Releases the counter held in MessageObj_ before the optional free of the 12-byte outer
     /// object, so the field is still readable when it is released.
     /// </summary>
-    internal static void* iwp(pstsdk.message.embeded_message_data* _Ptr, uint __unnamed001) { boost.sf* messageObj = &_Ptr->MessageObj_; uint pi = (uint)messageObj->pi_; if (pi != 0) { fru(pi); } if ((__unnamed001 & 1) != 0) { delete(_Ptr, 12); } return _Ptr; }
+    internal static void* iwp(pstsdk.message.embeded_message_data* _Ptr, uint __unnamed001) { boost.sf* messageObj = &_Ptr->MessageObj_; uint pi = (uint)messageObj->pi_; if (pi != 0) { CountBlockRelease(pi); } if ((__unnamed001 & 1) != 0) { delete(_Ptr, 12); } return _Ptr; }
 
-    internal static void* iwq(boost.pd* _Ptr, uint __unnamed001) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } if ((__unnamed001 & 1) != 0) { delete(_Ptr, 8); } return _Ptr; }
+    internal static void* iwq(boost.pd* _Ptr, uint __unnamed001) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } if ((__unnamed001 & 1) != 0) { delete(_Ptr, 8); } return _Ptr; }
 
-    internal static void* iwv(boost.iw* _Ptr, uint __unnamed001) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } if ((__unnamed001 & 1) != 0) { delete(_Ptr, 8); } return _Ptr; }
+    internal static void* iwv(boost.iw* _Ptr, uint __unnamed001) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } if ((__unnamed001 & 1) != 0) { delete(_Ptr, 8); } return _Ptr; }
 
-    internal static void* iww(boost.op* _Ptr, uint __unnamed001) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } if ((__unnamed001 & 1) != 0) { delete(_Ptr, 8); } return _Ptr; }
+    internal static void* iww(boost.op* _Ptr, uint __unnamed001) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } if ((__unnamed001 & 1) != 0) { delete(_Ptr, 8); } return _Ptr; }
 
-    internal static void* iwx(boost.os* _Ptr, uint __unnamed001) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { fru(pi); } if ((__unnamed001 & 1) != 0) { delete(_Ptr, 8); } return _Ptr; }
+    internal static void* iwx(boost.os* _Ptr, uint __unnamed001) { uint pi = (uint)_Ptr->pi_; if (pi != 0) { CountBlockRelease(pi); } if ((__unnamed001 & 1) != 0) { delete(_Ptr, 8); } return _Ptr; }
 
     /// <summary>
-    /// Runs iys on the object before the optional 16-byte free; the same pattern applies to iwz
-    /// with iyt.
+    /// Runs StringPairDestructor on the object before the optional 16-byte free; the same pattern applies to iwz
+    /// with FolderTypePairDestructor.
     /// </summary>
-    internal static void* iwy(std.aay* _Ptr, uint __unnamed001) { iys(_Ptr); if ((__unnamed001 & 1) != 0) { delete(_Ptr, 16); } return _Ptr; }
+    internal static void* iwy(std.aay* _Ptr, uint __unnamed001) { StringPairDestructor(_Ptr); if ((__unnamed001 & 1) != 0) { delete(_Ptr, 16); } return _Ptr; }
 
-    internal static void* iwz(std.aba* _Ptr, uint __unnamed001) { iyt(_Ptr); if ((__unnamed001 & 1) != 0) { delete(_Ptr, 16); } return _Ptr; }
+    internal static void* iwz(std.aba* _Ptr, uint __unnamed001) { FolderTypePairDestructor(_Ptr); if ((__unnamed001 & 1) != 0) { delete(_Ptr, 16); } return _Ptr; }
 
     /// <summary>
     /// Writes 1 to the first byte of the block; jaf then returns the payload, which starts 8 bytes
@@ -176,7 +176,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void jak(std.asg* _This) { _This->_Mylast = (std.ash*)((byte*)_This->_Mylast - 8); }
 
-    internal static void jal(std.asg* _This, std.ash* _Val) { jam(_This, _Val); }
+    internal static void jal(std.asg* _This, std.ash* _Val) { PointerUIntPairVectorPushBack(_This, _Val); }
 
     internal static bool jct(std.asx* _This, std.asx* _Right) { return ((_This->_Ptr != _Right->_Ptr)) ? true : false; }
 
@@ -197,7 +197,7 @@ internal unsafe partial class Module1
 
     internal static void jda(std.ata* _This) { _This->_Mylast = (std.asz*)((byte*)_This->_Mylast - 8); }
 
-    internal static void jdb(std.ata* _This, std.asz* _Val) { jdc(_This, _Val); }
+    internal static void jdb(std.ata* _This, std.asz* _Val) { PointerUIntPairVectorPushBack(_This, _Val); }
 
     internal static TallerexMIMEEngineCommon.MAPIAssetStore* jdd(boost.zt* _This) { return _This->px; }
 
@@ -268,14 +268,14 @@ internal unsafe partial class Module1
 
     internal static bool jen(std.lu* _This, std.lu* _Right) { return (_This->_Ptr == _Right->_Ptr) ? true : false; }
 
-    internal static std.lu* jeo(std.lu* _This) { joo(((std.aui*)_This)); return _This; }
+    internal static std.lu* jeo(std.lu* _This) { UIntMapUncheckedIteratorIncrement(((std.aui*)_This)); return _This; }
 
     /// <summary>
     /// The node's value is stored 16 bytes past the node start, after the node's link fields.
     /// </summary>
     internal static std.atb* jep(std.lu* _This) { return (std.atb*)((byte*)_This->_Ptr + 16); }
 
-    internal static std.atc* jeq(std.atc* _This) { joo(((std.aui*)_This)); return _This; }
+    internal static std.atc* jeq(std.atc* _This) { UIntMapUncheckedIteratorIncrement(((std.aui*)_This)); return _This; }
 
     internal static std.atb* jer(std.atc* _This) { return (std.atb*)((byte*)_This->_Ptr + 16); }
 
@@ -286,10 +286,10 @@ internal unsafe partial class Module1
     internal static std.atc* jeu(std.atd* _This, std.atc* _Pnode) { _Pnode->_Ptr = _This->_Myhead; return _Pnode; }
 
     /// <summary>
-    /// Clears head and size first, so the list is in an empty state before jyx allocates the head
+    /// Clears head and size first, so the list is in an empty state before UIntMapBuyHead allocates the head
     /// node.
     /// </summary>
-    internal static std.arx* jey(std.arx* _This) { _This->_Myhead = 0; _This->_Mysize = 0; _This->_Myhead = jyx(((std.aul*)_This)); return _This; }
+    internal static std.arx* jey(std.arx* _This) { _This->_Myhead = 0; _This->_Mysize = 0; _This->_Myhead = UIntMapBuyHead(((std.aul*)_This)); return _This; }
 
     /// <summary>
     /// A non-null px counts as a valid handle; pi_ is not checked.
@@ -317,7 +317,7 @@ internal unsafe partial class Module1
 
     internal static std.ate* jfh(std.acg* _This, std.ate* _Pnode) { _Pnode->_Ptr = _This->_Myfirst; return _Pnode; }
 
-    internal static std.ate* jfi(std.acg* _This, std.ate* _Pnode, std.kt __unnamed001, boost.ru* _Val) { koz(_This, _Pnode, __unnamed001, _Val); return _Pnode; }
+    internal static std.ate* jfi(std.acg* _This, std.ate* _Pnode, std.kt __unnamed001, boost.ru* _Val) { RwPointerVectorInsert(_This, _Pnode, __unnamed001, _Val); return _Pnode; }
 
     internal static std.aci* oxm(std.ach* _This, uint _Pos) { return (std.aci*)((byte*)_This->_Myfirst + (_Pos * 8u)); }
 
@@ -327,11 +327,11 @@ internal unsafe partial class Module1
 
     internal static void jfm(std.ach* _This) { _This->_Mylast = (std.aci*)((byte*)_This->_Mylast - 8); }
 
-    internal static std.atf* jfn(std.ach* _This, std.atf* _Pnode, std.ku __unnamed001, std.aci* _Val) { kpe(_This, _Pnode, __unnamed001, _Val); return _Pnode; }
+    internal static std.atf* jfn(std.ach* _This, std.atf* _Pnode, std.ku __unnamed001, std.aci* _Val) { UShortUIntPairVectorEmplace(_This, _Pnode, __unnamed001, _Val); return _Pnode; }
 
-    internal static void jfo(std.ach* _This, std.aci* _Val) { jfp(_This, _Val); }
+    internal static void jfo(std.ach* _This, std.aci* _Val) { UShortUIntPairVectorEmplaceBack(_This, _Val); }
 
-    internal static void jfq(std.ach* _This) { jpq(_This); }
+    internal static void jfq(std.ach* _This) { UShortUIntPairVectorTidy(_This); }
 
     /// <summary>
     /// Zeroes all three pointers without freeing anything, so this is only valid on fresh storage
@@ -345,7 +345,7 @@ internal unsafe partial class Module1
 
     internal static void jfw(std.acj* _This) { _This->_Mylast = (std.ack*)((byte*)_This->_Mylast - 8); }
 
-    internal static std.ath* jfx(std.acj* _This, std.ath* _Pnode, std.kv __unnamed001, std.ack* _Val) { kpp(_This, _Pnode, __unnamed001, _Val); return _Pnode; }
+    internal static std.ath* jfx(std.acj* _This, std.ath* _Pnode, std.kv __unnamed001, std.ack* _Val) { EightByteVectorEmplace(_This, _Pnode, __unnamed001, _Val); return _Pnode; }
 
     internal static std.acj* jfy(std.acj* _This) { _This->_Myfirst = 0; _This->_Mylast = 0; _This->_Myend = 0; return _This; }
 
@@ -380,9 +380,9 @@ internal unsafe partial class Module1
 
     internal static void jgo(std.rq* _This) { _This->_Mylast = (std.vh*)((byte*)_This->_Mylast - 32); }
 
-    internal static std.atj* jgp(std.rq* _This, std.atj* _Pnode, std.kk __unnamed001, std.vh* _Val) { kpx(_This, _Pnode, __unnamed001, _Val); return _Pnode; }
+    internal static std.atj* jgp(std.rq* _This, std.atj* _Pnode, std.kk __unnamed001, std.vh* _Val) { ThirtyTwoByteVectorEmplace(_This, _Pnode, __unnamed001, _Val); return _Pnode; }
 
-    internal static void jgq(std.rq* _This, std.vh* _Val) { jgr(_This, _Val); }
+    internal static void jgq(std.rq* _This, std.vh* _Val) { ThirtyTwoByteVectorEmplaceBack(_This, _Val); }
 
     internal static std.ada* jgs(std.ada* __unnamed000) { return __unnamed000; }
 
@@ -409,7 +409,7 @@ internal unsafe partial class Module1
 
     internal static void jhc(std.vj* _This) { _This->_Mylast = (std.adl*)((byte*)_This->_Mylast - 8); }
 
-    internal static void jhd(std.vj* _This, std.adl* _Val) { jhe(_This, _Val); }
+    internal static void jhd(std.vj* _This, std.adl* _Val) { PointerUIntPairVectorPushBack(_This, _Val); }
 
     internal static pstsdk.node_impl* jhf(boost.rc* _This) { return _This->px; }
 
@@ -419,7 +419,7 @@ internal unsafe partial class Module1
 
     internal static void jhi(std.qr* __unnamed000, std.vn* __unnamed001, std.vn* __unnamed002) {  }
 
-    internal static std.vn* jhj(std.qr* __unnamed000, std.vn* _First, std.vn* _Last, std.vn* _Dest) { return isf(_First, _Last, _Dest, (std.ado*)__unnamed000); }
+    internal static std.vn* jhj(std.qr* __unnamed000, std.vn* _First, std.vn* _Last, std.vn* _Dest) { return ThirtyTwoByteUmove(_First, _Last, _Dest, (std.ado*)__unnamed000); }
 
     internal static std.ado* jhk(std.ado* __unnamed000) { return __unnamed000; }
 
@@ -429,7 +429,7 @@ internal unsafe partial class Module1
 
     internal static void jho(std.qm* __unnamed000, std.qo* __unnamed001, std.qo* __unnamed002) {  }
 
-    internal static std.qo* jhp(std.qm* __unnamed000, std.qo* _First, std.qo* _Last, std.qo* _Dest) { return ish(_First, _Last, _Dest, (std.adv*)__unnamed000); }
+    internal static std.qo* jhp(std.qm* __unnamed000, std.qo* _First, std.qo* _Last, std.qo* _Dest) { return UIntULongPairUmove(_First, _Last, _Dest, (std.adv*)__unnamed000); }
 
     internal static std.adv* jhq(std.adv* __unnamed000) { return __unnamed000; }
 
@@ -471,7 +471,7 @@ internal unsafe partial class Module1
 
     internal static void jif(std.vx* _This) { _This->_Mylast = (std.akf*)((byte*)_This->_Mylast - 8); }
 
-    internal static void jig(std.vx* _This, std.akf* _Val) { jih(_This, _Val); }
+    internal static void jig(std.vx* _This, std.akf* _Val) { PointerUIntPairVectorPushBack(_This, _Val); }
 
     /// <summary>
     /// The element size is 24 bytes, which is not a power of two, so the count in jil uses division
@@ -485,7 +485,7 @@ internal unsafe partial class Module1
 
     internal static void jio(std.wt* _This) { _This->_Mylast = (std.wu*)((byte*)_This->_Mylast - 24); }
 
-    internal static std.atp* jip(std.wt* _This, std.atp* _Pnode, std.ki __unnamed001, std.wu* _Val) { kqy(_This, _Pnode, __unnamed001, _Val); return _Pnode; }
+    internal static std.atp* jip(std.wt* _This, std.atp* _Pnode, std.ki __unnamed001, std.wu* _Val) { TwentyFourByteVectorEmplace(_This, _Pnode, __unnamed001, _Val); return _Pnode; }
 
-    internal static void jiq(std.wt* _This, std.wu* _Val) { jir(_This, _Val); }
+    internal static void jiq(std.wt* _This, std.wu* _Val) { TwentyFourByteVectorEmplaceBack(_This, _Val); }
 }

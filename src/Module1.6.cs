@@ -1,7 +1,7 @@
 internal partial class Module1
 {
     internal static unsafe void jwk(std.vj* a, std.adl* _First, std.adl* _Last, std.adl* _Dest, std.bu __unnamed003) {
-        kub(_First, _Last, _Dest, (std.adj*)a);
+        PointerUIntPairUmove(_First, _Last, _Dest, (std.adj*)a);
     }
 
     internal static unsafe void jwl(std.atm* a, std.atm* A_0) {
@@ -23,7 +23,7 @@ internal partial class Module1
     }
 
     internal static unsafe void jwo(std.vx* a, std.akf* _First, std.akf* _Last, std.akf* _Dest, std.bu __unnamed003) {
-        kuc(_First, _Last, _Dest, (std.akg*)a);
+        PointerUIntPairUmove(_First, _Last, _Dest, (std.akg*)a);
     }
 
     internal static unsafe std.aut* jwp(std.anu* a) {
@@ -101,7 +101,7 @@ internal partial class Module1
     }
 
     internal static unsafe void jxd(std.wt* a, std.wu* _First, std.wu* _Last, std.wu* _Dest, std.bu __unnamed003) {
-        kue(_First, _Last, _Dest, (std.auv*)a);
+        TwentyFourByteUmove(_First, _Last, _Dest, (std.auv*)a);
     }
 
     internal static unsafe uint jxe(std.wt* a) {
@@ -189,7 +189,7 @@ internal partial class Module1
     }
 
     internal static unsafe void jxu(std.wy* a, std.wz* _First, std.wz* _Last, std.wz* _Dest, std.bu __unnamed003) {
-        kug(_First, _Last, _Dest, (std.auz*)a);
+        TwentyFourByteUmove(_First, _Last, _Dest, (std.auz*)a);
     }
 
     internal static unsafe uint jxv(std.wy* a) {
@@ -216,7 +216,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)((int)_I + 4));
                 if (num != 0U)
                 {
-                    fru(num);
+                    CountBlockRelease(num);
                 }
                 _I = (boost.pu*)((int)_I + 8);
             }
@@ -225,7 +225,7 @@ internal partial class Module1
     }
 
     internal static unsafe void jxy(std.xk* a, boost.pu* _First, boost.pu* _Last, boost.pu* _Dest, std.bu __unnamed003) {
-        kui(_First, _Last, _Dest, (std.aut*)a);
+        PvPointerUmove(_First, _Last, _Dest, (std.aut*)a);
     }
 
     internal static unsafe uint jxz(std.xk* a) {
@@ -242,7 +242,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)((int)_I + 4));
                 if (num != 0U)
                 {
-                    fru(num);
+                    CountBlockRelease(num);
                 }
                 _I = (boost.ps*)((int)_I + 8);
             }
@@ -251,7 +251,7 @@ internal partial class Module1
     }
 
     internal static unsafe void jyb(std.xl* a, boost.ps* _First, boost.ps* _Last, boost.ps* _Dest, std.bu __unnamed003) {
-        kuk(_First, _Last, _Dest, (std.aux*)a);
+        PwPointerUmove(_First, _Last, _Dest, (std.aux*)a);
     }
 
     internal static unsafe uint jyc(std.xl* a) {
@@ -283,7 +283,7 @@ internal partial class Module1
     }
 
     internal static unsafe void jyf(std.avs* a, std.auj* _Ptr, uint _Count) {
-        fra(_Ptr, _Count, 28U);
+        RawDeallocate(_Ptr, _Count, 28U);
     }
 
     internal static unsafe std.avs* jyg(std.aul* a) {
@@ -291,7 +291,7 @@ internal partial class Module1
     }
 
     internal static unsafe void jyh(std.aul* a) {
-        *(int*)a = jyx(a);
+        *(int*)a = UIntMapBuyHead(a);
     }
 
     internal static unsafe boost.ru** jyj(std.aiw* a) {
@@ -314,7 +314,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)((int)_I + 4));
                 if (num != 0U)
                 {
-                    fru(num);
+                    CountBlockRelease(num);
                 }
                 _I = (boost.ru*)((int)_I + 8);
             }
@@ -333,11 +333,11 @@ internal partial class Module1
     internal static unsafe boost.ru* jyq(std.aun* a, uint _Count) {
         // Allocates _Count elements of 8 bytes each. Its counterpart is jyr, which must be given
         // the same count.
-        return (boost.ru*)fqr(_Count, 8U, true);
+        return (boost.ru*)RawAllocate(_Count, 8U, true);
     }
 
     internal static unsafe void jyr(std.aun* a, boost.ru* _Ptr, uint _Count) {
-        fra(_Ptr, _Count, 8U);
+        RawDeallocate(_Ptr, _Count, 8U);
     }
 
     internal static unsafe void jys(std.aix* a, std.aix* _Right) {
@@ -389,9 +389,9 @@ internal partial class Module1
                 // iteratively. Recursion depth therefore grows only along the offset-8 side.
                 jze(a, *(std.auj**)((int)_Ptr + 8));
                 // The next link is read before the node is released, because the node's memory
-                // can't be read after fra.
+                // can't be read after RawDeallocate.
                 _P = *(std.auj**)_Ptr;
-                fra(_Ptr, 1U, 28U);
+                RawDeallocate(_Ptr, 1U, 28U);
                 _Ptr = _P;
             }
             while (*(sbyte*)((int)_P + 13) == 0);
@@ -415,9 +415,9 @@ internal partial class Module1
     }
 
     internal static unsafe std.auj* jzi(std.avs* a, uint _Count) {
-        // Allocates _Count tree nodes of 28 bytes; these are released by fra with the same size,
+        // Allocates _Count tree nodes of 28 bytes; these are released by RawDeallocate with the same size,
         // as in jze.
-        return (std.auj*)fqr(_Count, 28U, true);
+        return (std.auj*)RawAllocate(_Count, 28U, true);
     }
 
     internal static unsafe std.aun* phe(std.aoh* a) {
@@ -504,7 +504,7 @@ internal partial class Module1
         // Runs the deleter only when one is supplied; a null deleter does nothing.
         if (pe != null)
         {
-            lik(pe, ppx, py);
+            SubnodeNonleafBlockAcceptOwner(pe, ppx, py);
         }
     }
 
@@ -548,7 +548,7 @@ internal partial class Module1
     internal static unsafe void kck(boost.pk* ppx, pstsdk.subnode_leaf_block* py, boost.vo* pe) {
         if (pe != null)
         {
-            lin(pe, ppx, py);
+            SubnodeLeafBlockAcceptOwner(pe, ppx, py);
         }
     }
 
@@ -591,26 +591,26 @@ internal partial class Module1
     /// Single-page form: the offset is used as it stands, with no page multiplier.
     /// </summary>
     internal static unsafe void kde(pstsdk.node_impl* a, pstsdk.disk.heap_first_header* obj, int offset) {
-        lis(gcy(a), obj, offset, (boost.pc*)((int)a + 36));
+        DbContextReadHeapFirstHeader(NodeImplDbContext(a), obj, offset, (boost.pc*)((int)a + 36));
     }
 
     /// <summary>
-    /// The read offset is one page size from gct times page_num, plus the offset within the page.
+    /// The read offset is one page size from NodeImplPageSize times page_num, plus the offset within the page.
     /// For example, a page size of 4096 with page 2 and offset 8 reads at 8200.
     /// </summary>
     internal static unsafe void kde(pstsdk.node_impl* a, pstsdk.disk.heap_first_header* obj, uint page_num, int offset) {
-        lis(gcy(a), obj, (int)(gct(a, 0U) * page_num) + offset, (boost.pc*)((int)a + 36));
+        DbContextReadHeapFirstHeader(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (boost.pc*)((int)a + 36));
     }
 
     internal static unsafe void kdf(pstsdk.node_impl* a, pstsdk.disk.heap_page_fill_header* obj, uint page_num, int offset) {
-        lit(gcy(a), obj, (int)(gct(a, 0U) * page_num) + offset, (boost.pc*)((int)a + 36));
+        DbContextReadHeapPageFillHeader(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (boost.pc*)((int)a + 36));
     }
 
     /// <summary>
     /// Fills the caller's buffer b and returns the same pointer, so the call can be chained.
     /// </summary>
     internal static unsafe pstsdk.disk.heap_first_header* kdg(pstsdk.node_impl* a, pstsdk.disk.heap_first_header* b, int offset) {
-        liu(gcy(a), b, offset);
+        DbContextReadHeapFirstHeaderDirect(NodeImplDbContext(a), b, offset);
         return b;
     }
 
@@ -670,10 +670,10 @@ internal partial class Module1
     /// Reserves the full length up front, since forward iterators allow the distance to be
     /// measured. It then defers to the input-iterator form to append the characters.
     /// </summary>
-    internal static unsafe void keb(std.dc* a, char* _First, char* _Last, std.forward_iterator_tag __unnamed002) {
-        ldj(a, (uint) (_Last - _First));
+    internal static unsafe void WideStringAppendRange(std.dc* a, char* _First, char* _Last, std.forward_iterator_tag __unnamed002) {
+        WideStringReserve(a, (uint) (_Last - _First));
         std.input_iterator_tag right = default(std.input_iterator_tag);
-        keb(a, _First, _Last, right);
+        WideStringAppendRange(a, _First, _Last, right);
     }
 
     internal static void kfp() {
@@ -981,13 +981,13 @@ internal partial class Module1
     }
 
     internal static unsafe boost.pd* kiq(boost.pd* _First, boost.pd* _Last, boost.pd* _Dest, std._General_ptr_iterator_tag __unnamed003) {
-        // Forward element-wise copy of 8-byte elements through grm. The returned pointer is one
+        // Forward element-wise copy of 8-byte elements through SubnodeBlockPointerMoveAssign. The returned pointer is one
         // past the last written element, or _Dest itself for an empty range.
         if (_First != _Last)
         {
             do
             {
-                grm(_Dest, _First);
+                SubnodeBlockPointerMoveAssign(_Dest, _First);
                 _Dest = (boost.pd*)((int)_Dest + 8);
                 _First = (boost.pd*)((int)_First + 8);
             }
@@ -1012,7 +1012,7 @@ internal partial class Module1
                 // move intact.
                 _My_data = (boost.pd*)((int)_My_data - 8);
                 objIn = (boost.pd*)((int)objIn - 8);
-                grm(objIn, _My_data);
+                SubnodeBlockPointerMoveAssign(objIn, _My_data);
             }
             while (_My_data != _First);
         }

@@ -33,7 +33,7 @@ internal partial class Module1
 				uint num = (uint)(*(int*)((byte*)_First + 4L));
 				if (num != 0U)
 				{
-					fru(num);
+					CountBlockRelease(num);
 				}
 				_First = (pu*)((byte*)_First + 8L);
 			}
@@ -61,7 +61,7 @@ internal partial class Module1
 				uint num = (uint)(*(int*)((byte*)_First + 4L));
 				if (num != 0U)
 				{
-					fru(num);
+					CountBlockRelease(num);
 				}
 				_First = (ps*)((byte*)_First + 8L);
 			}
@@ -89,7 +89,7 @@ internal partial class Module1
 				uint num = (uint)(*(int*)((byte*)_First + 4L));
 				if (num != 0U)
 				{
-					fru(num);
+					CountBlockRelease(num);
 				}
 				_First = (ru*)((byte*)_First + 8L);
 			}
@@ -151,7 +151,7 @@ internal partial class Module1
 
 	internal static unsafe aub *lsm([In] aua *a, [In] aub *_First, [In] aub *_Last, [In] aub *_Dest)
 	{
-		return mdu(_First, _Last, _Dest, (axy*)a);
+		return PlainElementUmove(_First, _Last, _Dest, (axy*)a);
 	}
 
 	internal static unsafe avg *lso([In] avg *_Val)
@@ -231,12 +231,12 @@ internal partial class Module1
 
 	internal static unsafe pu *lte([In][Out] pu *_First, [In] uint _Count, [In] aut *_Al)
 	{
-		return mem(_First, _Count, _Al, default(cn));
+		return PvPointerValueConstructN(_First, _Count, _Al, default(cn));
 	}
 
 	internal static unsafe ps *ltf([In][Out] ps *_First, [In] uint _Count, [In] aux *_Al)
 	{
-		return men(_First, _Count, _Al, default(cn));
+		return PwPointerValueConstructN(_First, _Count, _Al, default(cn));
 	}
 
 	internal static unsafe void *lti([In] azd *a)
@@ -281,7 +281,7 @@ internal partial class Module1
 
 	internal static unsafe void lts([In][Out] azf *a)
 	{
-		mae(*(int*)((byte*)a + 12L));
+		CountedObjectDelete(*(int*)((byte*)a + 12L));
 	}
 
 	internal static unsafe void *ltu([In][Out] azg *a)
@@ -344,7 +344,7 @@ internal partial class Module1
 		heap_impl *ptr = (heap_impl*)(*(int*)((byte*)a + 12L));
 		if (ptr != null)
 		{
-			meu(ptr, 1U);
+			HeapImplDeletingDestructor(ptr, 1U);
 		}
 	}
 
@@ -417,7 +417,7 @@ internal partial class Module1
 
 	internal static unsafe aub *lvm([In] aua *a, [In] aub *_First, [In] aub *_Last, [In] aub *_Dest)
 	{
-		return ltd(_First, _Last, _Dest, (axy*)a);
+		return PlainElementUcopy(_First, _Last, _Dest, (axy*)a);
 	}
 
 	internal static unsafe axy *lvn([In][Out] axy *a)
@@ -514,7 +514,7 @@ internal partial class Module1
 	{
 		if (pe != (axq *)null)
 		{
-			mnu(pe, ppx, py);
+			WeakThisAcceptOwner(pe, ppx, py);
 		}
 	}
 
@@ -623,7 +623,7 @@ internal partial class Module1
 			pr *ptr = (pr *)((byte*)p + 88L);
 			if (ptr != (pr *)null)
 			{
-				lyo((att*)ptr, ppx, p);
+				NbtNonleafPageAcceptOwner((att*)ptr, ppx, p);
 			}
 		}
 	}
@@ -635,7 +635,7 @@ internal partial class Module1
 			pt *ptr = (pt *)((byte*)p + 88L);
 			if (ptr != (pt *)null)
 			{
-				lyr((atq*)ptr, ppx, p);
+				BbtNonleafPageAcceptOwner((atq*)ptr, ppx, p);
 			}
 		}
 	}
@@ -647,7 +647,7 @@ internal partial class Module1
 			xo *ptr = (xo *)((byte*)p + 88L);
 			if (ptr != (xo *)null)
 			{
-				lyu((acy*)ptr, ppx, p);
+				BbtLeafPageAcceptOwner((acy*)ptr, ppx, p);
 			}
 		}
 	}
@@ -656,7 +656,7 @@ internal partial class Module1
 	{
 		if (x != (node_impl *)null)
 		{
-			mfa(x);
+			NodeImplDestructor(x);
 			delete(x, 96U);
 		}
 	}
@@ -664,14 +664,14 @@ internal partial class Module1
 	internal static unsafe aah *lzb([In][Out] aah *a, [In] pl *r)
 	{
 		*(int*)a = (int)(*(int*)r);
-		ocv((weak_count*)((byte*)a + 4L), (shared_count*)((byte*)r + 4L));
+		WeakCountInitFromShared((weak_count*)((byte*)a + 4L), (shared_count*)((byte*)r + 4L));
 		return a;
 	}
 
 	internal static unsafe aag *lzc([In][Out] aag *a, [In] pk *r)
 	{
 		*(int*)a = (int)(*(int*)r);
-		ocv((weak_count*)((byte*)a + 4L), (shared_count*)((byte*)r + 4L));
+		WeakCountInitFromShared((weak_count*)((byte*)a + 4L), (shared_count*)((byte*)r + 4L));
 		return a;
 	}
 
@@ -679,7 +679,7 @@ internal partial class Module1
 	{
 		if (x != null)
 		{
-			meu(x, 1U);
+			HeapImplDeletingDestructor(x, 1U);
 		}
 	}
 
@@ -692,7 +692,7 @@ internal partial class Module1
 	{
 		if (pe != (atg *)null)
 		{
-			mon(pe, ppx, py);
+			PropBthNonleafNodeAcceptOwner(pe, ppx, py);
 		}
 	}
 
@@ -700,7 +700,7 @@ internal partial class Module1
 	{
 		if (pe != (acl *)null)
 		{
-			mop(pe, ppx, py);
+			PropBthLeafNodeAcceptOwner(pe, ppx, py);
 		}
 	}
 
@@ -711,22 +711,22 @@ internal partial class Module1
 
 	internal static unsafe void lzq([In][Out] node_impl *a, [In] ulong *obj, [In] uint page_num, [In] int offset)
 	{
-		mox(gcy(a), obj, (int)(gct(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
+		DbContextReadULong(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
 	}
 
 	internal static unsafe void lzr([In][Out] node_impl *a, [In] uint *obj, [In] uint page_num, [In] int offset)
 	{
-		moy(gcy(a), obj, (int)(gct(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
+		DbContextReadUInt(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
 	}
 
 	internal static unsafe void lzs([In][Out] node_impl *a, [In] ushort *obj, [In] uint page_num, [In] int offset)
 	{
-		moz(gcy(a), obj, (int)(gct(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
+		DbContextReadUShort(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
 	}
 
 	internal static unsafe void lzt([In][Out] node_impl *a, [In] byte *obj, [In] uint page_num, [In] int offset)
 	{
-		mpa(gcy(a), obj, (int)(gct(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
+		DbContextReadByte(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
 	}
 
 	internal static unsafe sp_any_pointer *mab([In] sp_any_pointer *a, [In] sj *_Ptr)
@@ -744,7 +744,7 @@ internal partial class Module1
 		Cancelable *ptr = x;
 		if (x != null)
 		{
-			fhp((da*)((byte*)x + 4L));
+			CancelableBufferDestructor((da*)((byte*)x + 4L));
 			delete(x, 8U);
 		}
 	}
@@ -753,7 +753,7 @@ internal partial class Module1
 	{
 		if (pe != (bau *)null)
 		{
-			mpf(pe, ppx, py);
+			EmlAssetStoreAcceptOwner(pe, ppx, py);
 		}
 	}
 
@@ -761,13 +761,13 @@ internal partial class Module1
 	{
 		if (pe != (bau *)null)
 		{
-			mph(pe, ppx, py);
+			MboxAssetStoreAcceptOwner(pe, ppx, py);
 		}
 	}
 
 	internal static unsafe abe *maj([In][Out] ua *a, [In] _Nil _Tag, [In] tl *_Val)
 	{
-		return mpi((abi*)a, _Val);
+		return NodeTreeBuyNode((abi*)a, _Val);
 	}
 
 	internal static unsafe iz *mak([In] iz *_Arg)
@@ -787,7 +787,7 @@ internal partial class Module1
 
 	internal static unsafe ahy *man([In][Out] tz *a, [In] _Nil _Tag, [In] op *_Val)
 	{
-		return mpj((abc*)a, _Val);
+		return CountMapBuyNode((abc*)a, _Val);
 	}
 
 	internal static unsafe jt *mao([In] jt *_Arg)
@@ -804,7 +804,7 @@ internal partial class Module1
 	{
 		if (x != (ExportProgressPresenter *)null)
 		{
-			fha(x);
+			ExportProgressPresenterDestructor(x);
 			delete(x, 88U);
 		}
 	}
@@ -828,7 +828,7 @@ internal partial class Module1
 	{
 		if (x != (TallerexLogger *)null)
 		{
-			mfd(x);
+			LoggerDestructor(x);
 			delete(x, 248U);
 		}
 	}
@@ -837,7 +837,7 @@ internal partial class Module1
 	{
 		if (pe != (bau *)null)
 		{
-			mpo(pe, ppx, py);
+			PstAssetStoreAcceptOwner(pe, ppx, py);
 		}
 	}
 
@@ -851,7 +851,7 @@ internal partial class Module1
 	{
 		if (pe != (bau *)null)
 		{
-			mpq(pe, ppx, py);
+			MapiAssetStoreAcceptOwner(pe, ppx, py);
 		}
 	}
 
@@ -936,15 +936,15 @@ internal partial class Module1
 
 	internal static unsafe atc *mcg([In][Out] atd *a, [In][Out] atc *b, [In] lu _Where, [In] piecewise_construct_t *c, [In] ayr *d, [In] ayq *e)
 	{
-		auj *ptr = mqp((aul*)a, c, d, e);
-		mqq(a, b, _Where, (atb*)((byte*)ptr + 16L), ptr);
+		auj *ptr = UIntMapBuyNodeMovedKey((aul*)a, c, d, e);
+		UIntMapInsertNodeHint(a, b, _Where, (atb*)((byte*)ptr + 16L), ptr);
 		return b;
 	}
 
 	internal static unsafe atc *mcj([In][Out] atd *a, [In][Out] atc *b, [In] lu _Where, [In] piecewise_construct_t *c, [In] ays *d, [In] ayq *e)
 	{
-		auj *ptr = mqt((aul*)a, c, d, e);
-		mqq(a, b, _Where, (atb*)((byte*)ptr + 16L), ptr);
+		auj *ptr = UIntMapBuyNodeCopiedKey((aul*)a, c, d, e);
+		UIntMapInsertNodeHint(a, b, _Where, (atb*)((byte*)ptr + 16L), ptr);
 		return b;
 	}
 
@@ -961,7 +961,7 @@ internal partial class Module1
 			{
 				_Last = (ru*)((byte*)_Last - 8L);
 				_Dest = (ru*)((byte*)_Dest - 8L);
-				gme(_Dest, _Last);
+				RwPointerMoveAssign(_Dest, _Last);
 			}
 			while (_Last != _First);
 		}
@@ -1020,7 +1020,7 @@ internal partial class Module1
 			{
 				_Last = (pu*)((byte*)_Last - 8L);
 				_Dest = (pu*)((byte*)_Dest - 8L);
-				gse(_Dest, _Last);
+				PvPointerMoveAssign(_Dest, _Last);
 			}
 			while (_Last != _First);
 		}
@@ -1040,7 +1040,7 @@ internal partial class Module1
 			{
 				_Last = (ps*)((byte*)_Last - 8L);
 				_Dest = (ps*)((byte*)_Dest - 8L);
-				gsb(_Dest, _Last);
+				PwPointerMoveAssign(_Dest, _Last);
 			}
 			while (_Last != _First);
 		}
@@ -1065,7 +1065,7 @@ internal partial class Module1
 		uint num = (uint)(*(int*)((byte*)_Ptr + 4L));
 		if (num != 0U)
 		{
-			fru(num);
+			CountBlockRelease(num);
 		}
 	}
 
@@ -1169,7 +1169,7 @@ internal partial class Module1
 		uint num = (uint)(*(int*)((byte*)a + 4L));
 		if (num != 0U)
 		{
-			fru(num);
+			CountBlockRelease(num);
 		}
 	}
 
@@ -1178,7 +1178,7 @@ internal partial class Module1
 		uint num = (uint)(*(int*)((byte*)a + 4L));
 		if (num != 0U)
 		{
-			fru(num);
+			CountBlockRelease(num);
 		}
 	}
 
@@ -1187,7 +1187,7 @@ internal partial class Module1
 		uint num = (uint)(*(int*)((byte*)a + 4L));
 		if (num != 0U)
 		{
-			fru(num);
+			CountBlockRelease(num);
 		}
 	}
 
@@ -1196,13 +1196,13 @@ internal partial class Module1
 		uint num = (uint)(*(int*)((byte*)a + 4L));
 		if (num != 0U)
 		{
-			fru(num);
+			CountBlockRelease(num);
 		}
 	}
 
 	internal static unsafe void *met([In][Out] node_impl *a, [In] uint _Flags)
 	{
-		mfa(a);
+		NodeImplDestructor(a);
 		if ((_Flags & 1U) != 0U)
 		{
 			delete(a, 96U);
@@ -1212,7 +1212,7 @@ internal partial class Module1
 
 	internal static unsafe void *mev([In] Cancelable *a, [In] uint _Flags)
 	{
-		fhp((da*)((byte*)a + 4L));
+		CancelableBufferDestructor((da*)((byte*)a + 4L));
 		if ((_Flags & 1U) != 0U)
 		{
 			delete(a, 8U);
@@ -1222,7 +1222,7 @@ internal partial class Module1
 
 	internal static unsafe void *mex([In] ExportProgressPresenter *a, [In] uint _Flags)
 	{
-		fha(a);
+		ExportProgressPresenterDestructor(a);
 		if ((_Flags & 1U) != 0U)
 		{
 			delete(a, 88U);

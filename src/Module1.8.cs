@@ -126,7 +126,7 @@ internal partial class Module1
         *(int*)self = *(int*)r;
         boost.detail.weak_count* pn = (boost.detail.weak_count*)((byte*)self + 4);
         boost.detail.shared_count* pn2 = (boost.detail.shared_count*)((byte*)r + 4);
-        ocv(pn, pn2);
+        WeakCountInitFromShared(pn, pn2);
         return result;
     }
 
@@ -139,7 +139,7 @@ internal partial class Module1
         *(int*)self = *(int*)r;
         boost.detail.weak_count* pn = (boost.detail.weak_count*)((byte*)self + 4);
         boost.detail.shared_count* pn2 = (boost.detail.shared_count*)((byte*)r + 4);
-        ocv(pn, pn2);
+        WeakCountInitFromShared(pn, pn2);
         return result;
     }
 
@@ -152,7 +152,7 @@ internal partial class Module1
         *(int*)self = *(int*)r;
         boost.detail.weak_count* pn = (boost.detail.weak_count*)((byte*)self + 4);
         boost.detail.shared_count* pn2 = (boost.detail.shared_count*)((byte*)r + 4);
-        ocv(pn, pn2);
+        WeakCountInitFromShared(pn, pn2);
         return result;
     }
 
@@ -167,7 +167,7 @@ internal partial class Module1
             uint handle = (uint)(*(int*)((byte*)x + 4));
             if (handle != 0U)
             {
-                fru(handle);
+                CountBlockRelease(handle);
             }
             delete((void*)x, 8U);
         }
@@ -186,7 +186,7 @@ internal partial class Module1
         *(int*)self = *(int*)r;
         boost.detail.weak_count* pn = (boost.detail.weak_count*)((byte*)self + 4);
         boost.detail.shared_count* pn2 = (boost.detail.shared_count*)((byte*)r + 4);
-        ocv(pn, pn2);
+        WeakCountInitFromShared(pn, pn2);
         return result;
     }
 
@@ -312,11 +312,11 @@ internal partial class Module1
     internal static unsafe std.bcj* nga(std.bcj* _Arg) { return _Arg; }
 
     /// <summary>
-    /// Forwards to njs, using self as the allocator.
+    /// Forwards to UIntUShortPairUmove, using self as the allocator.
     /// </summary>
     internal static unsafe std.bck* ngb(std.bcj* self, std.bck* _First, std.bck* _Last, std.bck* _Dest)
     {
-        return njs(_First, _Last, _Dest, (std.bcw*)self);
+        return UIntUShortPairUmove(_First, _Last, _Dest, (std.bcw*)self);
     }
 
     internal static unsafe std.bcx* ngc(std.bcx* _Val) { return _Val; }
@@ -368,11 +368,11 @@ internal partial class Module1
     internal static unsafe std.bcn* ngo(std.bcn* _Arg) { return _Arg; }
 
     /// <summary>
-    /// Forwards to nkg, using self as the allocator.
+    /// Forwards to UIntPairUmove, using self as the allocator.
     /// </summary>
     internal static unsafe std.api* ngp(std.bcn* self, std.api* _First, std.api* _Last, std.api* _Dest)
     {
-        return nkg(_First, _Last, _Dest, (std.bcz*)self);
+        return UIntPairUmove(_First, _Last, _Dest, (std.bcz*)self);
     }
 
     internal static unsafe std.bcq* ngq(std.bcq* self, std.beo* _Al)
@@ -415,19 +415,19 @@ internal partial class Module1
     internal static unsafe void ngw(std.bdz* _First, std.bdz* _Last, std.ben* _Al) { }
 
     /// <summary>
-    /// Forwards to nkw with a default tag.
+    /// Forwards to SharedPointerValueConstructN with a default tag.
     /// </summary>
     internal static unsafe boost.abz* ngy(boost.abz* _First, uint _Count, std.beo* _Al)
     {
-        return nkw(_First, _Count, _Al, default(std.cn));
+        return SharedPointerValueConstructN(_First, _Count, _Al, default(std.cn));
     }
 
     /// <summary>
-    /// Forwards to nla with a default tag.
+    /// Forwards to SharedPointerValueConstructN with a default tag.
     /// </summary>
     internal static unsafe boost.acb* nha(boost.acb* _First, uint _Count, std.beq* _Al)
     {
-        return nla(_First, _Count, _Al, default(std.cn));
+        return SharedPointerValueConstructN(_First, _Count, _Al, default(std.cn));
     }
 
     /// <summary>
@@ -444,7 +444,7 @@ internal partial class Module1
                 uint handle = (uint)(*(int*)((byte*)ptr + 4));
                 if (handle != 0U)
                 {
-                    fru(handle);
+                    CountBlockRelease(handle);
                 }
                 ptr = (boost.abz*)((byte*)ptr + 8);
             }
@@ -465,7 +465,7 @@ internal partial class Module1
                 uint handle = (uint)(*(int*)((byte*)ptr + 4));
                 if (handle != 0U)
                 {
-                    fru(handle);
+                    CountBlockRelease(handle);
                 }
                 ptr = (boost.acb*)((byte*)ptr + 8);
             }
@@ -482,7 +482,7 @@ internal partial class Module1
         uint handle = (uint)(*(int*)((byte*)_X + 4));
         if (handle != 0U)
         {
-            fru(handle);
+            CountBlockRelease(handle);
         }
         if ((flags & 1U) != 0U)
         {
@@ -516,7 +516,7 @@ internal partial class Module1
                     uint handle = (uint)(*(int*)((byte*)ptr + 4));
                     if (handle != 0U)
                     {
-                        fru(handle);
+                        CountBlockRelease(handle);
                     }
                     ptr = (boost.abz*)((byte*)ptr + 8);
                 }
@@ -525,7 +525,7 @@ internal partial class Module1
             // The start is read again after the release loop. The block is freed with the count
             // taken from the capacity-end, not the used end, so the whole allocation is returned.
             start = (uint)(*(int*)self);
-            fra(start, (uint)((int)((uint)(*(int*)((byte*)self + 8)) - start) >> 3), 8U);
+            RawDeallocate(start, (uint)((int)((uint)(*(int*)((byte*)self + 8)) - start) >> 3), 8U);
         }
         *(int*)self = (int)_Newvec;
         *(int*)((byte*)self + 4) = (int)_Newsize * 8 + (int)_Newvec;
@@ -563,19 +563,19 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Delegates the move to nlg. The return value is dropped here.
+    /// Delegates the move to SharedPointerUmove. The return value is dropped here.
     /// </summary>
     internal static unsafe void nhk(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest)
     {
-        nlg(_First, _Last, _Dest, (std.beo*)self);
+        SharedPointerUmove(_First, _Last, _Dest, (std.beo*)self);
     }
 
     /// <summary>
-    /// Returns the end from nlg.
+    /// Returns the end from SharedPointerUmove.
     /// </summary>
     internal static unsafe boost.abz* nhl(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest)
     {
-        return nlg(_First, _Last, _Dest, (std.beo*)self);
+        return SharedPointerUmove(_First, _Last, _Dest, (std.beo*)self);
     }
 
     /// <summary>
@@ -602,11 +602,11 @@ internal partial class Module1
     internal static unsafe void nho(std.bcj* self, std.bck* first, std.bck* last) { }
 
     /// <summary>
-    /// Forwards to ngz with self as the allocator.
+    /// Forwards to UIntUShortPairUcopy with self as the allocator.
     /// </summary>
     internal static unsafe std.bck* nhp(std.bcj* self, std.bck* _First, std.bck* _Last, std.bck* _Dest)
     {
-        return ngz(_First, _Last, _Dest, (std.bcw*)self);
+        return UIntUShortPairUcopy(_First, _Last, _Dest, (std.bcw*)self);
     }
 
     internal static unsafe std.bcw* nhq(std.bcw* self) { return self; }
@@ -641,14 +641,14 @@ internal partial class Module1
                     uint handle = (uint)(*(int*)((byte*)ptr + 4));
                     if (handle != 0U)
                     {
-                        fru(handle);
+                        CountBlockRelease(handle);
                     }
                     ptr = (boost.acb*)((byte*)ptr + 8);
                 }
                 while (ptr != end);
             }
             start = (uint)(*(int*)self);
-            fra(start, (uint)((int)((uint)(*(int*)((byte*)self + 8)) - start) >> 3), 8U);
+            RawDeallocate(start, (uint)((int)((uint)(*(int*)((byte*)self + 8)) - start) >> 3), 8U);
         }
         *(int*)self = (int)_Newvec;
         *(int*)((byte*)self + 4) = (int)_Newsize * 8 + (int)_Newvec;
@@ -682,16 +682,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Moves entries through nlh.
+    /// Moves entries through SharedPointerUmove.
     /// </summary>
     internal static unsafe void nhv(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest)
     {
-        nlh(_First, _Last, _Dest, (std.beq*)self);
+        SharedPointerUmove(_First, _Last, _Dest, (std.beq*)self);
     }
 
     internal static unsafe boost.acb* nhw(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest)
     {
-        return nlh(_First, _Last, _Dest, (std.beq*)self);
+        return SharedPointerUmove(_First, _Last, _Dest, (std.beq*)self);
     }
 
     /// <summary>
@@ -717,21 +717,21 @@ internal partial class Module1
     internal static unsafe void nhz(std.bcn* self, std.api* first, std.api* last) { }
 
     /// <summary>
-    /// Forwards to nhb with self as the allocator.
+    /// Forwards to UIntPairUcopy with self as the allocator.
     /// </summary>
     internal static unsafe std.api* nia(std.bcn* self, std.api* _First, std.api* _Last, std.api* _Dest)
     {
-        return nhb(_First, _Last, _Dest, (std.bcz*)self);
+        return UIntPairUcopy(_First, _Last, _Dest, (std.bcz*)self);
     }
 
     internal static unsafe std.bcz* nib(std.bcz* self) { return self; }
 
     /// <summary>
-    /// Initializes the object through mzs, treating it as aui, and returns it.
+    /// Initializes the object through UIntMapUncheckedIteratorDecrement, treating it as aui, and returns it.
     /// </summary>
     internal static unsafe std.atc* nic(std.atc* self)
     {
-        mzs((std.aui*)self);
+        UIntMapUncheckedIteratorDecrement((std.aui*)self);
         return self;
     }
 
@@ -751,19 +751,19 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Uses the tagged form of the same move through nlg.
+    /// Uses the tagged form of the same move through SharedPointerUmove.
     /// </summary>
     internal static unsafe void nif(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest, std.bu tag)
     {
-        nlg(_First, _Last, _Dest, (std.beo*)self);
+        SharedPointerUmove(_First, _Last, _Dest, (std.beo*)self);
     }
 
     /// <summary>
-    /// Uses the tagged form of the same move through nlh.
+    /// Uses the tagged form of the same move through SharedPointerUmove.
     /// </summary>
     internal static unsafe void nig(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest, std.bu tag)
     {
-        nlh(_First, _Last, _Dest, (std.beq*)self);
+        SharedPointerUmove(_First, _Last, _Dest, (std.beq*)self);
     }
 
     internal static unsafe uint nih(std.avs* self)
@@ -854,7 +854,7 @@ internal partial class Module1
     internal static unsafe boost.abz* njj(boost.abz* _Arg) { return _Arg; }
 
     /// <summary>
-    /// Moves entries backward, one jdv call for each 8-byte entry, ending at first. The return
+    /// Moves entries backward, one SharedPointerMoveAssign call for each 8-byte entry, ending at first. The return
     /// value is the lowest destination entry written.
     /// </summary>
     internal static unsafe boost.abz* njl(boost.abz* _First, boost.abz* _Last, boost.abz* _Dest)
@@ -868,7 +868,7 @@ internal partial class Module1
             {
                 source = (boost.abz*)((byte*)source - 8);
                 dest = (boost.abz*)((byte*)dest - 8);
-                jdv(dest, source);
+                SharedPointerMoveAssign(dest, source);
             }
             while (source != _First);
         }
@@ -947,7 +947,7 @@ internal partial class Module1
     internal static unsafe boost.acb* njy(boost.acb* _Arg) { return _Arg; }
 
     /// <summary>
-    /// Does a backward move using jdz on each entry. An empty range returns dest untouched.
+    /// Does a backward move using SharedPointerMoveAssign on each entry. An empty range returns dest untouched.
     /// </summary>
     internal static unsafe boost.acb* nka(boost.acb* _First, boost.acb* _Last, boost.acb* _Dest)
     {
@@ -960,7 +960,7 @@ internal partial class Module1
             {
                 source = (boost.acb*)((byte*)source - 8);
                 dest = (boost.acb*)((byte*)dest - 8);
-                jdz(dest, source);
+                SharedPointerMoveAssign(dest, source);
             }
             while (source != _First);
         }
@@ -1103,7 +1103,7 @@ internal partial class Module1
                 uint handle = (uint)(*(int*)((byte*)_First + 4));
                 if (handle != 0U)
                 {
-                    fru(handle);
+                    CountBlockRelease(handle);
                 }
                 _First = (boost.abz*)((byte*)_First + 8);
             }
@@ -1123,7 +1123,7 @@ internal partial class Module1
                 uint handle = (uint)(*(int*)((byte*)_First + 4));
                 if (handle != 0U)
                 {
-                    fru(handle);
+                    CountBlockRelease(handle);
                 }
                 _First = (boost.acb*)((byte*)_First + 8);
             }
@@ -1154,46 +1154,46 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Calls nnx only when pe is non-null. A null pe means there is nothing to hook up.
+    /// Calls WeakThisAcceptOwner only when pe is non-null. A null pe means there is nothing to hook up.
     /// </summary>
     internal static unsafe void nll(boost.baw* ppx, pstsdk.bcc* py, boost.beg* pe)
     {
         if (pe != (boost.beg*)0)
         {
-            nnx(pe, ppx, py);
+            WeakThisAcceptOwner(pe, ppx, py);
         }
     }
 
     /// <summary>
-    /// Calls nnz only when pe is non-null.
+    /// Calls WeakThisAcceptOwner only when pe is non-null.
     /// </summary>
     internal static unsafe void nln(boost.bax* ppx, pstsdk.bcb* py, boost.bcl* pe)
     {
         if (pe != (boost.bcl*)0)
         {
-            nnz(pe, ppx, py);
+            WeakThisAcceptOwner(pe, ppx, py);
         }
     }
 
     /// <summary>
-    /// Calls nob only when pe is non-null.
+    /// Calls WeakThisAcceptOwner only when pe is non-null.
     /// </summary>
     internal static unsafe void nlp(boost.bay* ppx, pstsdk.bcf* py, boost.bec* pe)
     {
         if (pe != (boost.bec*)0)
         {
-            nob(pe, ppx, py);
+            WeakThisAcceptOwner(pe, ppx, py);
         }
     }
 
     /// <summary>
-    /// Calls nod only when pe is non-null.
+    /// Calls WeakThisAcceptOwner only when pe is non-null.
     /// </summary>
     internal static unsafe void nlr(boost.baz* ppx, pstsdk.bce* py, boost.bch* pe)
     {
         if (pe != (boost.bch*)0)
         {
-            nod(pe, ppx, py);
+            WeakThisAcceptOwner(pe, ppx, py);
         }
     }
 

@@ -32,13 +32,13 @@ internal partial class Module1
     }
 
     /// <summary>The module's start-up: registers its exit hook.</summary>
-    internal static void abh()
+    internal static void ModuleStartup()
     {
         giu();
     }
 
     /// <summary>Runs at process exit: undoes MAPI's initialisation when the module made it.</summary>
-    internal static void giv()
+    internal static void MapiUninitializeAtExit()
     {
         if (gMapiInitialized)
         {

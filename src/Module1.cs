@@ -5,12 +5,12 @@ internal partial class Module1
 {
     internal static unsafe void gib(boost.tf* a)
     {
-        // The second word of this two-word handle is passed to fru only when it is nonzero, so an
-        // empty handle never reaches fru.
+        // The second word of this two-word handle is passed to CountBlockRelease only when it is nonzero, so an
+        // empty handle never reaches CountBlockRelease.
         uint counter = ((uint)(*(int*)(((byte*)(a)) + 4)));
         if ((counter != 0))
         {
-            fru(((uint)(counter)));
+            CountBlockRelease(((uint)(counter)));
         }
     }
 
@@ -32,7 +32,7 @@ internal partial class Module1
 
     internal static unsafe void gis(std.tk* a)
     {
-        gka(((std.ua*)(a)));
+        NodeTreeTidy(((std.ua*)(a)));
     }
 
     internal static unsafe void git(boost.tl* a)
@@ -41,14 +41,14 @@ internal partial class Module1
         uint counter = ((uint)(*(int*)(((byte*)(a)) + 4)));
         if ((counter != 0))
         {
-            fru(((uint)(counter)));
+            CountBlockRelease(((uint)(counter)));
         }
     }
 
     internal static unsafe void giu()
     {
-        // giv is registered to run at process exit.
-        _atexit_m(((delegate*<void>)(&giv)));
+        // MapiUninitializeAtExit is registered to run at process exit.
+        _atexit_m(((delegate*<void>)(&MapiUninitializeAtExit)));
     }
 
     internal static unsafe void giw(boost.tp* a)
@@ -57,7 +57,7 @@ internal partial class Module1
         uint counter = unchecked(((uint)(*(int*)(((byte*)(a)) + 4))));
         if ((0 != counter))
         {
-            fru(((uint)(counter)));
+            CountBlockRelease(((uint)(counter)));
         }
     }
 
@@ -67,7 +67,7 @@ internal partial class Module1
         uint counter = ((uint)(*(int*)(((byte*)(a)) + 4)));
         if ((0 != counter))
         {
-            fru(((uint)(counter)));
+            CountBlockRelease(((uint)(counter)));
         }
     }
 
@@ -80,7 +80,7 @@ internal partial class Module1
 
     internal static unsafe void gjb(std.tr* a)
     {
-        gjo(((std.tz*)(a)));
+        CountMapTidy(((std.tz*)(a)));
     }
 
     internal static unsafe void gjc(boost.ts* a)
@@ -89,7 +89,7 @@ internal partial class Module1
         uint counter = unchecked(((uint)(*(int*)(((byte*)(a)) + 4))));
         if ((0 != counter))
         {
-            fru(((uint)(counter)));
+            CountBlockRelease(((uint)(counter)));
         }
     }
 
@@ -99,7 +99,7 @@ internal partial class Module1
         uint counter = unchecked(((uint)(*(int*)(((byte*)(a)) + 4))));
         if ((0 != counter))
         {
-            fru(((uint)(counter)));
+            CountBlockRelease(((uint)(counter)));
         }
     }
 
@@ -109,7 +109,7 @@ internal partial class Module1
         uint counter = ((uint)(*(int*)(((byte*)(a)) + 4)));
         if ((counter != 0))
         {
-            fru(((uint)(counter)));
+            CountBlockRelease(((uint)(counter)));
         }
     }
 
@@ -136,8 +136,8 @@ internal partial class Module1
 
     internal static void OnStartup(object sender, System.Windows.StartupEventArgs e)
     {
-        abh();
-        // abh runs first. Trial mode is on exactly when the built-in value equals this constant.
+        ModuleStartup();
+        // ModuleStartup runs first. Trial mode is on exactly when the built-in value equals this constant.
         TallerexProductUI.ApplicationController.Current.AppData.IsTrialMode = TEMPER_CHECK_18_DEMO == 4545343;
     }
 
@@ -150,7 +150,7 @@ internal partial class Module1
     {
         *(int*)a = 0;
         *((int*)(((byte*)(a)) + 4)) = 0;
-        *((int*)(a)) = iah(((std.abc*)(a)));
+        *((int*)(a)) = CountMapBuyHead(((std.abc*)(a)));
         return a;
     }
 
@@ -194,7 +194,7 @@ internal partial class Module1
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
-        *((int*)(a)) = iap(((std.abi*)(a)));
+        *((int*)(a)) = NodeTreeBuyHead(((std.abi*)(a)));
         return a;
     }
 
@@ -229,12 +229,12 @@ internal partial class Module1
 
     internal static unsafe void gkf(std.tu* a, TallerexMIMEEngineCommon.AssetFolderType* _Val)
     {
-        gkg(a, _Val);
+        FolderTypeVectorEmplaceBack(a, _Val);
     }
 
     internal static unsafe void gkh(std.tu* a)
     {
-        gzk(a);
+        FolderTypeVectorTidy(a);
     }
 
     internal static unsafe std.tu* gki(std.tu* a)
@@ -278,13 +278,13 @@ internal partial class Module1
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
-        *((int*)(a)) = ibb(((std.abu*)(a)));
+        *((int*)(a)) = TreeBuyHead(((std.abu*)(a)));
         return a;
     }
 
     internal static unsafe void gkv(boost.uf* a)
     {
-        gvf(((boost.ue*)(a)));
+        WeakThisDestroy(((boost.ue*)(a)));
     }
 
     internal static unsafe boost.uf* gkw(boost.uf* a)
@@ -296,7 +296,7 @@ internal partial class Module1
 
     internal static unsafe void gkx(boost.uh* a)
     {
-        gvg(((boost.zw*)(a)));
+        WeakThisDestroy(((boost.zw*)(a)));
     }
 
     internal static unsafe boost.uh* gky(boost.uh* a)
@@ -308,7 +308,7 @@ internal partial class Module1
 
     internal static unsafe void gkz(std.ui* a)
     {
-        hbb(a);
+        EmbeddedMessageVectorTidy(a);
     }
 
     internal static unsafe std.ui* gla(std.ui* a)
@@ -321,7 +321,7 @@ internal partial class Module1
 
     internal static unsafe void glb(boost.uj* a)
     {
-        gvh(((boost.zx*)(a)));
+        WeakThisDestroy(((boost.zx*)(a)));
     }
 
     internal static unsafe boost.uj* glc(boost.uj* a)
@@ -375,7 +375,7 @@ internal partial class Module1
 
     internal static unsafe void gll(boost.uo* a)
     {
-        gvi(((boost.zz*)(a)));
+        WeakThisDestroy(((boost.zz*)(a)));
     }
 
     internal static unsafe pstsdk.table_impl* glm(boost.sd* a)
@@ -467,7 +467,7 @@ internal partial class Module1
 
     internal static unsafe void gmr(boost.vg* a)
     {
-        gvo(((boost.aaa*)(a)));
+        WeakThisDestroy(((boost.aaa*)(a)));
     }
 
     internal static unsafe boost.vg* gms(boost.vg* a)
@@ -496,7 +496,7 @@ internal partial class Module1
 
     internal static unsafe void gmw(std.rq* a)
     {
-        hcb(a);
+        ThirtyTwoByteVectorTidy(a);
     }
 
     /// <summary>
@@ -524,7 +524,7 @@ internal partial class Module1
 
     internal static unsafe void gnb(std.vj* a)
     {
-        hcz(a);
+        PointerUIntPairVectorTidy(a);
     }
 
     internal static unsafe pstsdk.node_impl* gnd(boost.qt* a)
@@ -546,7 +546,7 @@ internal partial class Module1
 
     internal static unsafe void gnh(boost.vl* a)
     {
-        gvp(((boost.aaf*)(a)));
+        WeakThisDestroy(((boost.aaf*)(a)));
     }
 
     internal static unsafe boost.vl* gni(boost.vl* a, boost.vl* A_0)
@@ -598,18 +598,18 @@ internal partial class Module1
 
     internal static unsafe std.vm* gnq(std.qr* a, std.vm* b, std.ig _Where, std.vn* _Val)
     {
-        iky(a, b, _Where, _Val);
+        ThirtyTwoByteVectorInsert(a, b, _Where, _Val);
         return b;
     }
 
     internal static unsafe void gnr(std.qr* a, std.vn* _Val)
     {
-        gns(a, _Val);
+        ThirtyTwoByteVectorPushBack(a, _Val);
     }
 
     internal static unsafe void gnt(std.qr* a)
     {
-        hdn(a);
+        ThirtyTwoByteVectorTidy(a);
     }
 
     /// <summary>
@@ -636,7 +636,7 @@ internal partial class Module1
 
     internal static unsafe void gnw(boost.vo* a)
     {
-        gvq(((boost.aag*)(a)));
+        SubnodeLeafBlockWeakThisDestroy(((boost.aag*)(a)));
     }
 
     internal static unsafe boost.vo* gnx(boost.vo* a)
@@ -681,18 +681,18 @@ internal partial class Module1
 
     internal static unsafe std.vq* gog(std.qm* a, std.vq* b, std.ic _Where, std.qo* _Val)
     {
-        ilm(a, b, _Where, _Val);
+        UIntULongPairVectorInsert(a, b, _Where, _Val);
         return b;
     }
 
     internal static unsafe void goh(std.qm* a, std.qo* _Val)
     {
-        goi(a, _Val);
+        UIntULongPairVectorPushBack(a, _Val);
     }
 
     internal static unsafe void goj(std.qm* a)
     {
-        hep(a);
+        UIntULongPairVectorTidy(a);
     }
 
     /// <summary>
@@ -719,7 +719,7 @@ internal partial class Module1
 
     internal static unsafe void gom(boost.vr* a)
     {
-        gvr(((boost.aah*)(a)));
+        SubnodeNonleafBlockWeakThisDestroy(((boost.aah*)(a)));
     }
 
     internal static unsafe boost.vr* gon(boost.vr* a)
@@ -737,7 +737,7 @@ internal partial class Module1
 
     internal static unsafe void gou(boost.vs* a)
     {
-        gvs(((boost.aai*)(a)));
+        WeakThisDestroy(((boost.aai*)(a)));
     }
 
     internal static unsafe boost.vs* gov(boost.vs* a, boost.vs* A_0)
@@ -762,7 +762,7 @@ internal partial class Module1
     {
         std.qk* _First = (std.qk*)(*(int*)(a));
         std.cn _Unc = default(std.cn);
-        return kkb(_Dest, _Count, ((std.vu*)(_First)), _Unc);
+        return DataBlockPointerValueConstructN(_Dest, _Count, ((std.vu*)(_First)), _Unc);
     }
 
     internal static unsafe std.ax.__l2.ji* gpa(std.ax.__l2.ji* a, std.qk* _This)
@@ -773,7 +773,7 @@ internal partial class Module1
 
     internal static unsafe void gpb(std.qk* a)
     {
-        hfn(a);
+        DataBlockPointerVectorTidy(a);
     }
 
     internal static unsafe ulong* gpd(std.qj* a, uint _Pos)
@@ -799,7 +799,7 @@ internal partial class Module1
         ulong* _UFirst = *(((ulong**)(((byte*)(a)) + 4)));
         _First = (std.qj*)(*(int*)(a));
         std.cn _Unc = default(std.cn);
-        return kkd(_Dest, _Count, _UFirst, ((std.vv*)(_First)), _Unc);
+        return ULongUfillN(_Dest, _Count, _UFirst, ((std.vv*)(_First)), _Unc);
     }
 
     internal static unsafe std.az.__l2.jj* gph(std.az.__l2.jj* a, std.qj* _This, ulong* _UBeg)
@@ -811,7 +811,7 @@ internal partial class Module1
 
     internal static unsafe void gpi(std.qj* a)
     {
-        hft(a);
+        ULongVectorTidy(a);
     }
 
     internal static unsafe std.vv* gpk(std.vv* a)
@@ -821,7 +821,7 @@ internal partial class Module1
 
     internal static unsafe void gpm(boost.vw* a)
     {
-        gvt(((boost.aaj*)(a)));
+        WeakThisDestroy(((boost.aaj*)(a)));
     }
 
     internal static unsafe boost.vw* gpn(boost.vw* a, boost.vw* A_0)
@@ -871,17 +871,17 @@ internal partial class Module1
 
     internal static unsafe void gpz(std.po* a, uint* _Val)
     {
-        gqa(a, _Val);
+        UIntVectorEmplaceBack(a, _Val);
     }
 
     internal static unsafe void owm(std.po* a, uint* _Val)
     {
-        gqb(a, _Val);
+        UIntVectorEmplaceBackMove(a, _Val);
     }
 
     internal static unsafe void gqc(std.po* a)
     {
-        hgq(a);
+        UIntVectorTidy(a);
     }
 
     /// <summary>
@@ -908,12 +908,12 @@ internal partial class Module1
 
     internal static unsafe void gqe(std.rd* a, pstsdk.bbt_update_action* _Val)
     {
-        gqf(a, _Val);
+        BbtUpdateActionVectorPushBack(a, _Val);
     }
 
     internal static unsafe void gqg(std.rd* a)
     {
-        hha(a);
+        BbtUpdateActionVectorTidy(a);
     }
 
     internal static unsafe std.rd* gqh(std.rd* a)
@@ -931,12 +931,12 @@ internal partial class Module1
 
     internal static unsafe void gqj(std.xj* a, pstsdk.nbt_update_action* _Val)
     {
-        gqk(a, _Val);
+        NbtUpdateActionVectorPushBack(a, _Val);
     }
 
     internal static unsafe void gql(std.xj* a)
     {
-        hhk(a);
+        NbtUpdateActionVectorTidy(a);
     }
 
     internal static unsafe std.xj* gqm(std.xj* a)
@@ -977,12 +977,12 @@ internal partial class Module1
     {
         uint counter;
         // The last 8-byte element lies just below the end pointer at offset 4. Its second word is
-        // handed to fru if nonzero, and then the end moves back 8. The vector must not be empty.
+        // handed to CountBlockRelease if nonzero, and then the end moves back 8. The vector must not be empty.
         boost.pd* _UptrCopy = (boost.pd*)((*(((int*)((byte*)(a) + 4)))) - 8);
         counter = unchecked(((uint)(*(int*)((byte*)(_UptrCopy) + 4))));
         if ((counter != (uint)0))
         {
-            fru(((uint)(counter)));
+            CountBlockRelease(((uint)(counter)));
         }
 
         *(((int*)((byte*)(a) + 4))) = (*(((int*)((byte*)(a) + 4)))) + -8;
@@ -990,18 +990,18 @@ internal partial class Module1
 
     internal static unsafe std.vp* gqu(std.qn* a, std.vp* b, std.ie _Where, boost.pd* _Val)
     {
-        ini(a, b, _Where, _Val);
+        SubnodeBlockPointerVectorInsert(a, b, _Where, _Val);
         return b;
     }
 
     internal static unsafe void gqv(std.qn* a, boost.pd* _Val)
     {
-        gqw(a, _Val);
+        SubnodeBlockPointerVectorPushBack(a, _Val);
     }
 
     internal static unsafe void gqx(std.qn* a)
     {
-        hhw(a);
+        SubnodeBlockPointerVectorTidy(a);
     }
 
     internal static unsafe std.qn* gqy(std.qn* a)
@@ -1212,23 +1212,23 @@ internal partial class Module1
 
     internal static unsafe void gtd(boost.xy* a)
     {
-        hiw(a);
+        FunctionClear(a);
     }
 
     internal static unsafe boost.of* gte(boost.of* a, boost.of* f)
     {
         *(int*)a = 0;
-        huu(((boost.xy*)(a)), ((boost.xy*)(f)));
+        FunctionAssignToOwn(((boost.xy*)(a)), ((boost.xy*)(f)));
         return a;
     }
 
     internal static unsafe void gth(std.yh* a)
     {
-        // The second word goes to oeb only when it is nonzero.
+        // The second word goes to CountBlockWeakRelease only when it is nonzero.
         uint counter = unchecked(((uint)(*(((int*)((byte*)(a) + 4))))));
         if ((counter != 0))
         {
-            oeb(((uint)(counter)));
+            CountBlockWeakRelease(((uint)(counter)));
         }
     }
 
@@ -1236,7 +1236,7 @@ internal partial class Module1
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
-        inr(((std.agf*)(a)), ((std.agf*)(_Other)));
+        WeakPointerCopy(((std.agf*)(a)), ((std.agf*)(_Other)));
         return a;
     }
 
@@ -1253,7 +1253,7 @@ internal partial class Module1
         // was never taken is left alone.
         if (((*(((byte*)((byte*)(a) + 4)))) != 0))
         {
-            oon((boost.detail.basic_timed_mutex*)(*(int*)(a)));
+            TimedMutexUnlock((boost.detail.basic_timed_mutex*)(*(int*)(a)));
         }
     }
 
@@ -1275,12 +1275,12 @@ internal partial class Module1
 
     internal static unsafe void gtt(std.tn* a, boost.iw* _Val)
     {
-        gtu(a, _Val);
+        MemCheckVectorEmplaceBack(a, _Val);
     }
 
     internal static unsafe void gtv(std.tn* a)
     {
-        hjm(a);
+        MemCheckVectorFreeStorage(a);
     }
 
     internal static unsafe std.tn* gtw(std.tn* a)

@@ -1,4 +1,4 @@
-// Stands in for the C runtime's allocation and exit hook (fqr, fra, _atexit_m), the standard
+// Stands in for the C runtime's allocation and exit hook (RawAllocate, RawDeallocate, _atexit_m), the standard
 // library's length errors, and boost's shared and weak counts, enable-shared-from-this hooks and
 // timed-mutex unlock, in the 32-bit layout the module reads.
 internal partial class Module1
@@ -11,10 +11,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Allocates count elements of size bytes from the C library (the memory that fra and delete
+    /// Allocates count elements of size bytes from the C library (the memory that RawDeallocate and delete
     /// give back). The byte count must fit in 32 bits; no elements give null.
     /// </summary>
-    internal static unsafe void* fqr(uint _Count, uint _Sz, bool _Try_aligned_allocation)
+    internal static unsafe void* RawAllocate(uint _Count, uint _Sz, bool _Try_aligned_allocation)
     {
         if (_Count == 0)
         {
@@ -38,15 +38,15 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint = "malloc", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     private static extern unsafe void* malloc(uint size);
 
-    /// <summary>Frees what fqr allocated; the count and size are those it was allocated with.</summary>
-    internal static unsafe void fra(void* _Ptr, uint _Count, uint _Sz)
+    /// <summary>Frees what RawAllocate allocated; the count and size are those it was allocated with.</summary>
+    internal static unsafe void RawDeallocate(void* _Ptr, uint _Count, uint _Sz)
     {
         delete(_Ptr);
     }
 
-    internal static unsafe void fra(uint _Ptr, uint _Count, uint _Sz)
+    internal static unsafe void RawDeallocate(uint _Ptr, uint _Count, uint _Sz)
     {
-        fra((void*)_Ptr, _Count, _Sz);
+        RawDeallocate((void*)_Ptr, _Count, _Sz);
     }
 
     /// <summary>
@@ -55,13 +55,13 @@ internal partial class Module1
     /// dispose); the use count is at 4 and the weak count at 8. When the use count reaches 0 the
     /// block disposes of what it owns, then gives up the weak reference that all uses share.
     /// </summary>
-    internal static unsafe void fru(uint pi)
+    internal static unsafe void CountBlockRelease(uint pi)
     {
         if (System.Threading.Interlocked.Decrement(ref *(int*)(pi + 4)) == 0)
         {
             int* table = *(int**)pi;
             ((delegate*<void*, void>)table[2])((void*)pi);
-            oeb(pi);
+            CountBlockWeakRelease(pi);
         }
     }
 
@@ -69,117 +69,117 @@ internal partial class Module1
     /// Weak pointer destructors (object word, count word), run by the enable-shared-from-this
     /// destructors for their weak_this: a nonzero count block loses one weak reference.
     /// </summary>
-    internal static unsafe void gvf(boost.ue* a)
+    internal static unsafe void WeakThisDestroy(boost.ue* a)
     {
         uint pi = (uint)*((int*)a + 1);
         if (pi != 0)
         {
-            oeb(pi);
+            CountBlockWeakRelease(pi);
         }
     }
 
-    internal static unsafe void gvg(boost.zw* a)
+    internal static unsafe void WeakThisDestroy(boost.zw* a)
     {
         uint pi = (uint)*((int*)a + 1);
         if (pi != 0)
         {
-            oeb(pi);
+            CountBlockWeakRelease(pi);
         }
     }
 
-    internal static unsafe void gvh(boost.zx* a)
+    internal static unsafe void WeakThisDestroy(boost.zx* a)
     {
         uint pi = (uint)*((int*)a + 1);
         if (pi != 0)
         {
-            oeb(pi);
+            CountBlockWeakRelease(pi);
         }
     }
 
-    internal static unsafe void gvi(boost.zz* a)
+    internal static unsafe void WeakThisDestroy(boost.zz* a)
     {
         uint pi = (uint)*((int*)a + 1);
         if (pi != 0)
         {
-            oeb(pi);
+            CountBlockWeakRelease(pi);
         }
     }
 
-    internal static unsafe void gvo(boost.aaa* a)
+    internal static unsafe void WeakThisDestroy(boost.aaa* a)
     {
         uint pi = (uint)*((int*)a + 1);
         if (pi != 0)
         {
-            oeb(pi);
+            CountBlockWeakRelease(pi);
         }
     }
 
-    internal static unsafe void gvp(boost.aaf* a)
+    internal static unsafe void WeakThisDestroy(boost.aaf* a)
     {
         uint pi = (uint)*((int*)a + 1);
         if (pi != 0)
         {
-            oeb(pi);
+            CountBlockWeakRelease(pi);
         }
     }
 
-    internal static unsafe void gvq(boost.aag* a)
+    internal static unsafe void SubnodeLeafBlockWeakThisDestroy(boost.aag* a)
     {
         uint pi = (uint)*((int*)a + 1);
         if (pi != 0)
         {
-            oeb(pi);
+            CountBlockWeakRelease(pi);
         }
     }
 
-    internal static unsafe void gvr(boost.aah* a)
+    internal static unsafe void SubnodeNonleafBlockWeakThisDestroy(boost.aah* a)
     {
         uint pi = (uint)*((int*)a + 1);
         if (pi != 0)
         {
-            oeb(pi);
+            CountBlockWeakRelease(pi);
         }
     }
 
-    internal static unsafe void gvs(boost.aai* a)
+    internal static unsafe void WeakThisDestroy(boost.aai* a)
     {
         uint pi = (uint)*((int*)a + 1);
         if (pi != 0)
         {
-            oeb(pi);
+            CountBlockWeakRelease(pi);
         }
     }
 
-    internal static unsafe void gvt(boost.aaj* a)
+    internal static unsafe void WeakThisDestroy(boost.aaj* a)
     {
         uint pi = (uint)*((int*)a + 1);
         if (pi != 0)
         {
-            oeb(pi);
+            CountBlockWeakRelease(pi);
         }
     }
 
-    internal static unsafe void hgp()
+    internal static unsafe void UIntVectorLengthError()
     {
         throw new System.InvalidOperationException("vector<T> too long");
     }
 
-    internal static unsafe void hjl()
+    internal static unsafe void MemCheckVectorLengthError()
     {
         throw new System.InvalidOperationException("vector<T> too long");
     }
 
-    internal static unsafe void hke()
+    internal static unsafe void CharVectorLengthError()
     {
         throw new System.InvalidOperationException("vector<T> too long");
     }
 
-    internal static unsafe void how()
+    internal static unsafe void StorePointerVectorLengthError()
     {
         throw new System.InvalidOperationException("vector<T> too long");
     }
 
-    internal static unsafe void hun()
+    internal static unsafe void VectorLengthError()
     {
         throw new System.InvalidOperationException("vector<T> too long");
     }
@@ -198,9 +198,9 @@ internal partial class Module1
 
     /// <summary>
     /// Copies a weak pointer (object word, count word) and adds a weak reference to its count: it
-    /// is the copy step of the weak pointer that gti builds and gth releases through oeb.
+    /// is the copy step of the weak pointer that gti builds and gth releases through CountBlockWeakRelease.
     /// </summary>
-    internal static unsafe void inr(std.agf* a, std.agf* _Other)
+    internal static unsafe void WeakPointerCopy(std.agf* a, std.agf* _Other)
     {
         *(int*)a = *(int*)_Other;
         int pi = *((int*)_Other + 1);
@@ -217,27 +217,27 @@ internal partial class Module1
     /// py through the count of the new shared pointer ppx: one more weak reference there, the old
     /// block's weak reference released. A weak_this that is still alive is left alone.
     /// </summary>
-    internal static unsafe void lik(boost.vr* pe, boost.pl* ppx, pstsdk.subnode_nonleaf_block* py)
+    internal static unsafe void SubnodeNonleafBlockAcceptOwner(boost.vr* pe, boost.pl* ppx, pstsdk.subnode_nonleaf_block* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void lin(boost.vo* pe, boost.pk* ppx, pstsdk.subnode_leaf_block* py)
+    internal static unsafe void SubnodeLeafBlockAcceptOwner(boost.vo* pe, boost.pk* ppx, pstsdk.subnode_leaf_block* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void lyo(boost.att* pe, boost.apq* ppx, pstsdk.pr* py)
+    internal static unsafe void NbtNonleafPageAcceptOwner(boost.att* pe, boost.apq* ppx, pstsdk.pr* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void lyr(boost.atq* pe, boost.apr* ppx, pstsdk.pt* py)
+    internal static unsafe void BbtNonleafPageAcceptOwner(boost.atq* pe, boost.apr* ppx, pstsdk.pt* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void lyu(boost.acy* pe, std.ro* ppx, pstsdk.xo* py)
+    internal static unsafe void BbtLeafPageAcceptOwner(boost.acy* pe, std.ro* ppx, pstsdk.xo* py)
     {
         AcceptOwner(pe, ppx, py);
     }
@@ -246,84 +246,84 @@ internal partial class Module1
     /// The delete of the object that the impl block azf owns (its dispose lts passes the word at
     /// 12): the object has no destructor to run, so its memory is freed.
     /// </summary>
-    internal static unsafe void mae(int a)
+    internal static unsafe void CountedObjectDelete(int a)
     {
         delete((void*)a);
     }
 
-    /// <summary>The body the hooks share (see lik): weak_this = shared_ptr(*ppx, py) when expired.</summary>
+    /// <summary>The body the hooks share (see SubnodeNonleafBlockAcceptOwner): weak_this = shared_ptr(*ppx, py) when expired.</summary>
     private static unsafe void AcceptOwner(void* pe, void* ppx, void* py)
     {
         int pi = *((int*)pe + 1);
         if (pi == 0 || *(int*)(pi + 4) == 0)
         {
-            ocv((boost.detail.weak_count*)((byte*)pe + 4), (boost.detail.shared_count*)((byte*)ppx + 4));
+            WeakCountInitFromShared((boost.detail.weak_count*)((byte*)pe + 4), (boost.detail.shared_count*)((byte*)ppx + 4));
             if (pi != 0)
             {
-                oeb((uint)pi);
+                CountBlockWeakRelease((uint)pi);
             }
 
             *(int*)pe = (int)py;
         }
     }
 
-    internal static unsafe void mnu(boost.axq* pe, boost.app* ppx, std.atv* py)
+    internal static unsafe void WeakThisAcceptOwner(boost.axq* pe, boost.app* ppx, std.atv* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void mon(boost.atg* pe, boost.aru* ppx, pstsdk.uy* py)
+    internal static unsafe void PropBthNonleafNodeAcceptOwner(boost.atg* pe, boost.aru* ppx, pstsdk.uy* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void mop(boost.acl* pe, boost.arv* ppx, pstsdk.ux* py)
+    internal static unsafe void PropBthLeafNodeAcceptOwner(boost.acl* pe, boost.arv* ppx, pstsdk.ux* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void mpf(boost.bau* pe, boost.tl* ppx, TallerexMIMEEngineCommon.EMLAssetStore* py)
+    internal static unsafe void EmlAssetStoreAcceptOwner(boost.bau* pe, boost.tl* ppx, TallerexMIMEEngineCommon.EMLAssetStore* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void mph(boost.bau* pe, boost.tl* ppx, TallerexMIMEEngineCommon.MBOXAssetStore* py)
+    internal static unsafe void MboxAssetStoreAcceptOwner(boost.bau* pe, boost.tl* ppx, TallerexMIMEEngineCommon.MBOXAssetStore* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void mpo(boost.bau* pe, boost.tf* ppx, TallerexMIMEEngineCommon.PSTAssetStore* py)
+    internal static unsafe void PstAssetStoreAcceptOwner(boost.bau* pe, boost.tf* ppx, TallerexMIMEEngineCommon.PSTAssetStore* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void mpq(boost.bau* pe, boost.zt* ppx, TallerexMIMEEngineCommon.MAPIAssetStore* py)
+    internal static unsafe void MapiAssetStoreAcceptOwner(boost.bau* pe, boost.zt* ppx, TallerexMIMEEngineCommon.MAPIAssetStore* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void nnx(boost.beg* pe, boost.baw* ppx, pstsdk.bcc* py)
+    internal static unsafe void WeakThisAcceptOwner(boost.beg* pe, boost.baw* ppx, pstsdk.bcc* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void nnz(boost.bcl* pe, boost.bax* ppx, pstsdk.bcb* py)
+    internal static unsafe void WeakThisAcceptOwner(boost.bcl* pe, boost.bax* ppx, pstsdk.bcb* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void nob(boost.bec* pe, boost.bay* ppx, pstsdk.bcf* py)
+    internal static unsafe void WeakThisAcceptOwner(boost.bec* pe, boost.bay* ppx, pstsdk.bcf* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void nod(boost.bch* pe, boost.baz* ppx, pstsdk.bce* py)
+    internal static unsafe void WeakThisAcceptOwner(boost.bch* pe, boost.baz* ppx, pstsdk.bce* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
     /// <summary>Makes a weak count from a shared count: the same block, one more weak reference.</summary>
-    internal static unsafe void ocv(boost.detail.weak_count* a, boost.detail.shared_count* r)
+    internal static unsafe void WeakCountInitFromShared(boost.detail.weak_count* a, boost.detail.shared_count* r)
     {
         int pi = *(int*)r;
         *(int*)a = pi;
@@ -334,7 +334,7 @@ internal partial class Module1
     }
 
     /// <summary>Releases one weak reference of a count block; at 0 the block is freed.</summary>
-    internal static unsafe void oeb(uint pi)
+    internal static unsafe void CountBlockWeakRelease(uint pi)
     {
         if (System.Threading.Interlocked.Decrement(ref *(int*)(pi + 8)) == 0)
         {
@@ -347,7 +347,7 @@ internal partial class Module1
     /// other bits count waiters). Adding the flag value clears it, as the unlock does. No waiter is
     /// woken: nothing here waits on the mutex's event.
     /// </summary>
-    internal static unsafe void oon(boost.detail.basic_timed_mutex* a)
+    internal static unsafe void TimedMutexUnlock(boost.detail.basic_timed_mutex* a)
     {
         System.Threading.Interlocked.Add(ref *(int*)a, int.MinValue);
     }

@@ -273,37 +273,37 @@ internal partial class Module1
 
     // ---- head nodes: bought through each tree's node allocator, linked to themselves ----
 
-    internal static unsafe PointerWord<std.ahy> iah(std.abc* a) { return (std.ahy*)TreeHeadNode((byte*)ibo(hww(a), 1u)); }
+    internal static unsafe PointerWord<std.ahy> CountMapBuyHead(std.abc* a) { return (std.ahy*)TreeHeadNode((byte*)ibo(hww(a), 1u)); }
 
-    internal static unsafe PointerWord<std.abe> iap(std.abi* a) { return (std.abe*)TreeHeadNode((byte*)ibp((std.abg*)a, 1u)); }
+    internal static unsafe PointerWord<std.abe> NodeTreeBuyHead(std.abi* a) { return (std.abe*)TreeHeadNode((byte*)ibp((std.abg*)a, 1u)); }
 
-    internal static unsafe PointerWord<std.abr> ibb(std.abu* a) { return (std.abr*)TreeHeadNode((byte*)ibv(hyb(a), 1u)); }
+    internal static unsafe PointerWord<std.abr> TreeBuyHead(std.abu* a) { return (std.abr*)TreeHeadNode((byte*)ibv(hyb(a), 1u)); }
 
-    internal static unsafe PointerWord<std.ahp> ibi(std.ahr* a) { return (std.ahp*)TreeHeadNode((byte*)ibw(hvz(a), 1u)); }
+    internal static unsafe PointerWord<std.ahp> StringMapBuyHead(std.ahr* a) { return (std.ahp*)TreeHeadNode((byte*)ibw(hvz(a), 1u)); }
 
-    internal static unsafe PointerWord<std.ahu> ibk(std.ahw* a) { return (std.ahu*)TreeHeadNode((byte*)ibx(hwk(a), 1u)); }
+    internal static unsafe PointerWord<std.ahu> FolderTypeMapBuyHead(std.ahw* a) { return (std.ahu*)TreeHeadNode((byte*)ibx(hwk(a), 1u)); }
 
-    internal static unsafe PointerWord<std.aih> ibq(std.aik* a) { return (std.aih*)TreeHeadNode((byte*)icb(hxn(a), 1u)); }
+    internal static unsafe PointerWord<std.aih> StoreMapBuyHead(std.aik* a) { return (std.aih*)TreeHeadNode((byte*)icb(hxn(a), 1u)); }
 
-    internal static unsafe PointerWord<std.auj> jyx(std.aul* a) { return (std.auj*)TreeHeadNode((byte*)jzi(jyg(a), 1u)); }
+    internal static unsafe PointerWord<std.auj> UIntMapBuyHead(std.aul* a) { return (std.auj*)TreeHeadNode((byte*)jzi(jyg(a), 1u)); }
 
     // ---- whole-tree tidy: erase every node through the tree's own erase, then free the head ----
 
-    internal static unsafe void gjo(std.tz* a)
+    internal static unsafe void CountMapTidy(std.tz* a)
     {
         std.ahy* head = *(std.ahy**)a;
         iao(a, *(std.ahy**)((byte*)head + 4));
         CountMapFreeNode((std.abc*)a, head);
     }
 
-    internal static unsafe void gka(std.ua* a)
+    internal static unsafe void NodeTreeTidy(std.ua* a)
     {
         std.abe* head = *(std.abe**)a;
         iaq(a, *(std.abe**)((byte*)head + 4));
         NodeTreeFreeNode((std.abi*)a, head);
     }
 
-    internal static unsafe void jew(std.atd* a)
+    internal static unsafe void UIntMapTidy(std.atd* a)
     {
         std.auj* head = a->_Myhead;
         jze(a, *(std.auj**)((byte*)head + 4));
@@ -314,13 +314,13 @@ internal partial class Module1
     // and plain mapped words ----
 
     /// <summary>Destroys a string map value: releases the key's count; the mapped words own nothing.</summary>
-    internal static unsafe void iys(std.aay* a)
+    internal static unsafe void StringPairDestructor(std.aay* a)
     {
         iww((boost.op*)a, 0u);
     }
 
     /// <summary>Destroys a folder-type map value the same way.</summary>
-    internal static unsafe void iyt(std.aba* a)
+    internal static unsafe void FolderTypePairDestructor(std.aba* a)
     {
         iww((boost.op*)a, 0u);
     }
@@ -328,7 +328,7 @@ internal partial class Module1
     /// <summary>
     /// Destroys a 32-byte store map value (releases the key's count); bit 0 of flags also frees it.
     /// </summary>
-    internal static unsafe void ixa(std.aii* a, uint b)
+    internal static unsafe void StoreMapValueDeletingDestructor(std.aii* a, uint b)
     {
         iww((boost.op*)a, 0u);
         if ((b & 1) != 0)
@@ -337,37 +337,37 @@ internal partial class Module1
 
     // ---- iterator steps: the iterator's word is its node ----
 
-    internal static unsafe void hvv(std.aho* a) { *(byte**)a = TreeNext(*(byte**)a); }
+    internal static unsafe void StringMapUncheckedIteratorIncrement(std.aho* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
-    internal static unsafe void hwg(std.aht* a) { *(byte**)a = TreeNext(*(byte**)a); }
+    internal static unsafe void FolderTypeMapUncheckedIteratorIncrement(std.aht* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
-    internal static unsafe void iay(std.abq* a) { *(byte**)a = TreeNext(*(byte**)a); }
+    internal static unsafe void TreeUncheckedIteratorIncrement(std.abq* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
-    internal static unsafe void ibl(std.aog* a) { *(byte**)a = TreeNext(*(byte**)a); }
+    internal static unsafe void CountMapUncheckedIteratorIncrement(std.aog* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
-    internal static unsafe void iby(std.aig* a) { *(byte**)a = TreeNext(*(byte**)a); }
+    internal static unsafe void StoreMapUncheckedIteratorIncrement(std.aig* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
-    internal static unsafe void joo(std.aui* a) { *(byte**)a = TreeNext(*(byte**)a); }
+    internal static unsafe void UIntMapUncheckedIteratorIncrement(std.aui* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
     /// <summary>Steps back (the const iterator's decrement, nic); from the head to the rightmost node.</summary>
-    internal static unsafe void mzs(std.aui* a) { *(byte**)a = TreePrev(*(byte**)a); }
+    internal static unsafe void UIntMapUncheckedIteratorDecrement(std.aui* a) { *(byte**)a = TreePrev(*(byte**)a); }
 
     // ---- lower bound and equal range ----
 
-    internal static unsafe std.ahp* ira(std.aaz* a, boost.op* b) { return (std.ahp*)TreeLowerBound(a, (byte*)b, &StringMapKeyLess); }
+    internal static unsafe std.ahp* StringMapLowerBoundNode(std.aaz* a, boost.op* b) { return (std.ahp*)TreeLowerBound(a, (byte*)b, &StringMapKeyLess); }
 
-    internal static unsafe std.ahu* ird(std.abb* a, boost.op* b) { return (std.ahu*)TreeLowerBound(a, (byte*)b, &FolderTypeMapKeyLess); }
+    internal static unsafe std.ahu* FolderTypeMapLowerBoundNode(std.abb* a, boost.op* b) { return (std.ahu*)TreeLowerBound(a, (byte*)b, &FolderTypeMapKeyLess); }
 
-    internal static unsafe std.aih* iro(std.abk* a, boost.op* b) { return (std.aih*)TreeLowerBound(a, (byte*)b, &StoreMapKeyLess); }
+    internal static unsafe std.aih* StoreMapLowerBoundNode(std.abk* a, boost.op* b) { return (std.aih*)TreeLowerBound(a, (byte*)b, &StoreMapKeyLess); }
 
     /// <summary>Writes the lower and upper bound of the key into the pair b.</summary>
-    internal static unsafe void iqz(std.aaz* a, std.ahs* b, boost.op* c)
+    internal static unsafe void StringMapEqualRangeNodes(std.aaz* a, std.ahs* b, boost.op* c)
     {
         *(byte**)b = TreeLowerBound(a, (byte*)c, &StringMapKeyLess);
         *((byte**)b + 1) = TreeUpperBound(a, (byte*)c, &StringMapKeyLess);
     }
 
-    internal static unsafe void irc(std.abb* a, std.ahx* b, boost.op* c)
+    internal static unsafe void FolderTypeMapEqualRangeNodes(std.abb* a, std.ahx* b, boost.op* c)
     {
         *(byte**)b = TreeLowerBound(a, (byte*)c, &FolderTypeMapKeyLess);
         *((byte**)b + 1) = TreeUpperBound(a, (byte*)c, &FolderTypeMapKeyLess);
@@ -376,7 +376,7 @@ internal partial class Module1
     // ---- node buy and insertion ----
 
     /// <summary>Buys a node tree node and copies the shared pointer into it (one more use).</summary>
-    internal static unsafe std.abe* mpi(std.abi* a, boost.tl* b)
+    internal static unsafe std.abe* NodeTreeBuyNode(std.abi* a, boost.tl* b)
     {
         byte* node = TreeNewNode(a, (byte*)ibp((std.abg*)a, 1u));
         SharedPointerCopy(node + 16, b);
@@ -384,7 +384,7 @@ internal partial class Module1
     }
 
     /// <summary>Buys a count map node and copies the shared pointer into it (one more use).</summary>
-    internal static unsafe std.ahy* mpj(std.abc* a, boost.op* b)
+    internal static unsafe std.ahy* CountMapBuyNode(std.abc* a, boost.op* b)
     {
         byte* node = TreeNewNode(a, (byte*)ibo(hww(a), 1u));
         SharedPointerCopy(node + 16, b);
@@ -395,7 +395,7 @@ internal partial class Module1
     /// Inserts a copy of d unless an equivalent key is there; b gets the node and whether it was
     /// inserted. The node is bought (maj) only when the key is new.
     /// </summary>
-    internal static unsafe void kfr(std.ua* a, std.apx* b, bool c, boost.tl* d, std._Nil e)
+    internal static unsafe void NodeTreeInsert(std.ua* a, std.apx* b, bool c, boost.tl* d, std._Nil e)
     {
         byte* where;
         bool addLeft;
@@ -407,7 +407,7 @@ internal partial class Module1
         *((byte*)b + 4) = (byte)(inserted ? 1 : 0);
     }
 
-    internal static unsafe void kfw(std.tz* a, std.apy* b, bool c, boost.op* d, std._Nil e)
+    internal static unsafe void CountMapInsert(std.tz* a, std.apy* b, bool c, boost.op* d, std._Nil e)
     {
         byte* where;
         bool addLeft;
@@ -423,7 +423,7 @@ internal partial class Module1
     /// Buys a 28-byte node of the uint map: its key is moved from the tuple d, its 8 mapped bytes
     /// are value-initialised (zero).
     /// </summary>
-    internal static unsafe std.auj* mqp(std.aul* a, std.piecewise_construct_t* b, std.ayr* c, std.ayq* d)
+    internal static unsafe std.auj* UIntMapBuyNodeMovedKey(std.aul* a, std.piecewise_construct_t* b, std.ayr* c, std.ayq* d)
     {
         byte* node = TreeNewNode(a, (byte*)jzi(jyg(a), 1u));
         *(uint*)(node + 16) = *nlt(c);
@@ -432,7 +432,7 @@ internal partial class Module1
     }
 
     /// <summary>The same with the key copied from a tuple of a const reference.</summary>
-    internal static unsafe std.auj* mqt(std.aul* a, std.piecewise_construct_t* b, std.ays* c, std.ayq* d)
+    internal static unsafe std.auj* UIntMapBuyNodeCopiedKey(std.aul* a, std.piecewise_construct_t* b, std.ays* c, std.ayq* d)
     {
         byte* node = TreeNewNode(a, (byte*)jzi(jyg(a), 1u));
         *(uint*)(node + 16) = **(uint**)c;
@@ -445,7 +445,7 @@ internal partial class Module1
     /// just before or after it, else by a plain descent. When the key is already there, e is freed
     /// and b gets the node that holds it; otherwise b gets e.
     /// </summary>
-    internal static unsafe void mqq(std.atd* a, std.atc* b, std.lu c, std.atb* d, std.auj* e)
+    internal static unsafe void UIntMapInsertNodeHint(std.atd* a, std.atc* b, std.lu c, std.atb* d, std.auj* e)
     {
         byte* head = (byte*)a->_Myhead;
         byte* where = (byte*)c._Ptr;
@@ -512,7 +512,7 @@ internal partial class Module1
     /// Finds the run of e characters at d in the b characters at a, from offset c; an empty run is
     /// found at c when c is within the string. Returns the position, or the no-match value 0xFFFFFFFF.
     /// </summary>
-    internal static unsafe uint iqs(char* a, uint b, uint c, char* d, uint e)
+    internal static unsafe uint WideCharRangeFind(char* a, uint b, uint c, char* d, uint e)
     {
         if (e > b)
             return 0xFFFFFFFFu;
@@ -539,24 +539,24 @@ internal partial class Module1
         uint newres = newsize | 7u;
         if (newres / 3 < capacity / 2)
             newres = capacity + capacity / 2;
-        char* buffer = (char*)fqr(newres + 1, 2u, true);
+        char* buffer = (char*)RawAllocate(newres + 1, 2u, true);
         char* old = capacity >= 8 ? *(char**)a : (char*)a;
         memmove(buffer, old, (size + 1) * 2);
         if (capacity >= 8)
-            fra(old, capacity + 1, 2u);
+            RawDeallocate(old, capacity + 1, 2u);
         *(char**)a = buffer;
         *((uint*)a + 5) = newres;
     }
 
     /// <summary>Reserves room for b characters; a smaller request leaves the string as it is.</summary>
-    internal static unsafe void ldj(std.dc* a, uint b)
+    internal static unsafe void WideStringReserve(std.dc* a, uint b)
     {
         if (b > *((uint*)a + 5))
             WideStringGrow(a, b);
     }
 
     /// <summary>Appends the characters of [_First, _Last) one at a time, growing as needed.</summary>
-    internal static unsafe void keb(std.dc* a, char* _First, char* _Last, std.input_iterator_tag tag)
+    internal static unsafe void WideStringAppendRange(std.dc* a, char* _First, char* _Last, std.input_iterator_tag tag)
     {
         for (; _First != _Last; ++_First)
         {
@@ -580,7 +580,7 @@ internal partial class Module1
     /// Copies f into a (whose vtable word is clear): an empty f leaves a empty; a trivial functor's
     /// buffer is copied; otherwise the manager clones it (operation 0).
     /// </summary>
-    internal static unsafe void huu(boost.xy* a, boost.xy* b)
+    internal static unsafe void FunctionAssignToOwn(boost.xy* a, boost.xy* b)
     {
         uint vtable = *(uint*)b;
         if (vtable == 0)
@@ -593,7 +593,7 @@ internal partial class Module1
     }
 
     /// <summary>Clears a function object: a non-trivial functor is destroyed by its manager (operation 2).</summary>
-    internal static unsafe void hiw(boost.xy* a)
+    internal static unsafe void FunctionClear(boost.xy* a)
     {
         uint vtable = *(uint*)a;
         if (vtable == 0)
@@ -607,7 +607,7 @@ internal partial class Module1
     /// The time facet's destructor. The 8-byte facet holds only its table word and its reference
     /// count, so there is nothing to release.
     /// </summary>
-    internal static unsafe void hkx(boost.iv* a)
+    internal static unsafe void TimeFacetDestructor(boost.iv* a)
     {
     }
 }

@@ -10,7 +10,7 @@ internal partial class Module1
     /// Common part of adding one element at where (the standard library's emplace). With spare
     /// room it goes in place: [where, last) moves up one slot and a copy of val (taken first, as
     /// val may lie in the vector) lands at where; null is returned. A shared element goes in place
-    /// only at the end (ini and koz shift theirs with their own backward moves). Without room the
+    /// only at the end (SubnodeBlockPointerVectorInsert and RwPointerVectorInsert shift theirs with their own backward moves). Without room the
     /// length is checked, the capacity grows by half (or to the new size if that is more, or just
     /// to it near the limit), the storage is allocated and val copied into the new element's slot,
     /// where's offset on. That storage is returned: the caller moves the old elements across and
@@ -38,11 +38,11 @@ internal partial class Module1
         uint size = (uint)(last - first) / sz;
         uint max = uint.MaxValue / sz;
         if (size == max)
-            hun();
+            VectorLengthError();
         uint capacity = (uint)(end - first) / sz;
         uint grown = capacity + (capacity >> 1);
         newcap = (capacity > max - (capacity >> 1) || grown < size + 1) ? size + 1 : grown;
-        byte* newvec = (byte*)fqr(newcap, sz, true);
+        byte* newvec = (byte*)RawAllocate(newcap, sz, true);
         byte* slot = newvec + (where - first);
         if (shared)
             SharedPointerCopy(slot, val);
@@ -60,7 +60,7 @@ internal partial class Module1
         byte* first = *(byte**)v;
         uint newsize = (uint)(*((byte**)v + 1) - first) / sz + 1;
         if (first != null)
-            fra(first, (uint)(*((byte**)v + 2) - first) / sz, sz);
+            RawDeallocate(first, (uint)(*((byte**)v + 2) - first) / sz, sz);
         *(byte**)v = newvec;
         *((byte**)v + 1) = newvec + newsize * sz;
         *((byte**)v + 2) = newvec + newcap * sz;
@@ -93,7 +93,7 @@ internal partial class Module1
         byte* first = *(byte**)v;
         if (first != null)
         {
-            fra(first, (uint)(*((byte**)v + 2) - first) / sz, sz);
+            RawDeallocate(first, (uint)(*((byte**)v + 2) - first) / sz, sz);
             *(byte**)v = null;
             *((byte**)v + 1) = null;
             *((byte**)v + 2) = null;
@@ -140,7 +140,7 @@ internal partial class Module1
         *(int*)_Dest = px;
         *((int*)_Dest + 1) = pi;
         if (old != 0)
-            fru((uint)old);
+            CountBlockRelease((uint)old);
     }
 
     /// <summary>Constructs _Count 8-byte elements equal to _Val in raw storage; returns the end.</summary>
@@ -153,7 +153,7 @@ internal partial class Module1
 
     // ---- Push-back: append one element (emplace at the end), growing when full.
 
-    internal static unsafe void gkg(std.tu* a, TallerexMIMEEngineCommon.AssetFolderType* _Val)
+    internal static unsafe void FolderTypeVectorEmplaceBack(std.tu* a, TallerexMIMEEngineCommon.AssetFolderType* _Val)
     {
         TallerexMIMEEngineCommon.AssetFolderType* first = *(TallerexMIMEEngineCommon.AssetFolderType**)a;
         TallerexMIMEEngineCommon.AssetFolderType* last = *((TallerexMIMEEngineCommon.AssetFolderType**)a + 1);
@@ -165,19 +165,19 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void gns(std.qr* a, std.vn* _Val)
+    internal static unsafe void ThirtyTwoByteVectorPushBack(std.qr* a, std.vn* _Val)
     {
         int result;
-        iky(a, (std.vm*)&result, new std.ig { _Ptr = *((std.vn**)a + 1) }, _Val);
+        ThirtyTwoByteVectorInsert(a, (std.vm*)&result, new std.ig { _Ptr = *((std.vn**)a + 1) }, _Val);
     }
 
-    internal static unsafe void goi(std.qm* a, std.qo* _Val)
+    internal static unsafe void UIntULongPairVectorPushBack(std.qm* a, std.qo* _Val)
     {
         int result;
-        ilm(a, (std.vq*)&result, new std.ic { _Ptr = *((std.qo**)a + 1) }, _Val);
+        UIntULongPairVectorInsert(a, (std.vq*)&result, new std.ic { _Ptr = *((std.qo**)a + 1) }, _Val);
     }
 
-    internal static unsafe void gqa(std.po* a, uint* _Val)
+    internal static unsafe void UIntVectorEmplaceBack(std.po* a, uint* _Val)
     {
         uint* first = *(uint**)a;
         uint* last = *((uint**)a + 1);
@@ -190,12 +190,12 @@ internal partial class Module1
     }
 
     /// <summary>The moving push-back; a 4-byte word moves as it copies.</summary>
-    internal static unsafe void gqb(std.po* a, uint* _Val)
+    internal static unsafe void UIntVectorEmplaceBackMove(std.po* a, uint* _Val)
     {
-        gqa(a, _Val);
+        UIntVectorEmplaceBack(a, _Val);
     }
 
-    internal static unsafe void gqf(std.rd* a, pstsdk.bbt_update_action* _Val)
+    internal static unsafe void BbtUpdateActionVectorPushBack(std.rd* a, pstsdk.bbt_update_action* _Val)
     {
         pstsdk.bbt_update_action* first = *(pstsdk.bbt_update_action**)a;
         pstsdk.bbt_update_action* last = *((pstsdk.bbt_update_action**)a + 1);
@@ -207,7 +207,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void gqk(std.xj* a, pstsdk.nbt_update_action* _Val)
+    internal static unsafe void NbtUpdateActionVectorPushBack(std.xj* a, pstsdk.nbt_update_action* _Val)
     {
         pstsdk.nbt_update_action* first = *(pstsdk.nbt_update_action**)a;
         pstsdk.nbt_update_action* last = *((pstsdk.nbt_update_action**)a + 1);
@@ -219,14 +219,14 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void gqw(std.qn* a, boost.pd* _Val)
+    internal static unsafe void SubnodeBlockPointerVectorPushBack(std.qn* a, boost.pd* _Val)
     {
         int result;
-        ini(a, (std.vp*)&result, new std.ie { _Ptr = *((boost.pd**)a + 1) }, _Val);
+        SubnodeBlockPointerVectorInsert(a, (std.vp*)&result, new std.ie { _Ptr = *((boost.pd**)a + 1) }, _Val);
     }
 
     /// <summary>Push-back of a shared pointer through the vector's own grow-to, allocate, move and replace members.</summary>
-    internal static unsafe void gtu(std.tn* a, boost.iw* _Val)
+    internal static unsafe void MemCheckVectorEmplaceBack(std.tn* a, boost.iw* _Val)
     {
         boost.iw* first = gts(a);
         boost.iw* last = gtr(a);
@@ -239,7 +239,7 @@ internal partial class Module1
 
         uint size = gtq(a);
         if (size == MemCheckVectorMaxSize(a))
-            hjl();
+            MemCheckVectorLengthError();
         uint newcap = MemCheckVectorGrowTo(a, size + 1);
         boost.iw* newvec = MemCheckAllocate((std.agw*)a, newcap);
         SharedPointerCopy((byte*)newvec + size * 8, _Val);
@@ -247,29 +247,29 @@ internal partial class Module1
         MemCheckVectorReplace(a, newvec, size + 1, newcap);
     }
 
-    internal static unsafe void jam(std.asg* _This, std.ash* _Val)
+    internal static unsafe void PointerUIntPairVectorPushBack(std.asg* _This, std.ash* _Val)
     {
         VecInsert(_This, (byte*)_This->_Mylast, _Val, 8, false);
     }
 
-    internal static unsafe void jdc(std.ata* _This, std.asz* _Val)
+    internal static unsafe void PointerUIntPairVectorPushBack(std.ata* _This, std.asz* _Val)
     {
         VecInsert(_This, (byte*)_This->_Mylast, _Val, 8, false);
     }
 
-    internal static unsafe void jfp(std.ach* _This, std.aci* _Val)
+    internal static unsafe void UShortUIntPairVectorEmplaceBack(std.ach* _This, std.aci* _Val)
     {
         std.atf result;
-        kpe(_This, &result, new std.ku { _Ptr = _This->_Mylast }, _Val);
+        UShortUIntPairVectorEmplace(_This, &result, new std.ku { _Ptr = _This->_Mylast }, _Val);
     }
 
-    internal static unsafe void jgr(std.rq* _This, std.vh* _Val)
+    internal static unsafe void ThirtyTwoByteVectorEmplaceBack(std.rq* _This, std.vh* _Val)
     {
         std.atj result;
-        kpx(_This, &result, new std.kk { _Ptr = _This->_Mylast }, _Val);
+        ThirtyTwoByteVectorEmplace(_This, &result, new std.kk { _Ptr = _This->_Mylast }, _Val);
     }
 
-    internal static unsafe void jhe(std.vj* _This, std.adl* _Val)
+    internal static unsafe void PointerUIntPairVectorPushBack(std.vj* _This, std.adl* _Val)
     {
         std.adl* first = _This->_Myfirst;
         std.adl* last = _This->_Mylast;
@@ -281,7 +281,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void jih(std.vx* _This, std.akf* _Val)
+    internal static unsafe void PointerUIntPairVectorPushBack(std.vx* _This, std.akf* _Val)
     {
         std.akf* first = _This->_Myfirst;
         std.akf* last = _This->_Mylast;
@@ -293,15 +293,15 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void jir(std.wt* _This, std.wu* _Val)
+    internal static unsafe void TwentyFourByteVectorEmplaceBack(std.wt* _This, std.wu* _Val)
     {
         std.atp result;
-        kqy(_This, &result, new std.ki { _Ptr = _This->_Mylast }, _Val);
+        TwentyFourByteVectorEmplace(_This, &result, new std.ki { _Ptr = _This->_Mylast }, _Val);
     }
 
     // ---- Insert one element before _Where; the iterator to it goes to the second argument.
 
-    internal static unsafe void iky(std.qr* a, std.vm* b, std.ig _Where, std.vn* _Val)
+    internal static unsafe void ThirtyTwoByteVectorInsert(std.qr* a, std.vm* b, std.ig _Where, std.vn* _Val)
     {
         std.vn* first = *(std.vn**)a;
         std.vn* last = *((std.vn**)a + 1);
@@ -319,7 +319,7 @@ internal partial class Module1
         *(std.vn**)b = (std.vn*)slot;
     }
 
-    internal static unsafe void ilm(std.qm* a, std.vq* b, std.ic _Where, std.qo* _Val)
+    internal static unsafe void UIntULongPairVectorInsert(std.qm* a, std.vq* b, std.ic _Where, std.qo* _Val)
     {
         std.qo* first = *(std.qo**)a;
         std.qo* last = *((std.qo**)a + 1);
@@ -342,7 +342,7 @@ internal partial class Module1
     /// at the end is made an empty pointer and kit moves [_Where, last) up one slot, then the copy
     /// is moved into _Where. When full, the old elements move across through huh.
     /// </summary>
-    internal static unsafe void ini(std.qn* a, std.vp* b, std.ie _Where, boost.pd* _Val)
+    internal static unsafe void SubnodeBlockPointerVectorInsert(std.qn* a, std.vp* b, std.ie _Where, boost.pd* _Val)
     {
         boost.pd* first = *(boost.pd**)a;
         boost.pd* last = *((boost.pd**)a + 1);
@@ -353,7 +353,7 @@ internal partial class Module1
             SharedPointerCopy(&copy, _Val);
             *(ulong*)last = 0;
             kit(where, last, (boost.pd*)((byte*)last + 8));
-            grm(where, &copy);
+            SubnodeBlockPointerMoveAssign(where, &copy);
             *((boost.pd**)a + 1) = (boost.pd*)((byte*)last + 8);
             *(boost.pd**)b = where;
             return;
@@ -374,8 +374,8 @@ internal partial class Module1
         *(boost.pd**)b = (boost.pd*)slot;
     }
 
-    /// <summary>Insert of a shared pointer; in place before the end it shifts through mcm (gme).</summary>
-    internal static unsafe void koz(std.acg* _This, std.ate* _Pnode, std.kt _Where, boost.ru* _Val)
+    /// <summary>Insert of a shared pointer; in place before the end it shifts through mcm (RwPointerMoveAssign).</summary>
+    internal static unsafe void RwPointerVectorInsert(std.acg* _This, std.ate* _Pnode, std.kt _Where, boost.ru* _Val)
     {
         boost.ru* last = _This->_Mylast;
         if (_Where._Ptr != last && last != _This->_Myend)
@@ -384,7 +384,7 @@ internal partial class Module1
             SharedPointerCopy(&copy, _Val);
             *(ulong*)last = 0;
             mcm(_Where._Ptr, last, (boost.ru*)((byte*)last + 8), default(std._General_ptr_iterator_tag));
-            gme(_Where._Ptr, (boost.ru*)&copy);
+            RwPointerMoveAssign(_Where._Ptr, (boost.ru*)&copy);
             _This->_Mylast = (boost.ru*)((byte*)last + 8);
             _Pnode->_Ptr = _Where._Ptr;
             return;
@@ -393,17 +393,17 @@ internal partial class Module1
         _Pnode->_Ptr = (boost.ru*)VecInsert(_This, (byte*)_Where._Ptr, _Val, 8, true);
     }
 
-    internal static unsafe void kpe(std.ach* _This, std.atf* _Pnode, std.ku _Where, std.aci* _Val)
+    internal static unsafe void UShortUIntPairVectorEmplace(std.ach* _This, std.atf* _Pnode, std.ku _Where, std.aci* _Val)
     {
         _Pnode->_Ptr = (std.aci*)VecInsert(_This, (byte*)_Where._Ptr, _Val, 8, false);
     }
 
-    internal static unsafe void kpp(std.acj* _This, std.ath* _Pnode, std.kv _Where, std.ack* _Val)
+    internal static unsafe void EightByteVectorEmplace(std.acj* _This, std.ath* _Pnode, std.kv _Where, std.ack* _Val)
     {
         _Pnode->_Ptr = (std.ack*)VecInsert(_This, (byte*)_Where._Ptr, _Val, 8, false);
     }
 
-    internal static unsafe void kpx(std.rq* _This, std.atj* _Pnode, std.kk _Where, std.vh* _Val)
+    internal static unsafe void ThirtyTwoByteVectorEmplace(std.rq* _This, std.atj* _Pnode, std.kk _Where, std.vh* _Val)
     {
         std.vh* first = _This->_Myfirst;
         std.vh* last = _This->_Mylast;
@@ -421,7 +421,7 @@ internal partial class Module1
         _Pnode->_Ptr = (std.vh*)slot;
     }
 
-    internal static unsafe void kqy(std.wt* _This, std.atp* _Pnode, std.ki _Where, std.wu* _Val)
+    internal static unsafe void TwentyFourByteVectorEmplace(std.wt* _This, std.atp* _Pnode, std.ki _Where, std.wu* _Val)
     {
         std.wu* first = _This->_Myfirst;
         std.wu* last = _This->_Mylast;
@@ -441,128 +441,128 @@ internal partial class Module1
 
     // ---- Tidy: destroy the elements (shared pointers release their counts), free by capacity.
 
-    internal static unsafe void gzk(std.tu* a) { VecFree(a, 4); }
+    internal static unsafe void FolderTypeVectorTidy(std.tu* a) { VecFree(a, 4); }
 
-    internal static unsafe void hbb(std.ui* a)
+    internal static unsafe void EmbeddedMessageVectorTidy(std.ui* a)
     {
         hpy(a, *(pstsdk.message.embeded_message_data**)a, *((pstsdk.message.embeded_message_data**)a + 1));
         VecFree(a, 12);
     }
 
-    internal static unsafe void hcb(std.rq* a) { VecFree(a, 32); }
+    internal static unsafe void ThirtyTwoByteVectorTidy(std.rq* a) { VecFree(a, 32); }
 
-    internal static unsafe void hcz(std.vj* a) { VecFree(a, 8); }
+    internal static unsafe void PointerUIntPairVectorTidy(std.vj* a) { VecFree(a, 8); }
 
-    internal static unsafe void hdn(std.qr* a) { VecFree(a, 32); }
+    internal static unsafe void ThirtyTwoByteVectorTidy(std.qr* a) { VecFree(a, 32); }
 
-    internal static unsafe void hep(std.qm* a) { VecFree(a, 16); }
+    internal static unsafe void UIntULongPairVectorTidy(std.qm* a) { VecFree(a, 16); }
 
-    internal static unsafe void hfn(std.qk* a)
+    internal static unsafe void DataBlockPointerVectorTidy(std.qk* a)
     {
         hsx(a, a->_Myfirst, a->_Mylast);
         VecFree(a, 8);
     }
 
-    internal static unsafe void hft(std.qj* a) { VecFree(a, 8); }
+    internal static unsafe void ULongVectorTidy(std.qj* a) { VecFree(a, 8); }
 
-    internal static unsafe void hgq(std.po* a) { VecFree(a, 4); }
+    internal static unsafe void UIntVectorTidy(std.po* a) { VecFree(a, 4); }
 
-    internal static unsafe void hha(std.rd* a) { VecFree(a, 40); }
+    internal static unsafe void BbtUpdateActionVectorTidy(std.rd* a) { VecFree(a, 40); }
 
-    internal static unsafe void hhk(std.xj* a) { VecFree(a, 40); }
+    internal static unsafe void NbtUpdateActionVectorTidy(std.xj* a) { VecFree(a, 40); }
 
-    internal static unsafe void hhw(std.qn* a)
+    internal static unsafe void SubnodeBlockPointerVectorTidy(std.qn* a)
     {
         hug(a, *(boost.pd**)a, *((boost.pd**)a + 1));
         VecFree(a, 8);
     }
 
-    internal static unsafe void hjm(std.tn* a) { MemCheckVectorTidy(a); }
+    internal static unsafe void MemCheckVectorFreeStorage(std.tn* a) { MemCheckVectorTidy(a); }
 
-    internal static unsafe void jpq(std.ach* _This) { VecFree(_This, 8); }
+    internal static unsafe void UShortUIntPairVectorTidy(std.ach* _This) { VecFree(_This, 8); }
 
     // ---- Uninitialised move of a range into raw storage (the allocator argument is unused).
 
-    internal static unsafe void isc(std.vh* _First, std.vh* _Last, std.vh* _Dest, std.ada* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe void ThirtyTwoByteUmove(std.vh* _First, std.vh* _Last, std.vh* _Dest, std.ada* _Al) { VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.vn* isf(std.vn* _First, std.vn* _Last, std.vn* _Dest, std.ado* _Al) { return (std.vn*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.vn* ThirtyTwoByteUmove(std.vn* _First, std.vn* _Last, std.vn* _Dest, std.ado* _Al) { return (std.vn*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.qo* ish(std.qo* _First, std.qo* _Last, std.qo* _Dest, std.adv* _Al) { return (std.qo*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.qo* UIntULongPairUmove(std.qo* _First, std.qo* _Last, std.qo* _Dest, std.adv* _Al) { return (std.qo*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe void iss(boost.pd* _First, boost.pd* _Last, boost.pd* _Dest, std.xm* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void SubnodeBlockPointerUmove(boost.pd* _First, boost.pd* _Last, boost.pd* _Dest, std.xm* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe void isw(boost.iw* _First, boost.iw* _Last, boost.iw* _Dest, std.agw* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void MemCheckUmove(boost.iw* _First, boost.iw* _Last, boost.iw* _Dest, std.agw* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe void isz(boost.op* _First, boost.op* _Last, boost.op* _Dest, std.ahn* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void AssetStoreUmove(boost.op* _First, boost.op* _Last, boost.op* _Dest, std.ahn* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe void ito(boost.os* _First, boost.os* _Last, boost.os* _Dest, std.aid* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void StorePointerUmove(boost.os* _First, boost.os* _Last, boost.os* _Dest, std.aid* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe void itq(boost.pc* _First, boost.pc* _Last, boost.pc* _Dest, std.vu* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void DataBlockPointerUmove(boost.pc* _First, boost.pc* _Last, boost.pc* _Dest, std.vu* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe void kub(std.adl* _First, std.adl* _Last, std.adl* _Dest, std.adj* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe void PointerUIntPairUmove(std.adl* _First, std.adl* _Last, std.adl* _Dest, std.adj* _Al) { VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe void kuc(std.akf* _First, std.akf* _Last, std.akf* _Dest, std.akg* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe void PointerUIntPairUmove(std.akf* _First, std.akf* _Last, std.akf* _Dest, std.akg* _Al) { VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe void kue(std.wu* _First, std.wu* _Last, std.wu* _Dest, std.auv* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe void TwentyFourByteUmove(std.wu* _First, std.wu* _Last, std.wu* _Dest, std.auv* _Al) { VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe void kug(std.wz* _First, std.wz* _Last, std.wz* _Dest, std.auz* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe void TwentyFourByteUmove(std.wz* _First, std.wz* _Last, std.wz* _Dest, std.auz* _Al) { VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe void kui(boost.pu* _First, boost.pu* _Last, boost.pu* _Dest, std.aut* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void PvPointerUmove(boost.pu* _First, boost.pu* _Last, boost.pu* _Dest, std.aut* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe void kuk(boost.ps* _First, boost.ps* _Last, boost.ps* _Dest, std.aux* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void PwPointerUmove(boost.ps* _First, boost.ps* _Last, boost.ps* _Dest, std.aux* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe std.aub* ltd(std.aub* _First, std.aub* _Last, std.aub* _Dest, std.axy* _Al) { return (std.aub*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.aub* PlainElementUcopy(std.aub* _First, std.aub* _Last, std.aub* _Dest, std.axy* _Al) { return (std.aub*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.aub* mdu(std.aub* _First, std.aub* _Last, std.aub* _Dest, std.axy* _Al) { return (std.aub*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.aub* PlainElementUmove(std.aub* _First, std.aub* _Last, std.aub* _Dest, std.axy* _Al) { return (std.aub*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.bck* ngz(std.bck* _First, std.bck* _Last, std.bck* _Dest, std.bcw* _Al) { return (std.bck*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.bck* UIntUShortPairUcopy(std.bck* _First, std.bck* _Last, std.bck* _Dest, std.bcw* _Al) { return (std.bck*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.api* nhb(std.api* _First, std.api* _Last, std.api* _Dest, std.bcz* _Al) { return (std.api*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.api* UIntPairUcopy(std.api* _First, std.api* _Last, std.api* _Dest, std.bcz* _Al) { return (std.api*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.bck* njs(std.bck* _First, std.bck* _Last, std.bck* _Dest, std.bcw* _Al) { return (std.bck*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.bck* UIntUShortPairUmove(std.bck* _First, std.bck* _Last, std.bck* _Dest, std.bcw* _Al) { return (std.bck*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.api* nkg(std.api* _First, std.api* _Last, std.api* _Dest, std.bcz* _Al) { return (std.api*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.api* UIntPairUmove(std.api* _First, std.api* _Last, std.api* _Dest, std.bcz* _Al) { return (std.api*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe boost.abz* nlg(boost.abz* _First, boost.abz* _Last, boost.abz* _Dest, std.beo* _Al) { return (boost.abz*)VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe boost.abz* SharedPointerUmove(boost.abz* _First, boost.abz* _Last, boost.abz* _Dest, std.beo* _Al) { return (boost.abz*)VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe boost.acb* nlh(boost.acb* _First, boost.acb* _Last, boost.acb* _Dest, std.beq* _Al) { return (boost.acb*)VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe boost.acb* SharedPointerUmove(boost.acb* _First, boost.acb* _Last, boost.acb* _Dest, std.beq* _Al) { return (boost.acb*)VecMoveShared(_First, _Last, _Dest); }
 
     // ---- Shared-pointer move-assignment, used by the backward moves (kit, mcm, mdf, mdj, njl, nka).
 
-    internal static unsafe void gme(boost.ru* _This, boost.ru* _Right) { VecMoveAssign(_This, _Right); }
+    internal static unsafe void RwPointerMoveAssign(boost.ru* _This, boost.ru* _Right) { VecMoveAssign(_This, _Right); }
 
-    internal static unsafe void grm(boost.pd* _This, boost.pd* _Right) { VecMoveAssign(_This, _Right); }
+    internal static unsafe void SubnodeBlockPointerMoveAssign(boost.pd* _This, boost.pd* _Right) { VecMoveAssign(_This, _Right); }
 
-    internal static unsafe void gsb(boost.ps* _This, boost.ps* _Right) { VecMoveAssign(_This, _Right); }
+    internal static unsafe void PwPointerMoveAssign(boost.ps* _This, boost.ps* _Right) { VecMoveAssign(_This, _Right); }
 
-    internal static unsafe void gse(boost.pu* _This, boost.pu* _Right) { VecMoveAssign(_This, _Right); }
+    internal static unsafe void PvPointerMoveAssign(boost.pu* _This, boost.pu* _Right) { VecMoveAssign(_This, _Right); }
 
-    internal static unsafe void jdv(boost.abz* _This, boost.abz* _Right) { VecMoveAssign(_This, _Right); }
+    internal static unsafe void SharedPointerMoveAssign(boost.abz* _This, boost.abz* _Right) { VecMoveAssign(_This, _Right); }
 
-    internal static unsafe void jdz(boost.acb* _This, boost.acb* _Right) { VecMoveAssign(_This, _Right); }
+    internal static unsafe void SharedPointerMoveAssign(boost.acb* _This, boost.acb* _Right) { VecMoveAssign(_This, _Right); }
 
     // ---- Value construction of _Count elements in raw storage (empty shared pointers), and fill.
 
-    internal static unsafe boost.pc* kkb(boost.pc* _First, uint _Count, std.vu* _Al, std.cn _Tag) { return (boost.pc*)VecFill((ulong*)_First, _Count, 0); }
+    internal static unsafe boost.pc* DataBlockPointerValueConstructN(boost.pc* _First, uint _Count, std.vu* _Al, std.cn _Tag) { return (boost.pc*)VecFill((ulong*)_First, _Count, 0); }
 
     /// <summary>
     /// Fills _Count elements with copies of *_Val: the caller (gpg, the resize-with-value lambda)
     /// passes the value it captured.
     /// </summary>
-    internal static unsafe ulong* kkd(ulong* _First, uint _Count, ulong* _Val, std.vv* _Al, std.cn _Tag) { return VecFill(_First, _Count, *_Val); }
+    internal static unsafe ulong* ULongUfillN(ulong* _First, uint _Count, ulong* _Val, std.vv* _Al, std.cn _Tag) { return VecFill(_First, _Count, *_Val); }
 
-    internal static unsafe boost.pu* mem(boost.pu* _First, uint _Count, std.aut* _Al, std.cn _Tag) { return (boost.pu*)VecFill((ulong*)_First, _Count, 0); }
+    internal static unsafe boost.pu* PvPointerValueConstructN(boost.pu* _First, uint _Count, std.aut* _Al, std.cn _Tag) { return (boost.pu*)VecFill((ulong*)_First, _Count, 0); }
 
-    internal static unsafe boost.ps* men(boost.ps* _First, uint _Count, std.aux* _Al, std.cn _Tag) { return (boost.ps*)VecFill((ulong*)_First, _Count, 0); }
+    internal static unsafe boost.ps* PwPointerValueConstructN(boost.ps* _First, uint _Count, std.aux* _Al, std.cn _Tag) { return (boost.ps*)VecFill((ulong*)_First, _Count, 0); }
 
-    internal static unsafe boost.abz* nkw(boost.abz* _First, uint _Count, std.beo* _Al, std.cn _Tag) { return (boost.abz*)VecFill((ulong*)_First, _Count, 0); }
+    internal static unsafe boost.abz* SharedPointerValueConstructN(boost.abz* _First, uint _Count, std.beo* _Al, std.cn _Tag) { return (boost.abz*)VecFill((ulong*)_First, _Count, 0); }
 
-    internal static unsafe boost.acb* nla(boost.acb* _First, uint _Count, std.beq* _Al, std.cn _Tag) { return (boost.acb*)VecFill((ulong*)_First, _Count, 0); }
+    internal static unsafe boost.acb* SharedPointerValueConstructN(boost.acb* _First, uint _Count, std.beq* _Al, std.cn _Tag) { return (boost.acb*)VecFill((ulong*)_First, _Count, 0); }
 
     // ---- Byte vector from a range.
 
     /// <summary>Buys exactly the range's length and copies the bytes in; an empty range buys nothing.</summary>
-    internal static unsafe void kdj(std.pa* a, byte* _First, byte* _Last, std.forward_iterator_tag _Tag)
+    internal static unsafe void CharVectorConstructRange(std.pa* a, byte* _First, byte* _Last, std.forward_iterator_tag _Tag)
     {
         if (CharVectorBuy(a, (uint)(_Last - _First)))
         {

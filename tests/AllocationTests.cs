@@ -29,7 +29,7 @@ public unsafe class AllocationTests
 
     static int* Table(int dispose)
     {
-        int* table = (int*)Module1.fqr(3, 4, true);
+        int* table = (int*)Module1.RawAllocate(3, 4, true);
         table[0] = 0;
         table[1] = 0;
         table[2] = dispose;
@@ -38,7 +38,7 @@ public unsafe class AllocationTests
 
     static int* Block(int* table, int uses, int weaks, void* owned = null)
     {
-        int* block = (int*)Module1.fqr(1, 16, true);
+        int* block = (int*)Module1.RawAllocate(1, 16, true);
         block[0] = (int)table;
         block[1] = uses;
         block[2] = weaks;
@@ -50,9 +50,9 @@ public unsafe class AllocationTests
     {
         void** taken = stackalloc void*[8];
         int n = 0;
-        while (n < 8 && (taken[n++] = Module1.fqr(1, size, true)) != p) { }
+        while (n < 8 && (taken[n++] = Module1.RawAllocate(1, size, true)) != p) { }
         bool found = taken[n - 1] == p;
-        while (n > 0) Module1.fra(taken[--n], 1, size);
+        while (n > 0) Module1.RawDeallocate(taken[--n], 1, size);
         return found;
     }
 
@@ -78,36 +78,36 @@ public unsafe class AllocationTests
         Assert.Equal(new[] { (int)last, 1 }, new[] { disposed, weaksAtDispose });
         Assert.Equal(new[] { 1, 1 }, new[] { shared[1], shared[2] });
         Assert.Equal(new[] { 0, 0, 0 }, new[] { v[0], v[1], v[2] });
-        Module1.fru((uint)shared);
+        Module1.CountBlockRelease((uint)shared);
         Assert.Equal((int)shared, disposed);
-        Module1.fra(table, 3, 4);
+        Module1.RawDeallocate(table, 3, 4);
     });
 
     [Fact]
     public void ImplBlockDisposeDeletesOwnedObject() => Twice(check =>
     {
-        // The first commit's impl members of azf: untyped deleter, deleter, dispose (lts -> mae).
+        // The first commit's impl members of azf: untyped deleter, deleter, dispose (lts -> CountedObjectDelete).
         int* table = Table((int)(IntPtr)(delegate*<boost.detail.azf*, void>)&Module1.lts);
         table[0] = (int)(IntPtr)(delegate*<boost.detail.azf*, void*>)&Module1.ltq;
         table[1] = (int)(IntPtr)(delegate*<boost.detail.azf*, type_info*, void*>)&Module1.ltr;
-        void* owned = Module1.fqr(1, 64, true);
+        void* owned = Module1.RawAllocate(1, 64, true);
         int* block = Block(table, 1, 1, owned);
 
-        Module1.fru((uint)block);
+        Module1.CountBlockRelease((uint)block);
 
         bool freed = Freed(owned, 64) & Freed(block, 16);
         Assert.True(freed || !check);
-        Module1.fra(table, 3, 4);
+        Module1.RawDeallocate(table, 3, 4);
     });
 
     [Fact]
     public void VectorBuyPastLimitThrowsLengthError()
     {
-        IntPtr v = (IntPtr)Module1.fqr(3, 4, true);
+        IntPtr v = (IntPtr)Module1.RawAllocate(3, 4, true);
         Assert.Throws<InvalidOperationException>(() => Module1.PathVectorBuy((std.xp*)v, 178956971u));
         Assert.Throws<InvalidOperationException>(() => Module1.MemCheckVectorBuy((std.tn*)v, 0x20000000u));
         Assert.Equal(0, ((int*)v)[0]);
-        Module1.fra((void*)v, 3, 4);
+        Module1.RawDeallocate((void*)v, 3, 4);
     }
 
     [Fact]
@@ -116,13 +116,13 @@ public unsafe class AllocationTests
         int* v = stackalloc int[3];
         Assert.True(Module1.CharVectorBuy((std.pa*)v, 8));
         byte* old = (byte*)v[0];
-        byte* fresh = (byte*)Module1.fqr(24, 1, true);
+        byte* fresh = (byte*)Module1.RawAllocate(24, 1, true);
 
         Module1.CharVectorReplace((std.pa*)v, fresh, 5, 24);
 
         Assert.True(Freed(old, 8) || !check);
         Assert.Equal(new[] { (int)fresh, (int)(fresh + 5), (int)(fresh + 24) }, new[] { v[0], v[1], v[2] });
-        Module1.fra(fresh, 24, 1);
+        Module1.RawDeallocate(fresh, 24, 1);
     });
 
     [Fact]
@@ -147,7 +147,7 @@ public unsafe class AllocationTests
         block[1] = 0;
         Module1.gom((boost.vr*)source);
         Assert.True(Freed(block, 16) || !check);
-        Module1.fra(table, 3, 4);
+        Module1.RawDeallocate(table, 3, 4);
     });
 
     [Fact]
@@ -173,9 +173,9 @@ public unsafe class AllocationTests
         Module1.lyn((boost.apq*)ppx2, (pstsdk.pr*)obj);
         Assert.Equal(new[] { (int)second, 1, 2 }, new[] { obj[23], first[2], second[2] });
 
-        Module1.fra(first, 1, 16);
-        Module1.fra(second, 1, 16);
-        Module1.fra(table, 3, 4);
+        Module1.RawDeallocate(first, 1, 16);
+        Module1.RawDeallocate(second, 1, 16);
+        Module1.RawDeallocate(table, 3, 4);
     }
 
     [Fact]

@@ -96,7 +96,7 @@ public class JobTests : System.IDisposable
         Assert.Equal(1, Module1.MapiInitializeCount);
         WaitFor(() => outputs.All(output => Directory.Exists(Path.Combine(output, "Inbox archive")) && Directory.Exists(Path.Combine(output, "Sent"))));
 
-        Module1.giv();
+        Module1.MapiUninitializeAtExit();
         Assert.Equal(0, Module1.MapiInitializeCount);
         Assert.False(Module1.gMapiInitialized);
     }

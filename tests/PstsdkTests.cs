@@ -21,18 +21,18 @@ public unsafe class PstsdkTests
     {
         Module1.met((pstsdk.node_impl*)Node(Data(16), CountBlock(1), null)[0], 1u);
         Module1.maq(Presenter(CountBlock(1)));
-        Module1.maw(Logger(Module1.fqr(1, 40, false)));
+        Module1.maw(Logger(Module1.RawAllocate(1, 40, false)));
         Module1.lzd(Heap(CountBlock(1)));
-        Module1.mev(Cancelable(Module1.fqr(1, 40, false)), 1u);
+        Module1.mev(Cancelable(Module1.RawAllocate(1, 40, false)), 1u);
         Freed(null, 8, Drain(8));
     }
 
     /// <summary>A count block with the given uses and one weak reference.</summary>
     static uint CountBlock(int uses)
     {
-        int* table = (int*)Module1.fqr(3, 4, false);
+        int* table = (int*)Module1.RawAllocate(3, 4, false);
         table[2] = (int)(System.IntPtr)(delegate*<void*, void>)&Dispose;
-        int* block = (int*)Module1.fqr(1, 12, false);
+        int* block = (int*)Module1.RawAllocate(1, 12, false);
         block[0] = (int)table;
         block[1] = uses;
         block[2] = 1;
@@ -41,7 +41,7 @@ public unsafe class PstsdkTests
 
     static byte* Zeroed(uint size)
     {
-        byte* p = (byte*)Module1.fqr(1, size, false);
+        byte* p = (byte*)Module1.RawAllocate(1, size, false);
         for (uint i = 0; i < size; i++) p[i] = 0;
         return p;
     }
@@ -80,14 +80,14 @@ public unsafe class PstsdkTests
     /// </summary>
     static void** Drain(uint size)
     {
-        void** held = (void**)Module1.fqr(1024, 4, false);
-        for (int i = 0; i < 1024; i++) held[i] = Module1.fqr(1, size, false);
+        void** held = (void**)Module1.RawAllocate(1024, 4, false);
+        for (int i = 0; i < 1024; i++) held[i] = Module1.RawAllocate(1, size, false);
         return held;
     }
 
     static bool Freed(void* p, uint size, void** held)
     {
-        void* q = Module1.fqr(1, size, false);
+        void* q = Module1.RawAllocate(1, size, false);
         Module1.delete(q);
         for (int i = 0; i < 1024; i++) Module1.delete(held[i]);
         Module1.delete(held);
@@ -97,7 +97,7 @@ public unsafe class PstsdkTests
     /// <summary>Bytes that differ between neighbouring positions and pages.</summary>
     static byte* Data(int size)
     {
-        byte* data = (byte*)Module1.fqr((uint)size, 1, false);
+        byte* data = (byte*)Module1.RawAllocate((uint)size, 1, false);
         for (int i = 0; i < size; i++) data[i] = (byte)(i * 7 + (i >> 8) * 3);
         return data;
     }
@@ -109,7 +109,7 @@ public unsafe class PstsdkTests
         impl[9] = (int)data;
         impl[10] = (int)count;
         impl[11] = (int)context;
-        int* node = (int*)Module1.fqr(2, 4, false);
+        int* node = (int*)Module1.RawAllocate(2, 4, false);
         node[0] = (int)impl;
         node[1] = 0;
         return node;
@@ -117,7 +117,7 @@ public unsafe class PstsdkTests
 
     static byte* Guarded()
     {
-        byte* h = (byte*)Module1.fqr(80, 1, false);
+        byte* h = (byte*)Module1.RawAllocate(80, 1, false);
         for (int i = 0; i < 80; i++) h[i] = 0xEE;
         return h;
     }
@@ -184,10 +184,10 @@ public unsafe class PstsdkTests
     [Fact]
     public void RowReadsGiveTheRowsFirstCell()
     {
-        uint** rows = (uint**)Module1.fqr(3, 4, false);
+        uint** rows = (uint**)Module1.RawAllocate(3, 4, false);
         for (uint r = 0; r < 3; r++)
         {
-            rows[r] = (uint*)Module1.fqr(2, 4, false);
+            rows[r] = (uint*)Module1.RawAllocate(2, 4, false);
             rows[r][0] = 100 + r;
             rows[r][1] = 200 + r;
         }
@@ -228,7 +228,7 @@ public unsafe class PstsdkTests
         Assert.True(Freed(presenter, 88, held));
         Assert.Equal(before + 1, disposals);
 
-        void* buffer = Module1.fqr(1, 40, false);
+        void* buffer = Module1.RawAllocate(1, 40, false);
         var logger = Logger(buffer);
         void** heldLoggers = Drain(248);
         void** heldBuffers = Drain(40);
@@ -251,7 +251,7 @@ public unsafe class PstsdkTests
         Assert.True(Freed(heap, 8, held));
         Assert.Equal(before + 1, disposals);
 
-        void* buffer = Module1.fqr(1, 40, false);
+        void* buffer = Module1.RawAllocate(1, 40, false);
         var cancelable = Cancelable(buffer);
         void** heldBuffers = Drain(40);
         Module1.mev(cancelable, 0u);

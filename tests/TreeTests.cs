@@ -6,7 +6,7 @@ public unsafe class TreeTests
 {
     static byte* Zeroed(int size)
     {
-        byte* p = (byte*)Module1.fqr(1u, (uint)size, true);
+        byte* p = (byte*)Module1.RawAllocate(1u, (uint)size, true);
         for (int i = 0; i < size; i++) p[i] = 0;
         return p;
     }
@@ -291,17 +291,17 @@ public unsafe class TreeTests
     {
         byte* s = Zeroed(24);
         *(uint*)(s + 20) = 7;
-        fixed (char* t = "abc") Module1.keb((std.dc*)s, t, t + 3, default(std.forward_iterator_tag));
+        fixed (char* t = "abc") Module1.WideStringAppendRange((std.dc*)s, t, t + 3, default(std.forward_iterator_tag));
         Assert.Equal("abc", Text(s));
         Assert.Equal(7u, *(uint*)(s + 20));
 
         string first = "Hello, wide world", more = " and more!";
         s = Zeroed(24);
         *(uint*)(s + 20) = 7;
-        fixed (char* t = first) Module1.keb((std.dc*)s, t, t + first.Length, default(std.forward_iterator_tag));
+        fixed (char* t = first) Module1.WideStringAppendRange((std.dc*)s, t, t + first.Length, default(std.forward_iterator_tag));
         Assert.Equal(23u, *(uint*)(s + 20));
         Assert.Equal(first, Text(s));
-        fixed (char* t = more) Module1.keb((std.dc*)s, t, t + more.Length, default(std.input_iterator_tag));
+        fixed (char* t = more) Module1.WideStringAppendRange((std.dc*)s, t, t + more.Length, default(std.input_iterator_tag));
         Assert.Equal(34u, *(uint*)(s + 20));
         Assert.Equal(first + more, Text(s));
         Assert.Equal('\0', (*(char**)s)[27]);

@@ -6,7 +6,7 @@ public unsafe class VectorTests
     /// <summary>A count block (table word, use count, weak count) whose weak count keeps it alive for the test.</summary>
     private static int* NewCount(int uses)
     {
-        int* block = (int*)Module1.fqr(3, 4, true);
+        int* block = (int*)Module1.RawAllocate(3, 4, true);
         block[0] = 0;
         block[1] = uses;
         block[2] = 1;

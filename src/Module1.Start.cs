@@ -34,7 +34,7 @@ internal partial class Module1
     /// <summary>The module's start-up: registers its exit hook.</summary>
     internal static void ModuleStartup()
     {
-        giu();
+        RegisterMapiExitHook();
     }
 
     /// <summary>Runs at process exit: undoes MAPI's initialisation when the module made it.</summary>

@@ -198,7 +198,7 @@ internal partial class Module1
 
     /// <summary>
     /// Copies a weak pointer (object word, count word) and adds a weak reference to its count: it
-    /// is the copy step of the weak pointer that gti builds and gth releases through CountBlockWeakRelease.
+    /// is the copy step of the weak pointer that WeakPointerCopyConstruct builds and WeakPointerDestructor releases through CountBlockWeakRelease.
     /// </summary>
     internal static unsafe void WeakPointerCopy(std.agf* a, std.agf* _Other)
     {

@@ -14,7 +14,7 @@ internal partial class Module1
     /// <summary>The size of the node's pages: the block payload size iez gives.</summary>
     internal static unsafe uint NodeImplPageSize(pstsdk.node_impl* node, uint index)
     {
-        return iez(grw((boost.pc*)((byte*)node + 36)));
+        return iez(DataBlockDereference((boost.pc*)((byte*)node + 36)));
     }
 
     /// <summary>The node's database context (the word at 44).</summary>
@@ -26,7 +26,7 @@ internal partial class Module1
     /// <summary>Copies the heap page header at page_num * page size + offset of the node's data.</summary>
     internal static unsafe void NodeImplReadHeapPageHeader(pstsdk.node_impl* a, pstsdk.disk.heap_page_header* b, uint c, int d)
     {
-        byte* data = (byte*)grw((boost.pc*)((byte*)a + 36));
+        byte* data = (byte*)DataBlockDereference((boost.pc*)((byte*)a + 36));
         memmove(b, data + (int)(NodeImplPageSize(a, 0u) * c) + d, (uint)sizeof(pstsdk.disk.heap_page_header));
     }
 
@@ -61,32 +61,32 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DbContextReadHeapFirstHeader(pstsdk.db_context* context, pstsdk.disk.heap_first_header* obj, int location, boost.pc* block)
     {
-        memmove(obj, (byte*)grw(block) + location, (uint)sizeof(pstsdk.disk.heap_first_header));
+        memmove(obj, (byte*)DataBlockDereference(block) + location, (uint)sizeof(pstsdk.disk.heap_first_header));
     }
 
     internal static unsafe void DbContextReadHeapPageFillHeader(pstsdk.db_context* context, pstsdk.disk.heap_page_fill_header* obj, int location, boost.pc* block)
     {
-        memmove(obj, (byte*)grw(block) + location, (uint)sizeof(pstsdk.disk.heap_page_fill_header));
+        memmove(obj, (byte*)DataBlockDereference(block) + location, (uint)sizeof(pstsdk.disk.heap_page_fill_header));
     }
 
     internal static unsafe void DbContextReadULong(pstsdk.db_context* context, ulong* obj, int location, boost.pc* block)
     {
-        memmove(obj, (byte*)grw(block) + location, 8u);
+        memmove(obj, (byte*)DataBlockDereference(block) + location, 8u);
     }
 
     internal static unsafe void DbContextReadUInt(pstsdk.db_context* context, uint* obj, int location, boost.pc* block)
     {
-        memmove(obj, (byte*)grw(block) + location, 4u);
+        memmove(obj, (byte*)DataBlockDereference(block) + location, 4u);
     }
 
     internal static unsafe void DbContextReadUShort(pstsdk.db_context* context, ushort* obj, int location, boost.pc* block)
     {
-        memmove(obj, (byte*)grw(block) + location, 2u);
+        memmove(obj, (byte*)DataBlockDereference(block) + location, 2u);
     }
 
     internal static unsafe void DbContextReadByte(pstsdk.db_context* context, byte* obj, int location, boost.pc* block)
     {
-        memmove(obj, (byte*)grw(block) + location, 1u);
+        memmove(obj, (byte*)DataBlockDereference(block) + location, 1u);
     }
 
     /// <summary>Copies the first heap header at a location of the database.</summary>

@@ -228,8 +228,8 @@ internal partial class Module1
     /// <summary>Push-back of a shared pointer through the vector's own grow-to, allocate, move and replace members.</summary>
     internal static unsafe void MemCheckVectorEmplaceBack(std.tn* a, boost.iw* _Val)
     {
-        boost.iw* first = gts(a);
-        boost.iw* last = gtr(a);
+        boost.iw* first = MemCheckVectorBegin(a);
+        boost.iw* last = MemCheckVectorEnd(a);
         if (MemCheckVectorHasUnusedCapacity(a))
         {
             SharedPointerCopy(last, _Val);
@@ -237,7 +237,7 @@ internal partial class Module1
             return;
         }
 
-        uint size = gtq(a);
+        uint size = MemCheckVectorSize(a);
         if (size == MemCheckVectorMaxSize(a))
             MemCheckVectorLengthError();
         uint newcap = MemCheckVectorGrowTo(a, size + 1);
@@ -546,7 +546,7 @@ internal partial class Module1
     internal static unsafe boost.pc* DataBlockPointerValueConstructN(boost.pc* _First, uint _Count, std.vu* _Al, std.cn _Tag) { return (boost.pc*)VecFill((ulong*)_First, _Count, 0); }
 
     /// <summary>
-    /// Fills _Count elements with copies of *_Val: the caller (gpg, the resize-with-value lambda)
+    /// Fills _Count elements with copies of *_Val: the caller (ULongResizeLambdaInvoke, the resize-with-value lambda)
     /// passes the value it captured.
     /// </summary>
     internal static unsafe ulong* ULongUfillN(ulong* _First, uint _Count, ulong* _Val, std.vv* _Al, std.cn _Tag) { return VecFill(_First, _Count, *_Val); }

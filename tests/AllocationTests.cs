@@ -132,20 +132,20 @@ public unsafe class AllocationTests
 
         // An empty weak_this (no count block) is left alone.
         int* empty = stackalloc int[2] { 0, 0 };
-        Module1.gom((boost.vr*)empty);
+        Module1.NonleafBlockSharedFromThisDestructor((boost.vr*)empty);
 
         // A copied weak pointer adds a weak reference and gives it back; the use count stays.
         int* block = Block(table, 1, 1);
         int* source = stackalloc int[2] { 7, (int)block };
         int* copy = stackalloc int[2];
-        Module1.gti((std.yh*)copy, (std.yh*)source);
+        Module1.WeakPointerCopyConstruct((std.yh*)copy, (std.yh*)source);
         Assert.Equal(new[] { 7, (int)block, 1, 2 }, new[] { copy[0], copy[1], block[1], block[2] });
-        Module1.gth((std.yh*)copy);
+        Module1.WeakPointerDestructor((std.yh*)copy);
         Assert.Equal(new[] { 1, 1 }, new[] { block[1], block[2] });
 
         // The last weak reference frees the block.
         block[1] = 0;
-        Module1.gom((boost.vr*)source);
+        Module1.NonleafBlockSharedFromThisDestructor((boost.vr*)source);
         Assert.True(Freed(block, 16) || !check);
         Module1.RawDeallocate(table, 3, 4);
     });
@@ -185,13 +185,13 @@ public unsafe class AllocationTests
         int* guard = stackalloc int[2] { (int)mutex, 1 };
 
         // Held: the lock flag is cleared, the two waiters stay counted.
-        Module1.gtl((boost.nt*)guard);
+        Module1.ScopedLockDestructor((boost.nt*)guard);
         Assert.Equal(2, mutex[0]);
 
         // Not held: the lock word is not touched.
         mutex[0] = unchecked((int)0x80000000u);
         guard[1] = 0;
-        Module1.gtl((boost.nt*)guard);
+        Module1.ScopedLockDestructor((boost.nt*)guard);
         Assert.Equal(unchecked((int)0x80000000u), mutex[0]);
     }
 }

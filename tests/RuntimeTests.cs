@@ -36,11 +36,11 @@ public unsafe class RuntimeTests
     public void GcHandleSlotIsAllocatedThenFreedAndCleared()
     {
         int slot = 0;
-        Module1.gkd((ub*)&slot);
+        Module1.GcHandleSlotInit((ub*)&slot);
         Assert.NotEqual(0, slot);
         Assert.True(((System.Runtime.InteropServices.GCHandle)new System.IntPtr(slot)).IsAllocated);
 
-        Module1.gkc((ub*)&slot);
+        Module1.GcHandleSlotFree((ub*)&slot);
         Assert.Equal(0, slot);
     }
 

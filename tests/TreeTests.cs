@@ -83,8 +83,8 @@ public unsafe class TreeTests
         Assert.Equal((uint)n, *(uint*)(countMap + 4));
         Assert.Equal(3, *(int*)(blocks + 16 * 5 + 4));
 
-        Module1.gis((std.tk*)nodeTree);
-        Module1.gjb((std.tr*)countMap);
+        Module1.NodeTreeDestructor((std.tk*)nodeTree);
+        Module1.CountMapDestructor((std.tr*)countMap);
         for (int i = 0; i < n; i++) Assert.Equal(1, *(int*)(blocks + 16 * i + 4));
     }
 
@@ -266,7 +266,7 @@ public unsafe class TreeTests
         Assert.True(calls == 1 && lastOp == 0);
         Assert.Equal((int)vtable, *(int*)g);
         Assert.Equal(42, *(int*)(g + 4));
-        Module1.gtd((boost.xy*)g);
+        Module1.FunctionDestructor((boost.xy*)g);
         Assert.True(calls == 2 && lastOp == 2);
         Assert.Equal(0, *(int*)g);
 
@@ -275,7 +275,7 @@ public unsafe class TreeTests
         for (int i = 1; i < 6; i++) *(int*)(f + 4 * i) = i;
         Module1.FunctionCopyConstruct((boost.xy*)g, (boost.xy*)f);
         for (int i = 0; i < 6; i++) Assert.Equal(*(int*)(f + 4 * i), *(int*)(g + 4 * i));
-        Module1.gtd((boost.xy*)g);
+        Module1.FunctionDestructor((boost.xy*)g);
         Assert.Equal(0, *(int*)g);
         // An empty source leaves the target empty.
         *(int*)f = 0;

@@ -19,7 +19,7 @@ public unsafe class VectorTests
     public void SharedPointerVectorGrowsPopsInsertsAndTidies()
     {
         int* v = stackalloc int[3];
-        Module1.gqy((std.qn*)v);
+        Module1.SubnodeBlockVectorConstruct((std.qn*)v);
         int** counts = stackalloc int*[5];
         long* source = stackalloc long[1];
         for (int i = 0; i < 5; i++)
@@ -27,34 +27,34 @@ public unsafe class VectorTests
             counts[i] = NewCount(1);
             ((int*)source)[0] = 100 + i;
             ((int*)source)[1] = (int)counts[i];
-            Module1.gqv((std.qn*)v, (boost.pd*)source);
+            Module1.SubnodeBlockVectorPushBack((std.qn*)v, (boost.pd*)source);
         }
 
         // Capacities 1, 2, 3, 4, 6: five elements in order, each count one use more.
         Assert.Equal(6u, Module1.hui((std.qn*)v));
         for (int i = 0; i < 5; i++)
         {
-            int* element = (int*)Module1.gqq((std.qn*)v, (uint)i);
+            int* element = (int*)Module1.SubnodeBlockVectorAt((std.qn*)v, (uint)i);
             Assert.Equal(100 + i, element[0]);
             Assert.Equal((int)counts[i], element[1]);
             Assert.Equal(2, counts[i][1]);
         }
 
-        Module1.gqt((std.qn*)v);
+        Module1.SubnodeBlockVectorPopBack((std.qn*)v);
         Assert.Equal(1, counts[4][1]);
         Assert.Equal(Word(v, 0) + 32, Word(v, 1));
 
         // In place before the first element (room for two more): order and counts kept.
         int result;
-        Module1.gqu((std.qn*)v, (std.vp*)&result, new std.ie { _Ptr = (boost.pd*)Word(v, 0) }, Module1.gqq((std.qn*)v, 2));
+        Module1.SubnodeBlockVectorInsert((std.qn*)v, (std.vp*)&result, new std.ie { _Ptr = (boost.pd*)Word(v, 0) }, Module1.SubnodeBlockVectorAt((std.qn*)v, 2));
         Assert.Equal(Word(v, 0), result);
         int[] order = { 102, 100, 101, 102, 103 };
         for (int i = 0; i < 5; i++)
-            Assert.Equal(order[i], *(int*)Module1.gqq((std.qn*)v, (uint)i));
+            Assert.Equal(order[i], *(int*)Module1.SubnodeBlockVectorAt((std.qn*)v, (uint)i));
         Assert.Equal(3, counts[2][1]);
         Assert.Equal(2, counts[0][1]);
 
-        Module1.gqx((std.qn*)v);
+        Module1.SubnodeBlockVectorDestructor((std.qn*)v);
         Assert.Equal(0, Word(v, 0) | Word(v, 1) | Word(v, 2));
         for (int i = 0; i < 5; i++)
         {
@@ -63,7 +63,7 @@ public unsafe class VectorTests
         }
 
         // Tidy of an empty vector leaves it empty.
-        Module1.gqx((std.qn*)v);
+        Module1.SubnodeBlockVectorDestructor((std.qn*)v);
         Assert.Equal(0, Word(v, 0) | Word(v, 1) | Word(v, 2));
     }
 
@@ -71,20 +71,20 @@ public unsafe class VectorTests
     public void PushOfOwnElementWhileFullCopiesItBeforeTheOldStorageGoes()
     {
         int* v = stackalloc int[3];
-        Module1.gtw((std.tn*)v);
+        Module1.MemCheckVectorConstruct((std.tn*)v);
         int* count = NewCount(1);
         long* source = stackalloc long[1];
         ((int*)source)[0] = 7;
         ((int*)source)[1] = (int)count;
-        Module1.gtt((std.tn*)v, (boost.iw*)source);
-        Module1.gtt((std.tn*)v, (boost.iw*)source);
+        Module1.MemCheckVectorPushBack((std.tn*)v, (boost.iw*)source);
+        Module1.MemCheckVectorPushBack((std.tn*)v, (boost.iw*)source);
         // Full at two: the element pushed lies in the storage that is replaced.
-        Module1.gtt((std.tn*)v, Module1.gts((std.tn*)v));
-        Assert.Equal(3u, Module1.gtq((std.tn*)v));
+        Module1.MemCheckVectorPushBack((std.tn*)v, Module1.MemCheckVectorBegin((std.tn*)v));
+        Assert.Equal(3u, Module1.MemCheckVectorSize((std.tn*)v));
         Assert.Equal(3u, Module1.hvd((std.tn*)v));
-        Assert.Equal(7, *(int*)((byte*)Module1.gts((std.tn*)v) + 16));
+        Assert.Equal(7, *(int*)((byte*)Module1.MemCheckVectorBegin((std.tn*)v) + 16));
         Assert.Equal(4, count[1]);
-        Module1.gtv((std.tn*)v);
+        Module1.MemCheckVectorDestructor((std.tn*)v);
         Assert.Equal(1, count[1]);
         Module1.delete(count);
     }
@@ -93,13 +93,13 @@ public unsafe class VectorTests
     public void ThirtyTwoByteVectorTakesInsertsInOrder()
     {
         int* v = stackalloc int[3];
-        Module1.gnu((std.qr*)v);
+        Module1.SubnodeLeafVectorConstruct((std.qr*)v);
         int* element = stackalloc int[8];
         for (int i = 0; i < 3; i++)
         {
             for (int k = 0; k < 8; k++)
                 element[k] = 10 * i + k;
-            Module1.gnr((std.qr*)v, (std.vn*)element);
+            Module1.SubnodeLeafVectorPushBack((std.qr*)v, (std.vn*)element);
         }
 
         // Full at three: the insert in the middle reallocates; then at the end; then in place, of
@@ -109,18 +109,18 @@ public unsafe class VectorTests
         for (int n = 0; n < 3; n++)
         {
             element[0] = 90 + n;
-            std.vn* value = n < 2 ? (std.vn*)element : Module1.gnl((std.qr*)v, 3);
-            Module1.gnq((std.qr*)v, (std.vm*)&result, new std.ig { _Ptr = Module1.gnl((std.qr*)v, (uint)where[n]) }, value);
-            Assert.Equal((int)Module1.gnl((std.qr*)v, (uint)where[n]), result);
+            std.vn* value = n < 2 ? (std.vn*)element : Module1.SubnodeLeafVectorAt((std.qr*)v, 3);
+            Module1.SubnodeLeafVectorInsert((std.qr*)v, (std.vm*)&result, new std.ig { _Ptr = Module1.SubnodeLeafVectorAt((std.qr*)v, (uint)where[n]) }, value);
+            Assert.Equal((int)Module1.SubnodeLeafVectorAt((std.qr*)v, (uint)where[n]), result);
         }
 
         int[] order = { 0, 90, 20, 10, 20, 91 };
-        Assert.Equal(6u, Module1.gnm((std.qr*)v));
+        Assert.Equal(6u, Module1.SubnodeLeafVectorSize((std.qr*)v));
         for (int i = 0; i < 6; i++)
-            Assert.Equal(order[i], *(int*)Module1.gnl((std.qr*)v, (uint)i));
-        Assert.Equal(17, ((int*)Module1.gnl((std.qr*)v, 3))[7]);
-        Assert.Equal(27, ((int*)Module1.gnl((std.qr*)v, 1))[7]);
-        Module1.gnt((std.qr*)v);
+            Assert.Equal(order[i], *(int*)Module1.SubnodeLeafVectorAt((std.qr*)v, (uint)i));
+        Assert.Equal(17, ((int*)Module1.SubnodeLeafVectorAt((std.qr*)v, 3))[7]);
+        Assert.Equal(27, ((int*)Module1.SubnodeLeafVectorAt((std.qr*)v, 1))[7]);
+        Module1.SubnodeLeafVectorDestructor((std.qr*)v);
         Assert.Equal(0, Word(v, 0) | Word(v, 1) | Word(v, 2));
     }
 
@@ -150,7 +150,7 @@ public unsafe class VectorTests
         for (int i = 0; i < 4; i++)
             storage[i] = ulong.MaxValue;
         int lambda = 0;
-        boost.pc* end = Module1.goz((std.ax.__l2.ji*)&lambda, (boost.pc*)storage, 3);
+        boost.pc* end = Module1.DataBlockResizeLambdaInvoke((std.ax.__l2.ji*)&lambda, (boost.pc*)storage, 3);
         Assert.Equal((long)(storage + 3), (long)end);
         Assert.Equal(0ul, storage[0] | storage[1] | storage[2]);
         Assert.Equal(ulong.MaxValue, storage[3]);

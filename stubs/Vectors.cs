@@ -160,7 +160,7 @@ internal partial class Module1
         byte* newvec = VecEmplace(a, (byte*)last, _Val, 4, false, out uint newcap);
         if (newvec != null)
         {
-            hou(a, first, last, (TallerexMIMEEngineCommon.AssetFolderType*)newvec, default(std.bu));
+            FolderTypeVectorUmoveIfNoexcept(a, first, last, (TallerexMIMEEngineCommon.AssetFolderType*)newvec, default(std.bu));
             VecAdopt(a, newvec, newcap, 4);
         }
     }
@@ -184,7 +184,7 @@ internal partial class Module1
         byte* newvec = VecEmplace(a, (byte*)last, _Val, 4, false, out uint newcap);
         if (newvec != null)
         {
-            hty(a, first, last, (uint*)newvec, default(std.bu));
+            UIntVectorUmoveIfNoexcept(a, first, last, (uint*)newvec, default(std.bu));
             VecAdopt(a, newvec, newcap, 4);
         }
     }
@@ -202,7 +202,7 @@ internal partial class Module1
         byte* newvec = VecEmplace(a, (byte*)last, _Val, 40, false, out uint newcap);
         if (newvec != null)
         {
-            hub(a, first, last, (pstsdk.bbt_update_action*)newvec, default(std.bu));
+            BbtUpdateVectorUmoveIfNoexcept(a, first, last, (pstsdk.bbt_update_action*)newvec, default(std.bu));
             VecAdopt(a, newvec, newcap, 40);
         }
     }
@@ -214,7 +214,7 @@ internal partial class Module1
         byte* newvec = VecEmplace(a, (byte*)last, _Val, 40, false, out uint newcap);
         if (newvec != null)
         {
-            hue(a, first, last, (pstsdk.nbt_update_action*)newvec, default(std.bu));
+            NbtUpdateVectorUmoveIfNoexcept(a, first, last, (pstsdk.nbt_update_action*)newvec, default(std.bu));
             VecAdopt(a, newvec, newcap, 40);
         }
     }
@@ -313,8 +313,8 @@ internal partial class Module1
         }
 
         byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
-        hrt(a, first, _Where._Ptr, (std.vn*)newvec, default(std.bu));
-        hrt(a, _Where._Ptr, last, (std.vn*)(slot + 32), default(std.bu));
+        VnVectorUmoveIfNoexcept(a, first, _Where._Ptr, (std.vn*)newvec, default(std.bu));
+        VnVectorUmoveIfNoexcept(a, _Where._Ptr, last, (std.vn*)(slot + 32), default(std.bu));
         VecAdopt(a, newvec, newcap, 32);
         *(std.vn**)b = (std.vn*)slot;
     }
@@ -331,8 +331,8 @@ internal partial class Module1
         }
 
         byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
-        hsl(a, first, _Where._Ptr, (std.qo*)newvec, default(std.bu));
-        hsl(a, _Where._Ptr, last, (std.qo*)(slot + 16), default(std.bu));
+        UIntULongPairVectorUmoveIfNoexcept(a, first, _Where._Ptr, (std.qo*)newvec, default(std.bu));
+        UIntULongPairVectorUmoveIfNoexcept(a, _Where._Ptr, last, (std.qo*)(slot + 16), default(std.bu));
         VecAdopt(a, newvec, newcap, 16);
         *(std.qo**)b = (std.qo*)slot;
     }
@@ -340,7 +340,7 @@ internal partial class Module1
     /// <summary>
     /// Insert of a shared pointer. In place before the end: a copy of _Val is taken, the raw slot
     /// at the end is made an empty pointer and kit moves [_Where, last) up one slot, then the copy
-    /// is moved into _Where. When full, the old elements move across through huh.
+    /// is moved into _Where. When full, the old elements move across through SubnodeBlockVectorUmoveIfNoexcept.
     /// </summary>
     internal static unsafe void SubnodeBlockPointerVectorInsert(std.qn* a, std.vp* b, std.ie _Where, boost.pd* _Val)
     {
@@ -367,9 +367,9 @@ internal partial class Module1
         }
 
         byte* slot = newvec + ((byte*)where - (byte*)first);
-        huh(a, first, where, (boost.pd*)newvec, default(std.bu));
-        huh(a, where, last, (boost.pd*)(slot + 8), default(std.bu));
-        hug(a, first, last);
+        SubnodeBlockVectorUmoveIfNoexcept(a, first, where, (boost.pd*)newvec, default(std.bu));
+        SubnodeBlockVectorUmoveIfNoexcept(a, where, last, (boost.pd*)(slot + 8), default(std.bu));
+        SubnodeBlockVectorDestroyRange(a, first, last);
         VecAdopt(a, newvec, newcap, 8);
         *(boost.pd**)b = (boost.pd*)slot;
     }
@@ -415,8 +415,8 @@ internal partial class Module1
         }
 
         byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
-        hqo(_This, first, _Where._Ptr, (std.vh*)newvec, default(std.bu));
-        hqo(_This, _Where._Ptr, last, (std.vh*)(slot + 32), default(std.bu));
+        VhVectorUmoveIfNoexcept(_This, first, _Where._Ptr, (std.vh*)newvec, default(std.bu));
+        VhVectorUmoveIfNoexcept(_This, _Where._Ptr, last, (std.vh*)(slot + 32), default(std.bu));
         VecAdopt(_This, newvec, newcap, 32);
         _Pnode->_Ptr = (std.vh*)slot;
     }
@@ -445,7 +445,7 @@ internal partial class Module1
 
     internal static unsafe void EmbeddedMessageVectorTidy(std.ui* a)
     {
-        hpy(a, *(pstsdk.message.embeded_message_data**)a, *((pstsdk.message.embeded_message_data**)a + 1));
+        EmbeddedMessageVectorDestroyRange(a, *(pstsdk.message.embeded_message_data**)a, *((pstsdk.message.embeded_message_data**)a + 1));
         VecFree(a, 12);
     }
 
@@ -459,7 +459,7 @@ internal partial class Module1
 
     internal static unsafe void DataBlockPointerVectorTidy(std.qk* a)
     {
-        hsx(a, a->_Myfirst, a->_Mylast);
+        DataBlockVectorDestroyRange(a, a->_Myfirst, a->_Mylast);
         VecFree(a, 8);
     }
 
@@ -473,7 +473,7 @@ internal partial class Module1
 
     internal static unsafe void SubnodeBlockPointerVectorTidy(std.qn* a)
     {
-        hug(a, *(boost.pd**)a, *((boost.pd**)a + 1));
+        SubnodeBlockVectorDestroyRange(a, *(boost.pd**)a, *((boost.pd**)a + 1));
         VecFree(a, 8);
     }
 

@@ -31,7 +31,7 @@ public unsafe class VectorTests
         }
 
         // Capacities 1, 2, 3, 4, 6: five elements in order, each count one use more.
-        Assert.Equal(6u, Module1.hui((std.qn*)v));
+        Assert.Equal(6u, Module1.SubnodeBlockVectorCapacity((std.qn*)v));
         for (int i = 0; i < 5; i++)
         {
             int* element = (int*)Module1.SubnodeBlockVectorAt((std.qn*)v, (uint)i);
@@ -81,7 +81,7 @@ public unsafe class VectorTests
         // Full at two: the element pushed lies in the storage that is replaced.
         Module1.MemCheckVectorPushBack((std.tn*)v, Module1.MemCheckVectorBegin((std.tn*)v));
         Assert.Equal(3u, Module1.MemCheckVectorSize((std.tn*)v));
-        Assert.Equal(3u, Module1.hvd((std.tn*)v));
+        Assert.Equal(3u, Module1.MemCheckVectorCapacity((std.tn*)v));
         Assert.Equal(7, *(int*)((byte*)Module1.MemCheckVectorBegin((std.tn*)v) + 16));
         Assert.Equal(4, count[1]);
         Module1.MemCheckVectorDestructor((std.tn*)v);

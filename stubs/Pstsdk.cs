@@ -3,7 +3,7 @@
 // - node_impl: boost shared pointer to its data block at 36 (object word; count word at 40, the one
 //   thing a node_impl holds) and its database context at 44 (a plain pointer word, not owned).
 // - A data block's object pointer is the first byte of the node's data; a node's pages are
-//   iez's 8176 bytes each, so page n starts at n * 8176. The database context's pointer is the
+//   DataBlockPayloadSize's 8176 bytes each, so page n starts at n * 8176. The database context's pointer is the
 //   first byte of the database, which DbContextReadHeapFirstHeaderDirect reads at a location.
 // - heap_impl holds its node: a shared pointer to the node_impl at 0 (count word at 4).
 // - Tables ul, um, un: prop_type_ at 0, then at 4 a pointer to the rows, an array of row
@@ -11,10 +11,10 @@
 // Nothing here parses a PST file or loads a block that is not there yet.
 internal partial class Module1
 {
-    /// <summary>The size of the node's pages: the block payload size iez gives.</summary>
+    /// <summary>The size of the node's pages: the block payload size DataBlockPayloadSize gives.</summary>
     internal static unsafe uint NodeImplPageSize(pstsdk.node_impl* node, uint index)
     {
-        return iez(DataBlockDereference((boost.pc*)((byte*)node + 36)));
+        return DataBlockPayloadSize(DataBlockDereference((boost.pc*)((byte*)node + 36)));
     }
 
     /// <summary>The node's database context (the word at 44).</summary>

@@ -273,17 +273,17 @@ internal partial class Module1
 
     // ---- head nodes: bought through each tree's node allocator, linked to themselves ----
 
-    internal static unsafe PointerWord<std.ahy> CountMapBuyHead(std.abc* a) { return (std.ahy*)TreeHeadNode((byte*)ibo(hww(a), 1u)); }
+    internal static unsafe PointerWord<std.ahy> CountMapBuyHead(std.abc* a) { return (std.ahy*)TreeHeadNode((byte*)CountMapNodeAllocate(CountMapNodeAllocator(a), 1u)); }
 
-    internal static unsafe PointerWord<std.abe> NodeTreeBuyHead(std.abi* a) { return (std.abe*)TreeHeadNode((byte*)ibp((std.abg*)a, 1u)); }
+    internal static unsafe PointerWord<std.abe> NodeTreeBuyHead(std.abi* a) { return (std.abe*)TreeHeadNode((byte*)NodeTreeNodeAllocate((std.abg*)a, 1u)); }
 
-    internal static unsafe PointerWord<std.abr> TreeBuyHead(std.abu* a) { return (std.abr*)TreeHeadNode((byte*)ibv(hyb(a), 1u)); }
+    internal static unsafe PointerWord<std.abr> TreeBuyHead(std.abu* a) { return (std.abr*)TreeHeadNode((byte*)LargeNodeTreeNodeAllocate(LargeNodeTreeNodeAllocator(a), 1u)); }
 
-    internal static unsafe PointerWord<std.ahp> StringMapBuyHead(std.ahr* a) { return (std.ahp*)TreeHeadNode((byte*)ibw(hvz(a), 1u)); }
+    internal static unsafe PointerWord<std.ahp> StringMapBuyHead(std.ahr* a) { return (std.ahp*)TreeHeadNode((byte*)StringMapNodeAllocate(StringMapNodeAllocator(a), 1u)); }
 
-    internal static unsafe PointerWord<std.ahu> FolderTypeMapBuyHead(std.ahw* a) { return (std.ahu*)TreeHeadNode((byte*)ibx(hwk(a), 1u)); }
+    internal static unsafe PointerWord<std.ahu> FolderTypeMapBuyHead(std.ahw* a) { return (std.ahu*)TreeHeadNode((byte*)FolderTypeMapNodeAllocate(FolderTypeMapNodeAllocator(a), 1u)); }
 
-    internal static unsafe PointerWord<std.aih> StoreMapBuyHead(std.aik* a) { return (std.aih*)TreeHeadNode((byte*)icb(hxn(a), 1u)); }
+    internal static unsafe PointerWord<std.aih> StoreMapBuyHead(std.aik* a) { return (std.aih*)TreeHeadNode((byte*)StoreMapNodeAllocate(StoreMapNodeAllocator(a), 1u)); }
 
     internal static unsafe PointerWord<std.auj> UIntMapBuyHead(std.aul* a) { return (std.auj*)TreeHeadNode((byte*)jzi(jyg(a), 1u)); }
 
@@ -292,14 +292,14 @@ internal partial class Module1
     internal static unsafe void CountMapTidy(std.tz* a)
     {
         std.ahy* head = *(std.ahy**)a;
-        iao(a, *(std.ahy**)((byte*)head + 4));
+        CountMapErase(a, *(std.ahy**)((byte*)head + 4));
         CountMapFreeNode((std.abc*)a, head);
     }
 
     internal static unsafe void NodeTreeTidy(std.ua* a)
     {
         std.abe* head = *(std.abe**)a;
-        iaq(a, *(std.abe**)((byte*)head + 4));
+        NodeTreeErase(a, *(std.abe**)((byte*)head + 4));
         NodeTreeFreeNode((std.abi*)a, head);
     }
 
@@ -378,7 +378,7 @@ internal partial class Module1
     /// <summary>Buys a node tree node and copies the shared pointer into it (one more use).</summary>
     internal static unsafe std.abe* NodeTreeBuyNode(std.abi* a, boost.tl* b)
     {
-        byte* node = TreeNewNode(a, (byte*)ibp((std.abg*)a, 1u));
+        byte* node = TreeNewNode(a, (byte*)NodeTreeNodeAllocate((std.abg*)a, 1u));
         SharedPointerCopy(node + 16, b);
         return (std.abe*)node;
     }
@@ -386,7 +386,7 @@ internal partial class Module1
     /// <summary>Buys a count map node and copies the shared pointer into it (one more use).</summary>
     internal static unsafe std.ahy* CountMapBuyNode(std.abc* a, boost.op* b)
     {
-        byte* node = TreeNewNode(a, (byte*)ibo(hww(a), 1u));
+        byte* node = TreeNewNode(a, (byte*)CountMapNodeAllocate(CountMapNodeAllocator(a), 1u));
         SharedPointerCopy(node + 16, b);
         return (std.ahy*)node;
     }

@@ -134,13 +134,13 @@ public unsafe class PstsdkTests
         byte* data = Data(3 * Page);
         pstsdk.node* node = (pstsdk.node*)Node(data, 0, null);
         byte* h = Guarded();
-        Module1.iey(node, (pstsdk.disk.heap_first_header*)h, 2u, 5);
+        Module1.NodeReadHeapFirstHeader(node, (pstsdk.disk.heap_first_header*)h, 2u, 5);
         AssertCopied(data + 2 * Page + 5, h, 12);
         h = Guarded();
-        Module1.iey(node, (pstsdk.disk.heap_first_header*)h, 9);
+        Module1.NodeReadHeapFirstHeader(node, (pstsdk.disk.heap_first_header*)h, 9);
         AssertCopied(data + 9, h, 12);
         h = Guarded();
-        Module1.ifb(node, (pstsdk.disk.heap_page_fill_header*)h, 1u, 3);
+        Module1.NodeReadHeapPageFillHeader(node, (pstsdk.disk.heap_page_fill_header*)h, 1u, 3);
         AssertCopied(data + Page + 3, h, 66);
     }
 
@@ -151,10 +151,10 @@ public unsafe class PstsdkTests
         pstsdk.node* node = (pstsdk.node*)Node(data, 0, null);
         pstsdk.node_impl* impl = (pstsdk.node_impl*)(*(int*)node);
         byte* h = Guarded();
-        Assert.True(Module1.iex(node, (pstsdk.disk.heap_page_header*)h, 2u, 11) == h);
+        Assert.True(Module1.NodeGetHeapPageHeader(node, (pstsdk.disk.heap_page_header*)h, 2u, 11) == h);
         AssertCopied(data + 2 * Page + 11, h, 2);
         h = Guarded();
-        Assert.True(Module1.ifd(node, (pstsdk.disk.heap_page_fill_header*)h, 1u, 1) == h);
+        Assert.True(Module1.NodeGetHeapPageFillHeader(node, (pstsdk.disk.heap_page_fill_header*)h, 1u, 1) == h);
         AssertCopied(data + Page + 1, h, 66);
         h = Guarded();
         Module1.lzq(impl, (ulong*)h, 1u, 6);
@@ -177,7 +177,7 @@ public unsafe class PstsdkTests
         byte* context = Data(400);
         pstsdk.node* node = (pstsdk.node*)Node(data, 0, context);
         byte* h = Guarded();
-        Assert.True(Module1.ifc(node, (pstsdk.disk.heap_first_header*)h, 300) == h);
+        Assert.True(Module1.NodeGetHeapFirstHeader(node, (pstsdk.disk.heap_first_header*)h, 300) == h);
         AssertCopied(context + 300, h, 12);
     }
 
@@ -194,9 +194,9 @@ public unsafe class PstsdkTests
         int* table = stackalloc int[2];
         table[0] = 3;
         table[1] = (int)rows;
-        Assert.Equal(102u, Module1.ige((pstsdk.un*)table, 2));
-        Assert.Equal(101u, Module1.igx((pstsdk.um*)table, 1));
-        Assert.Equal(100u, Module1.ihq((pstsdk.ul*)table, 0));
+        Assert.Equal(102u, Module1.TableRowFirstCell((pstsdk.un*)table, 2));
+        Assert.Equal(101u, Module1.TableRowFirstCell((pstsdk.um*)table, 1));
+        Assert.Equal(100u, Module1.TableRowFirstCell((pstsdk.ul*)table, 0));
     }
 
     [Fact]

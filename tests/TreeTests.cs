@@ -64,11 +64,11 @@ public unsafe class TreeTests
             expected.Add((uint)(blocks + 16 * i));
             *(int*)val = 0x1000 + i;
             *(int*)(val + 4) = (int)(blocks + 16 * i);
-            Module1.iio((std.ua*)nodeTree, (std.apx*)result, (boost.tl*)val);
+            Module1.NodeTreeInsertValue((std.ua*)nodeTree, (std.apx*)result, (boost.tl*)val);
             Assert.Equal(1, result[4]);
             Assert.Equal(0x1000 + i, *(int*)(*(byte**)result + 16));
             *(int*)(val + 4) = (int)(blocks + 16 * (i % 2 == 0 ? n - 1 - i / 2 : i / 2));
-            Module1.iir((std.tz*)countMap, (std.apy*)result, (boost.op*)val);
+            Module1.CountMapInsertValue((std.tz*)countMap, (std.apy*)result, (boost.op*)val);
             Assert.Equal(1, result[4]);
         }
         AssertRedBlack(nodeTree, 20, expected);
@@ -77,7 +77,7 @@ public unsafe class TreeTests
 
         // A key already there is not added: the pair holds its node and false, and no use is taken.
         *(int*)(val + 4) = (int)(blocks + 16 * 5);
-        Module1.iir((std.tz*)countMap, (std.apy*)result, (boost.op*)val);
+        Module1.CountMapInsertValue((std.tz*)countMap, (std.apy*)result, (boost.op*)val);
         Assert.Equal(0, result[4]);
         Assert.Equal(nodes[5], (IntPtr)(*(byte**)result));
         Assert.Equal((uint)n, *(uint*)(countMap + 4));

@@ -131,7 +131,7 @@ public unsafe class VectorTests
         byte* bytes = stackalloc byte[5];
         for (int i = 0; i < 5; i++)
             bytes[i] = (byte)(i + 1);
-        Module1.ife((std.pa*)v, bytes, bytes + 5, null);
+        Module1.CharVectorInitRange((std.pa*)v, bytes, bytes + 5, null);
         Assert.Equal(5, Word(v, 1) - Word(v, 0));
         Assert.Equal(5, Word(v, 2) - Word(v, 0));
         for (int i = 0; i < 5; i++)
@@ -139,7 +139,7 @@ public unsafe class VectorTests
         Module1.delete((void*)Word(v, 0));
 
         v[0] = v[1] = v[2] = -1;
-        Module1.ife((std.pa*)v, bytes, bytes, null);
+        Module1.CharVectorInitRange((std.pa*)v, bytes, bytes, null);
         Assert.Equal(0, Word(v, 0) | Word(v, 1) | Word(v, 2));
     }
 

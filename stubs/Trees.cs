@@ -263,11 +263,11 @@ internal partial class Module1
 
     private static unsafe bool OwnerKeyLess(void* tree, byte* left, byte* right) { return UIntKeyLess((std.abd*)tree, (boost.op*)left, (boost.op*)right); }
 
-    private static unsafe bool StringMapKeyLess(void* tree, byte* left, byte* right) { return jdg((std.aaz*)tree, (boost.op*)left, (boost.op*)right); }
+    private static unsafe bool StringMapKeyLess(void* tree, byte* left, byte* right) { return StringMapOwnerLess((std.aaz*)tree, (boost.op*)left, (boost.op*)right); }
 
-    private static unsafe bool FolderTypeMapKeyLess(void* tree, byte* left, byte* right) { return jdh((std.abb*)tree, (boost.op*)left, (boost.op*)right); }
+    private static unsafe bool FolderTypeMapKeyLess(void* tree, byte* left, byte* right) { return FolderTypeMapOwnerLess((std.abb*)tree, (boost.op*)left, (boost.op*)right); }
 
-    private static unsafe bool StoreMapKeyLess(void* tree, byte* left, byte* right) { return jdk((std.abk*)tree, (boost.op*)left, (boost.op*)right); }
+    private static unsafe bool StoreMapKeyLess(void* tree, byte* left, byte* right) { return StoreMapOwnerLess((std.abk*)tree, (boost.op*)left, (boost.op*)right); }
 
     private static unsafe bool UIntMapKeyLess(void* tree, byte* left, byte* right) { return *(uint*)left < *(uint*)right; }
 
@@ -310,19 +310,19 @@ internal partial class Module1
         jyf(jyg((std.aul*)a), head, 1u);
     }
 
-    // ---- map values: a shared-pointer key (object word, count word), destroyed by its own iww,
+    // ---- map values: a shared-pointer key (object word, count word), destroyed by its own AssetStorePointerDeletingDestructor,
     // and plain mapped words ----
 
     /// <summary>Destroys a string map value: releases the key's count; the mapped words own nothing.</summary>
     internal static unsafe void StringPairDestructor(std.aay* a)
     {
-        iww((boost.op*)a, 0u);
+        AssetStorePointerDeletingDestructor((boost.op*)a, 0u);
     }
 
     /// <summary>Destroys a folder-type map value the same way.</summary>
     internal static unsafe void FolderTypePairDestructor(std.aba* a)
     {
-        iww((boost.op*)a, 0u);
+        AssetStorePointerDeletingDestructor((boost.op*)a, 0u);
     }
 
     /// <summary>
@@ -330,7 +330,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void StoreMapValueDeletingDestructor(std.aii* a, uint b)
     {
-        iww((boost.op*)a, 0u);
+        AssetStorePointerDeletingDestructor((boost.op*)a, 0u);
         if ((b & 1) != 0)
             delete(a, 32u);
     }
@@ -487,7 +487,7 @@ internal partial class Module1
         else if (UIntMapKeyLess(a, where + 16, key))
         {
             next._Ptr = (std.auj*)where;
-            jeq(&next);
+            UIntMapIteratorIncrement(&next);
             if ((byte*)next._Ptr == head || UIntMapKeyLess(a, key, (byte*)next._Ptr + 16))
             {
                 bool rightFree = TreeIsNil(TreeRight(where));

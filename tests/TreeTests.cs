@@ -203,7 +203,7 @@ public unsafe class TreeTests
     public void UIntMapEmplaceHintPlacesEachKeyAndFreesARepeat()
     {
         byte* map = Zeroed(8);
-        Module1.jey((std.arx*)map);
+        Module1.UIntMapInit((std.arx*)map);
         std.piecewise_construct_t pc;
         std.ayq none;
         byte* tuple = stackalloc byte[4];
@@ -235,12 +235,12 @@ public unsafe class TreeTests
         var forward = new List<uint>();
         var back = new List<uint>();
         std.lu it = new std.lu { _Ptr = *(std.auj**)head };
-        for (; (byte*)it._Ptr != head; Module1.jeo(&it)) forward.Add(*(uint*)((byte*)it._Ptr + 16));
+        for (; (byte*)it._Ptr != head; Module1.UIntMapConstIteratorIncrement(&it)) forward.Add(*(uint*)((byte*)it._Ptr + 16));
         std.atc at = new std.atc { _Ptr = (std.auj*)head };
         for (int i = 0; i < 8; i++) back.Insert(0, *(uint*)((byte*)Module1.nic(&at)->_Ptr + 16));
         Assert.Equal(expected, forward);
         Assert.Equal(expected, back);
-        Module1.iwh((std.arx*)map);
+        Module1.UIntMapDestroy((std.arx*)map);
     }
 
     static int calls, lastOp;

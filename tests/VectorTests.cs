@@ -163,7 +163,7 @@ public unsafe class VectorTests
         uint first = 7;
         ulong second = 0x1122334455667788;
         Module1.kcb((std.qo*)pairs, &first, &second);
-        Module1.jhr((std.qo*)(pairs + 2), (std.qo*)pairs);
+        Module1.UIntULongPairAssign((std.qo*)(pairs + 2), (std.qo*)pairs);
         Assert.Equal(7u, (uint)pairs[2]);
         Assert.Equal(second, pairs[3]);
     }

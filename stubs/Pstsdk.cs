@@ -30,10 +30,10 @@ internal partial class Module1
         memmove(b, data + (int)(NodeImplPageSize(a, 0u) * c) + d, (uint)sizeof(pstsdk.disk.heap_page_header));
     }
 
-    /// <summary>Copies the heap page fill header at page c, offset d (kdf does the read).</summary>
+    /// <summary>Copies the heap page fill header at page c, offset d (NodeReadHeapPageFillHeader does the read).</summary>
     internal static unsafe void NodeImplReadHeapPageFillHeader(pstsdk.node_impl* a, pstsdk.disk.heap_page_fill_header* b, uint c, int d)
     {
-        kdf(a, b, c, d);
+        NodeReadHeapPageFillHeader(a, b, c, d);
     }
 
     /// <summary>Table cell reads: the 4-byte cell in column c of row b.</summary>

@@ -285,7 +285,7 @@ internal partial class Module1
 
     internal static unsafe PointerWord<std.aih> StoreMapBuyHead(std.aik* a) { return (std.aih*)TreeHeadNode((byte*)StoreMapNodeAllocate(StoreMapNodeAllocator(a), 1u)); }
 
-    internal static unsafe PointerWord<std.auj> UIntMapBuyHead(std.aul* a) { return (std.auj*)TreeHeadNode((byte*)jzi(jyg(a), 1u)); }
+    internal static unsafe PointerWord<std.auj> UIntMapBuyHead(std.aul* a) { return (std.auj*)TreeHeadNode((byte*)UIntMapNodeAllocate(UIntMapNodeList(a), 1u)); }
 
     // ---- whole-tree tidy: erase every node through the tree's own erase, then free the head ----
 
@@ -306,8 +306,8 @@ internal partial class Module1
     internal static unsafe void UIntMapTidy(std.atd* a)
     {
         std.auj* head = a->_Myhead;
-        jze(a, *(std.auj**)((byte*)head + 4));
-        jyf(jyg((std.aul*)a), head, 1u);
+        UIntMapErase(a, *(std.auj**)((byte*)head + 4));
+        UIntMapNodeDeallocate(UIntMapNodeList((std.aul*)a), head, 1u);
     }
 
     // ---- map values: a shared-pointer key (object word, count word), destroyed by its own AssetStorePointerDeletingDestructor,
@@ -425,7 +425,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.auj* UIntMapBuyNodeMovedKey(std.aul* a, std.piecewise_construct_t* b, std.ayr* c, std.ayq* d)
     {
-        byte* node = TreeNewNode(a, (byte*)jzi(jyg(a), 1u));
+        byte* node = TreeNewNode(a, (byte*)UIntMapNodeAllocate(UIntMapNodeList(a), 1u));
         *(uint*)(node + 16) = *nlt(c);
         *(ulong*)(node + 20) = 0;
         return (std.auj*)node;
@@ -434,7 +434,7 @@ internal partial class Module1
     /// <summary>The same with the key copied from a tuple of a const reference.</summary>
     internal static unsafe std.auj* UIntMapBuyNodeCopiedKey(std.aul* a, std.piecewise_construct_t* b, std.ays* c, std.ayq* d)
     {
-        byte* node = TreeNewNode(a, (byte*)jzi(jyg(a), 1u));
+        byte* node = TreeNewNode(a, (byte*)UIntMapNodeAllocate(UIntMapNodeList(a), 1u));
         *(uint*)(node + 16) = **(uint**)c;
         *(ulong*)(node + 20) = 0;
         return (std.auj*)node;
@@ -502,7 +502,7 @@ internal partial class Module1
         if (found == null)
             found = TreeInsertAt(a, addLeft, place, node);
         else
-            jyf(jyg((std.aul*)a), e, 1u);
+            UIntMapNodeDeallocate(UIntMapNodeList((std.aul*)a), e, 1u);
         b->_Ptr = (std.auj*)found;
     }
 

@@ -276,7 +276,7 @@ internal partial class Module1
         byte* newvec = VecEmplace(_This, (byte*)last, _Val, 8, false, out uint newcap);
         if (newvec != null)
         {
-            jwk(_This, first, last, (std.adl*)newvec, default(std.bu));
+            QqPairVectorUmove(_This, first, last, (std.adl*)newvec, default(std.bu));
             VecAdopt(_This, newvec, newcap, 8);
         }
     }
@@ -288,7 +288,7 @@ internal partial class Module1
         byte* newvec = VecEmplace(_This, (byte*)last, _Val, 8, false, out uint newcap);
         if (newvec != null)
         {
-            jwo(_This, first, last, (std.akf*)newvec, default(std.bu));
+            WwPairVectorUmove(_This, first, last, (std.akf*)newvec, default(std.bu));
             VecAdopt(_This, newvec, newcap, 8);
         }
     }
@@ -339,7 +339,7 @@ internal partial class Module1
 
     /// <summary>
     /// Insert of a shared pointer. In place before the end: a copy of _Val is taken, the raw slot
-    /// at the end is made an empty pointer and kit moves [_Where, last) up one slot, then the copy
+    /// at the end is made an empty pointer and SubnodeBlockPointerMoveBackward moves [_Where, last) up one slot, then the copy
     /// is moved into _Where. When full, the old elements move across through SubnodeBlockVectorUmoveIfNoexcept.
     /// </summary>
     internal static unsafe void SubnodeBlockPointerVectorInsert(std.qn* a, std.vp* b, std.ie _Where, boost.pd* _Val)
@@ -352,7 +352,7 @@ internal partial class Module1
             boost.pd copy;
             SharedPointerCopy(&copy, _Val);
             *(ulong*)last = 0;
-            kit(where, last, (boost.pd*)((byte*)last + 8));
+            SubnodeBlockPointerMoveBackward(where, last, (boost.pd*)((byte*)last + 8));
             SubnodeBlockPointerMoveAssign(where, &copy);
             *((boost.pd**)a + 1) = (boost.pd*)((byte*)last + 8);
             *(boost.pd**)b = where;
@@ -433,8 +433,8 @@ internal partial class Module1
         }
 
         byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
-        jxd(_This, first, _Where._Ptr, (std.wu*)newvec, default(std.bu));
-        jxd(_This, _Where._Ptr, last, (std.wu*)(slot + 24), default(std.bu));
+        WuVectorUmove(_This, first, _Where._Ptr, (std.wu*)newvec, default(std.bu));
+        WuVectorUmove(_This, _Where._Ptr, last, (std.wu*)(slot + 24), default(std.bu));
         VecAdopt(_This, newvec, newcap, 24);
         _Pnode->_Ptr = (std.wu*)slot;
     }

@@ -162,7 +162,7 @@ public unsafe class VectorTests
         ulong* pairs = stackalloc ulong[4];
         uint first = 7;
         ulong second = 0x1122334455667788;
-        Module1.kcb((std.qo*)pairs, &first, &second);
+        Module1.UIntULongPairConstruct((std.qo*)pairs, &first, &second);
         Module1.UIntULongPairAssign((std.qo*)(pairs + 2), (std.qo*)pairs);
         Assert.Equal(7u, (uint)pairs[2]);
         Assert.Equal(second, pairs[3]);

@@ -1,6 +1,6 @@
 // Destructors of the program's own engine objects. The files name none of their fields; each holds
 // the least its destructor releases:
-// - ExportProgressPresenter (88 bytes; its destructor is virtual, mex, so word 0 is its function
+// - ExportProgressPresenter (88 bytes; its destructor is virtual, ExportProgressPresenterDeletingDestructor, so word 0 is its function
 //   table): a boost shared pointer at 4 (object word; count word at 8).
 // - Cancelable's member at 4 (boost.da, one word): the buffer it owns.
 // - TallerexLogger (248 bytes): the buffer it owns, a pointer word at 0.

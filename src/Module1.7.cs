@@ -9,22 +9,22 @@ using pstsdk.disk;
 
 internal partial class Module1
 {
-	internal static unsafe void lrj([In][Out] wz *_First, [In][Out] wz *_Last, [In] auz *_Al, [In] bu _Tag)
+	internal static unsafe void TwentyFourByteDestroyRange([In][Out] wz *_First, [In][Out] wz *_Last, [In] auz *_Al, [In] bu _Tag)
 	{
 	}
 
-	internal static unsafe wz *lrk([In] wz *_Src)
+	internal static unsafe wz *TwentyFourByteUnchecked([In] wz *_Src)
 	{
 		return _Src;
 	}
 
-	internal static unsafe wz **lrm([In][Out] wz **_Dest, [In][Out] wz *_Src)
+	internal static unsafe wz **TwentyFourByteRechecked([In][Out] wz **_Dest, [In][Out] wz *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal static unsafe void lrn([In][Out] pu *_First, [In][Out] pu *_Last, [In] aut *_Al, [In] cn _Tag)
+	internal static unsafe void PvPointerDestroyRange([In][Out] pu *_First, [In][Out] pu *_Last, [In] aut *_Al, [In] cn _Tag)
 	{
 		if (_First != _Last)
 		{
@@ -41,18 +41,18 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe pu *lro([In] pu *_Src)
+	internal static unsafe pu *PvPointerUnchecked([In] pu *_Src)
 	{
 		return _Src;
 	}
 
-	internal static unsafe pu **lrq([In][Out] pu **_Dest, [In][Out] pu *_Src)
+	internal static unsafe pu **PvPointerRechecked([In][Out] pu **_Dest, [In][Out] pu *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal static unsafe void lrr([In][Out] ps *_First, [In][Out] ps *_Last, [In] aux *_Al, [In] cn _Tag)
+	internal static unsafe void PwPointerDestroyRange([In][Out] ps *_First, [In][Out] ps *_Last, [In] aux *_Al, [In] cn _Tag)
 	{
 		if (_First != _Last)
 		{
@@ -69,18 +69,18 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe ps *lrs([In] ps *_Src)
+	internal static unsafe ps *PwPointerUnchecked([In] ps *_Src)
 	{
 		return _Src;
 	}
 
-	internal static unsafe ps **lru([In][Out] ps **_Dest, [In][Out] ps *_Src)
+	internal static unsafe ps **PwPointerRechecked([In][Out] ps **_Dest, [In][Out] ps *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal static unsafe void lrv([In][Out] ru *_First, [In][Out] ru *_Last, [In] aun *_Al, [In] cn _Tag)
+	internal static unsafe void RwPointerDestroyRange([In][Out] ru *_First, [In][Out] ru *_Last, [In] aun *_Al, [In] cn _Tag)
 	{
 		if (_First != _Last)
 		{
@@ -97,46 +97,46 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe auj **lrw([In] auj **_Arg)
+	internal static unsafe auj **UIntMapNodeRawPointerForward([In] auj **_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe avr *lrx([In][Out] avr *_Val)
+	internal static unsafe avr *TrivialVectorValueForward([In][Out] avr *_Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe aub *lrz([In] aub *_Ptr)
+	internal static unsafe aub *TrivialElementUnfancy([In] aub *_Ptr)
 	{
 		return _Ptr;
 	}
 
-	internal static unsafe void lsa([In] axy *_Al, [In] aub *_Ptr)
+	internal static unsafe void TrivialElementDestroy([In] axy *_Al, [In] aub *_Ptr)
 	{
 	}
 
-	internal static unsafe aub *lsb([In] aub *_Arg)
-	{
-		return _Arg;
-	}
-
-	internal static unsafe aub *lsd([In] aub *_Arg)
+	internal static unsafe aub *TrivialElementForward([In] aub *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe aub *lsg([In] aub *_Arg)
+	internal static unsafe aub *TrivialElementForwardRvalue([In] aub *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe axy *lsj([In] axy *_Arg)
+	internal static unsafe aub *TrivialElementMove([In] aub *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe avd *lsk([In] avd *a, [In] axy *_Al)
+	internal static unsafe axy *TrivialAllocatorForward([In] axy *_Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe avd *TrivialVectorInit([In] avd *a, [In] axy *_Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -144,50 +144,50 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe aua *lsl([In] aua *_Arg)
+	internal static unsafe aua *TrivialVectorForward([In] aua *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe aub *lsm([In] aua *a, [In] aub *_First, [In] aub *_Last, [In] aub *_Dest)
+	internal static unsafe aub *TrivialVectorUcopy([In] aua *a, [In] aub *_First, [In] aub *_Last, [In] aub *_Dest)
 	{
 		return PlainElementUmove(_First, _Last, _Dest, (axy*)a);
 	}
 
-	internal static unsafe avg *lso([In] avg *_Val)
+	internal static unsafe avg *CompressedPairFirstForward([In] avg *_Val)
 	{
 		return _Val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool lsp([In] tl *a, [In] tl *b)
+	internal static unsafe bool AssetStoreBasePointerOwnerLess([In] tl *a, [In] tl *b)
 	{
 		return (uint)(*(int*)((byte*)a + 4L)) < (uint)(*(int*)((byte*)b + 4L));
 	}
 
-	internal static unsafe void lsq([In][Out] node **_Left, [In][Out] node **_Right)
+	internal static unsafe void SwapNodeRawPointer([In][Out] node **_Left, [In][Out] node **_Right)
 	{
 		node *ptr = (node*)(*(int*)_Left);
 		*(int*)_Left = (int)(*(int*)_Right);
 		*(int*)_Right = (int)ptr;
 	}
 
-	internal static unsafe prop_entry *lst([In] prop_entry *_Arg)
+	internal static unsafe prop_entry *PropEntryForward([In] prop_entry *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe BBTLEAFENTRY_INFO *lsu([In][Out] BBTLEAFENTRY_INFO *_Arg)
+	internal static unsafe BBTLEAFENTRY_INFO *BbtLeafEntryForward([In][Out] BBTLEAFENTRY_INFO *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe BREF_INFO *lsv([In] BREF_INFO *_Arg)
+	internal static unsafe BREF_INFO *BlockRefForward([In] BREF_INFO *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe avt *lsx([In][Out] avt *a, [In] _Zero_then_variadic_args_t _Tag)
+	internal static unsafe avt *TrivialVectorPairInit([In][Out] avt *a, [In] _Zero_then_variadic_args_t _Tag)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -195,7 +195,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe aeu *lsy([In] aeu *a, [In] aut *_Al)
+	internal static unsafe aeu *PvPointerVectorInit([In] aeu *a, [In] aut *_Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -203,7 +203,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe aew *lsz([In] aew *a, [In] aux *_Al)
+	internal static unsafe aew *PwPointerVectorInit([In] aew *a, [In] aux *_Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -211,135 +211,135 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe void lta([In][Out] atv **_Left, [In][Out] atv **_Right)
+	internal static unsafe void SwapSharedObjectRawPointer([In][Out] atv **_Left, [In][Out] atv **_Right)
 	{
 		atv *ptr = (atv*)(*(int*)_Left);
 		*(int*)_Left = (int)(*(int*)_Right);
 		*(int*)_Right = (int)ptr;
 	}
 
-	internal static unsafe void ltb([In][Out] IAssetStoreMutable **_Left, [In][Out] IAssetStoreMutable **_Right)
+	internal static unsafe void SwapAssetStoreMutableRawPointer([In][Out] IAssetStoreMutable **_Left, [In][Out] IAssetStoreMutable **_Right)
 	{
 		IAssetStoreMutable* ptr = (IAssetStoreMutable*)(*(int*)_Left);
 		*(int*)_Left = (int)(*(int*)_Right);
 		*(int*)_Right = (int)ptr;
 	}
 
-	internal static unsafe void ltc([In] aub *_First, [In] aub *_Last, [In] axy *_Al)
+	internal static unsafe void TrivialElementDestroyRange([In] aub *_First, [In] aub *_Last, [In] axy *_Al)
 	{
 	}
 
-	internal static unsafe pu *lte([In][Out] pu *_First, [In] uint _Count, [In] aut *_Al)
+	internal static unsafe pu *PvPointerValueConstructN([In][Out] pu *_First, [In] uint _Count, [In] aut *_Al)
 	{
 		return PvPointerValueConstructN(_First, _Count, _Al, default(cn));
 	}
 
-	internal static unsafe ps *ltf([In][Out] ps *_First, [In] uint _Count, [In] aux *_Al)
+	internal static unsafe ps *PwPointerValueConstructN([In][Out] ps *_First, [In] uint _Count, [In] aux *_Al)
 	{
 		return PwPointerValueConstructN(_First, _Count, _Al, default(cn));
 	}
 
-	internal static unsafe void *lti([In] azd *a)
+	internal static unsafe void *LoggerCountedGetUntypedDeleter([In] azd *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void *ltj([In] azd *a, [In] type_info *_Type)
+	internal static unsafe void *LoggerCountedGetDeleter([In] azd *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void ltk([In][Out] azd *a)
+	internal static unsafe void LoggerCountedDispose([In][Out] azd *a)
 	{
-		maw((TallerexLogger*)(*(int*)((byte*)a + 12L)));
+		LoggerCheckedDelete((TallerexLogger*)(*(int*)((byte*)a + 12L)));
 	}
 
-	internal static unsafe void *ltm([In][Out] aze *a)
-	{
-		return null;
-	}
-
-	internal static unsafe void *ltn([In][Out] aze *a, [In] type_info *_Type)
+	internal static unsafe void *PresenterCountedGetUntypedDeleter([In][Out] aze *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void lto([In][Out] aze *a)
-	{
-		maq((ExportProgressPresenter*)(*(int*)((byte*)a + 12L)));
-	}
-
-	internal static unsafe void *ltq([In] azf *a)
+	internal static unsafe void *PresenterCountedGetDeleter([In][Out] aze *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void *ltr([In] azf *a, [In] type_info *_Type)
+	internal static unsafe void PresenterCountedDispose([In][Out] aze *a)
+	{
+		ExportProgressPresenterCheckedDelete((ExportProgressPresenter*)(*(int*)((byte*)a + 12L)));
+	}
+
+	internal static unsafe void *PlainObjectCountedGetUntypedDeleter([In] azf *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void lts([In][Out] azf *a)
+	internal static unsafe void *PlainObjectCountedGetDeleter([In] azf *a, [In] type_info *_Type)
+	{
+		return null;
+	}
+
+	internal static unsafe void PlainObjectCountedDispose([In][Out] azf *a)
 	{
 		CountedObjectDelete(*(int*)((byte*)a + 12L));
 	}
 
-	internal static unsafe void *ltu([In][Out] azg *a)
+	internal static unsafe void *CancelableCountedGetUntypedDeleter([In][Out] azg *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void *ltv([In][Out] azg *a, [In] type_info *_Type)
+	internal static unsafe void *CancelableCountedGetDeleter([In][Out] azg *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void ltw([In][Out] azg *a)
+	internal static unsafe void CancelableCountedDispose([In][Out] azg *a)
 	{
-		mad((Cancelable*)(*(int*)((byte*)a + 12L)));
+		CancelableCheckedDelete((Cancelable*)(*(int*)((byte*)a + 12L)));
 	}
 
-	internal static unsafe void *lty([In] azm *a)
-	{
-		return null;
-	}
-
-	internal static unsafe void *ltz([In] azm *a, [In] type_info *_Type)
+	internal static unsafe void *CountedImplGetUntypedDeleter([In] azm *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void *luc([In] azn *a)
+	internal static unsafe void *CountedImplGetDeleter([In] azm *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void *lud([In] azn *a, [In] type_info *_Type)
+	internal static unsafe void *CountedImplGetUntypedDeleter([In] azn *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void *lug([In] azo *a)
+	internal static unsafe void *CountedImplGetDeleter([In] azn *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void *luh([In] azo *a, [In] type_info *_Type)
+	internal static unsafe void *CountedImplGetUntypedDeleter([In] azo *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void *luk([In] azq *a)
+	internal static unsafe void *CountedImplGetDeleter([In] azo *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void *lul([In] azq *a, [In] type_info *_Type)
+	internal static unsafe void *HeapImplCountedGetUntypedDeleter([In] azq *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void lum([In][Out] azq *a)
+	internal static unsafe void *HeapImplCountedGetDeleter([In] azq *a, [In] type_info *_Type)
+	{
+		return null;
+	}
+
+	internal static unsafe void HeapImplCountedDispose([In][Out] azq *a)
 	{
 		heap_impl *ptr = (heap_impl*)(*(int*)((byte*)a + 12L));
 		if (ptr != null)
@@ -348,62 +348,62 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void *luo([In][Out] azv *a)
+	internal static unsafe void *InPlaceCountedGetUntypedDeleter([In][Out] azv *a)
 	{
 		return (void*)((byte*)a + 16L);
 	}
 
-	internal static unsafe void *lus([In][Out] azw *a)
+	internal static unsafe void *InPlaceCountedGetUntypedDeleter([In][Out] azw *a)
 	{
 		return (void*)((byte*)a + 16L);
 	}
 
-	internal static unsafe void *luw([In] azx *a)
+	internal static unsafe void *NodeImplCountedGetUntypedDeleter([In] azx *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void *lux([In] azx *a, [In] type_info *_Type)
+	internal static unsafe void *NodeImplCountedGetDeleter([In] azx *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void luy([In][Out] azx *a)
+	internal static unsafe void NodeImplCountedDispose([In][Out] azx *a)
 	{
-		lyz((node_impl*)(*(int*)((byte*)a + 12L)));
+		NodeImplCheckedDelete((node_impl*)(*(int*)((byte*)a + 12L)));
 	}
 
-	internal static unsafe void *lva([In][Out] azy *a)
-	{
-		return null;
-	}
-
-	internal static unsafe void *lvb([In][Out] azy *a, [In] type_info *_Type)
+	internal static unsafe void *CountedImplGetUntypedDeleter([In][Out] azy *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void *lve([In][Out] azz *a)
+	internal static unsafe void *CountedImplGetDeleter([In][Out] azy *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void *lvf([In][Out] azz *a, [In] type_info *_Type)
+	internal static unsafe void *CountedImplGetUntypedDeleter([In][Out] azz *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void lvi([In][Out] bak *a)
+	internal static unsafe void *CountedImplGetDeleter([In][Out] azz *a, [In] type_info *_Type)
+	{
+		return null;
+	}
+
+	internal static unsafe void MakeSharedDeleterSetInitialized([In][Out] bak *a)
 	{
 		*(sbyte*)a = 1;
 	}
 
-	internal static unsafe void *lvj([In][Out] bak *a)
+	internal static unsafe void *MakeSharedDeleterAddress([In][Out] bak *a)
 	{
 		return (void*)((byte*)a + 8L);
 	}
 
-	internal static unsafe avr *lvk([In][Out] avr *a)
+	internal static unsafe avr *TrivialVectorValueInit([In][Out] avr *a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -411,51 +411,51 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe void lvl([In] aua *a, [In] aub *_First, [In] aub *_Last)
+	internal static unsafe void TrivialVectorDestroy([In] aua *a, [In] aub *_First, [In] aub *_Last)
 	{
 	}
 
-	internal static unsafe aub *lvm([In] aua *a, [In] aub *_First, [In] aub *_Last, [In] aub *_Dest)
+	internal static unsafe aub *TrivialVectorUmove([In] aua *a, [In] aub *_First, [In] aub *_Last, [In] aub *_Dest)
 	{
 		return PlainElementUcopy(_First, _Last, _Dest, (axy*)a);
 	}
 
-	internal static unsafe axy *lvn([In][Out] axy *a)
+	internal static unsafe axy *TrivialAllocatorInit([In][Out] axy *a)
 	{
 		return a;
 	}
 
-	internal static unsafe void lvp(subnode_leaf_block *_Block)
+	internal static unsafe void SubnodeLeafBlockNoOp(subnode_leaf_block *_Block)
 	{
 	}
 
-	internal static unsafe void lvq(subnode_nonleaf_block *_Block)
+	internal static unsafe void SubnodeNonleafBlockNoOp(subnode_nonleaf_block *_Block)
 	{
 	}
 
-	internal static unsafe uint lvr([In] tz *a)
-	{
-		return 178956970U;
-	}
-
-	internal static unsafe uint lvs([In] ua *a)
+	internal static unsafe uint CountMapMaxSize([In] tz *a)
 	{
 		return 178956970U;
 	}
 
-	internal static unsafe auk *lvt([In][Out] auk *a)
+	internal static unsafe uint NodeTreeMaxSize([In] ua *a)
+	{
+		return 178956970U;
+	}
+
+	internal static unsafe auk *UIntMapValueInit([In][Out] auk *a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
 		return a;
 	}
 
-	internal static unsafe avs *lvu([In][Out] avs *a)
+	internal static unsafe avs *UIntMapNodeAllocatorInit([In][Out] avs *a)
 	{
 		return a;
 	}
 
-	internal static unsafe anj *lvv([In][Out] anj *a)
+	internal static unsafe anj *RwPointerVectorValueInit([In][Out] anj *a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -463,54 +463,54 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe ase *lxc([In] ase *a)
+	internal static unsafe ase *MakeSharedDeleterInit([In] ase *a)
 	{
 		*(sbyte*)a = 0;
 		return a;
 	}
 
-	internal static unsafe asf *lxf([In] asf *a)
+	internal static unsafe asf *MakeSharedDeleterInit([In] asf *a)
 	{
 		*(sbyte*)a = 0;
 		return a;
 	}
 
-	internal static unsafe uint lxg([In] anb *a)
+	internal static unsafe uint CountMapNodeMaxSize([In] anb *a)
 	{
 		return 178956970U;
 	}
 
-	internal static unsafe anb *pdd([In] abc *a)
+	internal static unsafe anb *CountMapNodeAllocatorConst([In] abc *a)
 	{
 		return (anb*)a;
 	}
 
-	internal static unsafe uint lxh([In] abg *a)
+	internal static unsafe uint NodeTreeNodeMaxSize([In] abg *a)
 	{
 		return 178956970U;
 	}
 
-	internal static unsafe abg *oxf([In] abi *a)
+	internal static unsafe abg *NodeTreeNodeAllocatorConst([In] abi *a)
 	{
 		return (abg*)a;
 	}
 
-	internal static unsafe anb *pei([In] ana *a)
+	internal static unsafe anb *CountMapPairAllocatorConst([In] ana *a)
 	{
 		return (anb*)a;
 	}
 
-	internal static unsafe abg *paa([In] aib *a)
+	internal static unsafe abg *TreeValueAllocatorConst([In] aib *a)
 	{
 		return (abg*)a;
 	}
 
-	internal static unsafe atv *lxn([In] atv *t)
+	internal static unsafe atv *SharedObjectSpForward([In] atv *t)
 	{
 		return t;
 	}
 
-	internal static unsafe void lxo([In] app *ppx, [In] atv *py, [In] axq *pe)
+	internal static unsafe void SharedObjectEnableSharedFromThis([In] app *ppx, [In] atv *py, [In] axq *pe)
 	{
 		if (pe != (axq *)null)
 		{
@@ -518,105 +518,105 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe NBTLEAFENTRY_INFO *lxp([In][Out] NBTLEAFENTRY_INFO *_Arg)
+	internal static unsafe NBTLEAFENTRY_INFO *NbtLeafEntryForward([In][Out] NBTLEAFENTRY_INFO *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe aua *lxr([In] aua *t)
+	internal static unsafe aua *TrivialVectorSpForward([In] aua *t)
 	{
 		return t;
 	}
 
-	internal static unsafe app *lxs([In][Out] app *_Arg)
+	internal static unsafe app *SharedObjectPointerForward([In][Out] app *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe app *lxu([In][Out] app *_Arg)
+	internal static unsafe app *SharedObjectPointerMove([In][Out] app *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ushort *lxv([In] ushort *_Arg)
+	internal static unsafe ushort *UShortForward([In] ushort *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe aci *lxw([In][Out] aci *a, [In] ushort *_Val1, [In] uint *_Val2)
+	internal static unsafe aci *UShortUIntPairConstruct([In][Out] aci *a, [In] ushort *_Val1, [In] uint *_Val2)
 	{
 		*(ushort*)a = *_Val1;
 		*(int*)((byte*)a + 4L) = (int)(*_Val2);
 		return a;
 	}
 
-	internal static unsafe prop_entry *lxx([In] prop_entry *_Arg)
+	internal static unsafe prop_entry *PropEntryMove([In] prop_entry *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe jq *lxz([In] jq *_Arg)
+	internal static unsafe jq *StringMapIteratorForward([In] jq *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe js *lya([In] js *_Arg)
+	internal static unsafe js *FolderTypeMapIteratorForward([In] js *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ayj *lyb([In] ayj *_Arg)
+	internal static unsafe ayj *ThrowFunctionForward([In] ayj *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ms *lyc([In][Out] ms *x, [In] ayj *v)
+	internal static unsafe ms *ExceptionSetThrowFunction([In][Out] ms *x, [In] ayj *v)
 	{
 		*(int*)((byte*)x + 8L) = (int)(*(int*)v);
 		return x;
 	}
 
-	internal static unsafe ayk *lyd([In] ayk *_Arg)
+	internal static unsafe ayk *ThrowFileForward([In] ayk *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ms *lye([In][Out] ms *x, [In] ayk *v)
+	internal static unsafe ms *ExceptionSetThrowFile([In][Out] ms *x, [In] ayk *v)
 	{
 		*(int*)((byte*)x + 12L) = (int)(*(int*)v);
 		return x;
 	}
 
-	internal static unsafe ayl *lyf([In] ayl *_Arg)
+	internal static unsafe ayl *ThrowLineForward([In] ayl *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ms *lyg([In][Out] ms *x, [In] ayl *v)
+	internal static unsafe ms *ExceptionSetThrowLine([In][Out] ms *x, [In] ayl *v)
 	{
 		*(int*)((byte*)x + 16L) = (int)(*(int*)v);
 		return x;
 	}
 
-	internal static unsafe mr *lyi([In][Out] mr *x, [In] ayj *v)
+	internal static unsafe mr *ExceptionSetThrowFunction([In][Out] mr *x, [In] ayj *v)
 	{
 		*(int*)((byte*)x + 8L) = (int)(*(int*)v);
 		return x;
 	}
 
-	internal static unsafe mr *lyj([In][Out] mr *x, [In] ayk *v)
+	internal static unsafe mr *ExceptionSetThrowFile([In][Out] mr *x, [In] ayk *v)
 	{
 		*(int*)((byte*)x + 12L) = (int)(*(int*)v);
 		return x;
 	}
 
-	internal static unsafe mr *lyk([In][Out] mr *x, [In] ayl *v)
+	internal static unsafe mr *ExceptionSetThrowLine([In][Out] mr *x, [In] ayl *v)
 	{
 		*(int*)((byte*)x + 16L) = (int)(*(int*)v);
 		return x;
 	}
 
-	internal static unsafe void lyn([In] apq *ppx, [In] pr *p)
+	internal static unsafe void UIntKeyPageEnableSharedFromThis([In] apq *ppx, [In] pr *p)
 	{
 		if (p != (pr *)null)
 		{
@@ -628,7 +628,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void lyq([In] apr *ppx, [In] pt *p)
+	internal static unsafe void ULongKeyPageEnableSharedFromThis([In] apr *ppx, [In] pt *p)
 	{
 		if (p != (pt *)null)
 		{
@@ -640,7 +640,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void lyt([In] ro *ppx, [In] xo *p)
+	internal static unsafe void BbtLeafPageEnableSharedFromThis([In] ro *ppx, [In] xo *p)
 	{
 		if (p != (xo *)null)
 		{
@@ -652,7 +652,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void lyz([In] node_impl *x)
+	internal static unsafe void NodeImplCheckedDelete([In] node_impl *x)
 	{
 		if (x != (node_impl *)null)
 		{
@@ -661,21 +661,21 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe aah *lzb([In][Out] aah *a, [In] pl *r)
+	internal static unsafe aah *NonleafBlockWeakPointerInit([In][Out] aah *a, [In] pl *r)
 	{
 		*(int*)a = (int)(*(int*)r);
 		WeakCountInitFromShared((weak_count*)((byte*)a + 4L), (shared_count*)((byte*)r + 4L));
 		return a;
 	}
 
-	internal static unsafe aag *lzc([In][Out] aag *a, [In] pk *r)
+	internal static unsafe aag *LeafBlockWeakPointerInit([In][Out] aag *a, [In] pk *r)
 	{
 		*(int*)a = (int)(*(int*)r);
 		WeakCountInitFromShared((weak_count*)((byte*)a + 4L), (shared_count*)((byte*)r + 4L));
 		return a;
 	}
 
-	internal static unsafe void lzd([In][Out] heap_impl *x)
+	internal static unsafe void HeapImplCheckedDelete([In][Out] heap_impl *x)
 	{
 		if (x != null)
 		{
@@ -683,12 +683,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe int lzf([In] byte *_First, [In] byte *_Last, [In] random_access_iterator_tag _Tag)
+	internal static unsafe int ByteDistance([In] byte *_First, [In] byte *_Last, [In] random_access_iterator_tag _Tag)
 	{
 		return (int)(_Last - _First);
 	}
 
-	internal static unsafe void lzh([In] aru *ppx, [In] uy *py, [In] atg *pe)
+	internal static unsafe void UShortKeyNodeEnableSharedFromThis([In] aru *ppx, [In] uy *py, [In] atg *pe)
 	{
 		if (pe != (atg *)null)
 		{
@@ -696,7 +696,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void lzj([In] arv *ppx, [In] ux *py, [In] acl *pe)
+	internal static unsafe void PropEntryNodeEnableSharedFromThis([In] arv *ppx, [In] ux *py, [In] acl *pe)
 	{
 		if (pe != (acl *)null)
 		{
@@ -704,42 +704,42 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe int lzk([In] char *_First, [In] char *_Last, [In] random_access_iterator_tag _Tag)
+	internal static unsafe int WideCharDistance([In] char *_First, [In] char *_Last, [In] random_access_iterator_tag _Tag)
 	{
 		return (int)((byte*)_Last - (byte*)_First) >> 1;
 	}
 
-	internal static unsafe void lzq([In][Out] node_impl *a, [In] ulong *obj, [In] uint page_num, [In] int offset)
+	internal static unsafe void NodeImplReadULong([In][Out] node_impl *a, [In] ulong *obj, [In] uint page_num, [In] int offset)
 	{
 		DbContextReadULong(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
 	}
 
-	internal static unsafe void lzr([In][Out] node_impl *a, [In] uint *obj, [In] uint page_num, [In] int offset)
+	internal static unsafe void NodeImplReadUInt([In][Out] node_impl *a, [In] uint *obj, [In] uint page_num, [In] int offset)
 	{
 		DbContextReadUInt(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
 	}
 
-	internal static unsafe void lzs([In][Out] node_impl *a, [In] ushort *obj, [In] uint page_num, [In] int offset)
+	internal static unsafe void NodeImplReadUShort([In][Out] node_impl *a, [In] ushort *obj, [In] uint page_num, [In] int offset)
 	{
 		DbContextReadUShort(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
 	}
 
-	internal static unsafe void lzt([In][Out] node_impl *a, [In] byte *obj, [In] uint page_num, [In] int offset)
+	internal static unsafe void NodeImplReadByte([In][Out] node_impl *a, [In] byte *obj, [In] uint page_num, [In] int offset)
 	{
 		DbContextReadByte(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
 	}
 
-	internal static unsafe sp_any_pointer *mab([In] sp_any_pointer *a, [In] sj *_Ptr)
+	internal static unsafe sp_any_pointer *AnyPointerInit([In] sp_any_pointer *a, [In] sj *_Ptr)
 	{
 		return a;
 	}
 
-	internal static unsafe sp_any_pointer *mac([In] sp_any_pointer *a, [In] table *_Ptr)
+	internal static unsafe sp_any_pointer *AnyPointerInit([In] sp_any_pointer *a, [In] table *_Ptr)
 	{
 		return a;
 	}
 
-	internal static unsafe void mad([In] Cancelable *x)
+	internal static unsafe void CancelableCheckedDelete([In] Cancelable *x)
 	{
 		Cancelable *ptr = x;
 		if (x != null)
@@ -749,7 +749,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void mag([In] tl *ppx, [In] EMLAssetStore *py, [In] bau *pe)
+	internal static unsafe void EmlStoreEnableSharedFromThis([In] tl *ppx, [In] EMLAssetStore *py, [In] bau *pe)
 	{
 		if (pe != (bau *)null)
 		{
@@ -757,7 +757,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void mai([In] tl *ppx, [In] MBOXAssetStore *py, [In] bau *pe)
+	internal static unsafe void MboxStoreEnableSharedFromThis([In] tl *ppx, [In] MBOXAssetStore *py, [In] bau *pe)
 	{
 		if (pe != (bau *)null)
 		{
@@ -765,42 +765,42 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe abe *maj([In][Out] ua *a, [In] _Nil _Tag, [In] tl *_Val)
+	internal static unsafe abe *NodeTreeBuyNode([In][Out] ua *a, [In] _Nil _Tag, [In] tl *_Val)
 	{
 		return NodeTreeBuyNode((abi*)a, _Val);
 	}
 
-	internal static unsafe iz *mak([In] iz *_Arg)
+	internal static unsafe iz *NodeTreeIteratorForward([In] iz *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe bool *mal([In] bool *_Arg)
+	internal static unsafe bool *BoolForward([In] bool *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe iz *mam([In] iz *_Arg)
+	internal static unsafe iz *NodeTreeIteratorMove([In] iz *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ahy *man([In][Out] tz *a, [In] _Nil _Tag, [In] op *_Val)
+	internal static unsafe ahy *CountMapBuyNode([In][Out] tz *a, [In] _Nil _Tag, [In] op *_Val)
 	{
 		return CountMapBuyNode((abc*)a, _Val);
 	}
 
-	internal static unsafe jt *mao([In] jt *_Arg)
+	internal static unsafe jt *CountMapIteratorForward([In] jt *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe jt *map([In] jt *_Arg)
+	internal static unsafe jt *CountMapIteratorMove([In] jt *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void maq([In][Out] ExportProgressPresenter *x)
+	internal static unsafe void ExportProgressPresenterCheckedDelete([In][Out] ExportProgressPresenter *x)
 	{
 		if (x != (ExportProgressPresenter *)null)
 		{
@@ -809,22 +809,22 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe sp_any_pointer *mas([In][Out] sp_any_pointer *a, [In] tt *_Ptr)
+	internal static unsafe sp_any_pointer *AnyPointerInit([In][Out] sp_any_pointer *a, [In] tt *_Ptr)
 	{
 		return a;
 	}
 
-	internal static unsafe sp_any_pointer *mat([In][Out] sp_any_pointer *a, [In] ty *_Ptr)
+	internal static unsafe sp_any_pointer *AnyPointerInit([In][Out] sp_any_pointer *a, [In] ty *_Ptr)
 	{
 		return a;
 	}
 
-	internal static unsafe sp_any_pointer *mav([In][Out] sp_any_pointer *a, [In] tw *_Ptr)
+	internal static unsafe sp_any_pointer *AnyPointerInit([In][Out] sp_any_pointer *a, [In] tw *_Ptr)
 	{
 		return a;
 	}
 
-	internal static unsafe void maw([In] TallerexLogger *x)
+	internal static unsafe void LoggerCheckedDelete([In] TallerexLogger *x)
 	{
 		if (x != (TallerexLogger *)null)
 		{
@@ -833,7 +833,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void may([In] tf *ppx, [In] PSTAssetStore *py, [In] bau *pe)
+	internal static unsafe void PstStoreEnableSharedFromThis([In] tf *ppx, [In] PSTAssetStore *py, [In] bau *pe)
 	{
 		if (pe != (bau *)null)
 		{
@@ -842,12 +842,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool maz([In] os *a, [In] tf *b)
+	internal static unsafe bool AssetStoreMutableEqualsPstPointer([In] os *a, [In] tf *b)
 	{
 		return (*(int*)a) == (*(int*)b);
 	}
 
-	internal static unsafe void mbb([In] zt *ppx, [In] MAPIAssetStore *py, [In] bau *pe)
+	internal static unsafe void MapiStoreEnableSharedFromThis([In] zt *ppx, [In] MAPIAssetStore *py, [In] bau *pe)
 	{
 		if (pe != (bau *)null)
 		{
@@ -856,104 +856,104 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool mbc([In] os *a, [In] zt *b)
+	internal static unsafe bool AssetStoreMutableEqualsMapiPointer([In] os *a, [In] zt *b)
 	{
 		return (*(int*)a) == (*(int*)b);
 	}
 
-	internal static unsafe piecewise_construct_t *mbd([In] piecewise_construct_t *_Arg)
+	internal static unsafe piecewise_construct_t *PiecewiseConstructForward([In] piecewise_construct_t *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ayq *mbe([In] ayq *_Arg)
+	internal static unsafe ayq *EmptyTupleForward([In] ayq *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ayr *mbk([In][Out] ayr *a, [In] uint *_This_arg)
+	internal static unsafe ayr *UIntMoveTupleInit([In][Out] ayr *a, [In] uint *_This_arg)
 	{
 		*(int*)a = (int)_This_arg;
 		return a;
 	}
 
-	internal static unsafe ayr *mbl([In] ayr *_Arg)
+	internal static unsafe ayr *UIntMoveTupleForward([In] ayr *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ays *mbm([In][Out] ays *a, [In] uint *_This_arg)
+	internal static unsafe ays *UIntRefTupleInit([In][Out] ays *a, [In] uint *_This_arg)
 	{
 		*(int*)a = (int)_This_arg;
 		return a;
 	}
 
-	internal static unsafe ays *mbn([In] ays *_Arg)
+	internal static unsafe ays *UIntRefTupleForward([In] ays *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ayu *mbr([In][Out] ayu *a, [In] op *_This_arg)
+	internal static unsafe ayu *AssetStoreRefTupleInit([In][Out] ayu *a, [In] op *_This_arg)
 	{
 		*(int*)a = (int)_This_arg;
 		return a;
 	}
 
-	internal static unsafe ayu *mbs([In] ayu *_Arg)
+	internal static unsafe ayu *AssetStoreRefTupleForward([In] ayu *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe jp *mbv([In][Out] jp *_Arg)
+	internal static unsafe jp *StringMapIteratorForward([In][Out] jp *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe jr *mby([In][Out] jr *_Arg)
+	internal static unsafe jr *FolderTypeMapIteratorForward([In][Out] jr *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe abl *mcb([In] abl *_Arg)
+	internal static unsafe abl *StoreMapIteratorForward([In] abl *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe abl *mcc([In] abl *_Arg)
+	internal static unsafe abl *StoreMapIteratorMove([In] abl *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe uint mce([In] data_block *a)
+	internal static unsafe uint DataBlockMaxTotalSize([In] data_block *a)
 	{
 		return 65512U;
 	}
 
-	internal static unsafe uint mcf([In] data_block *a)
+	internal static unsafe uint DataBlockMaxPayloadSize([In] data_block *a)
 	{
 		return 8180U;
 	}
 
-	internal static unsafe atc *mcg([In][Out] atd *a, [In][Out] atc *b, [In] lu _Where, [In] piecewise_construct_t *c, [In] ayr *d, [In] ayq *e)
+	internal static unsafe atc *UIntMapEmplaceHintMoveKey([In][Out] atd *a, [In][Out] atc *b, [In] lu _Where, [In] piecewise_construct_t *c, [In] ayr *d, [In] ayq *e)
 	{
 		auj *ptr = UIntMapBuyNodeMovedKey((aul*)a, c, d, e);
 		UIntMapInsertNodeHint(a, b, _Where, (atb*)((byte*)ptr + 16L), ptr);
 		return b;
 	}
 
-	internal static unsafe atc *mcj([In][Out] atd *a, [In][Out] atc *b, [In] lu _Where, [In] piecewise_construct_t *c, [In] ays *d, [In] ayq *e)
+	internal static unsafe atc *UIntMapEmplaceHintCopyKey([In][Out] atd *a, [In][Out] atc *b, [In] lu _Where, [In] piecewise_construct_t *c, [In] ays *d, [In] ayq *e)
 	{
 		auj *ptr = UIntMapBuyNodeCopiedKey((aul*)a, c, d, e);
 		UIntMapInsertNodeHint(a, b, _Where, (atb*)((byte*)ptr + 16L), ptr);
 		return b;
 	}
 
-	internal static unsafe ru *mck([In][Out] ru *_Arg)
+	internal static unsafe ru *RwPointerForward([In][Out] ru *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ru *mcm([In][Out] ru *_First, [In][Out] ru *_Last, [In][Out] ru *_Dest, [In] _General_ptr_iterator_tag _Tag)
+	internal static unsafe ru *RwPointerMoveBackward([In][Out] ru *_First, [In][Out] ru *_Last, [In][Out] ru *_Dest, [In] _General_ptr_iterator_tag _Tag)
 	{
 		if (_First != _Last)
 		{
@@ -968,7 +968,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe aci *mcn([In][Out] aci *_First, [In][Out] aci *_Last, [In][Out] aci *_Dest, [In] _General_ptr_iterator_tag _Tag)
+	internal static unsafe aci *UShortUIntPairMoveBackward([In][Out] aci *_First, [In][Out] aci *_Last, [In][Out] aci *_Dest, [In] _General_ptr_iterator_tag _Tag)
 	{
 		if (_First != _Last)
 		{
@@ -984,35 +984,35 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe ack *mcr([In] ack *_Src)
+	internal static unsafe ack *EightByteElementUnchecked([In] ack *_Src)
 	{
 		return _Src;
 	}
 
-	internal static unsafe ack **mcu([In] ack **_Dest, [In][Out] ack *_Src)
+	internal static unsafe ack **EightByteElementRechecked([In] ack **_Dest, [In][Out] ack *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal static unsafe _Really_trivial_ptr_iterator_tag *mdc([In][Out] _Really_trivial_ptr_iterator_tag *a, [In] uint **_First, [In] uint **_Last)
+	internal static unsafe _Really_trivial_ptr_iterator_tag *UIntPointerMoveCategory([In][Out] _Really_trivial_ptr_iterator_tag *a, [In] uint **_First, [In] uint **_Last)
 	{
 		return a;
 	}
 
-	internal static unsafe uint *mdd([In] uint *_First, [In] uint *_Last, [In][Out] uint *_Dest, [In] afa *_Al, [In] _Really_trivial_ptr_iterator_tag _Cat, [In] bu _Tag)
+	internal static unsafe uint *UIntUninitializedMoveTagged([In] uint *_First, [In] uint *_Last, [In][Out] uint *_Dest, [In] afa *_Al, [In] _Really_trivial_ptr_iterator_tag _Cat, [In] bu _Tag)
 	{
 		uint num = (uint)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
 		return (uint*)((byte*)_Dest + num);
 	}
 
-	internal static unsafe pu *mde([In] pu *_Arg)
+	internal static unsafe pu *PvPointerForward([In] pu *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe pu *mdf([In][Out] pu *_First, [In][Out] pu *_Last, [In][Out] pu *_Dest, [In] _General_ptr_iterator_tag _Tag)
+	internal static unsafe pu *PvPointerMoveBackward([In][Out] pu *_First, [In][Out] pu *_Last, [In][Out] pu *_Dest, [In] _General_ptr_iterator_tag _Tag)
 	{
 		if (_First != _Last)
 		{
@@ -1027,12 +1027,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe ps *mdi([In] ps *_Arg)
+	internal static unsafe ps *PwPointerForward([In] ps *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ps *mdj([In][Out] ps *_First, [In][Out] ps *_Last, [In][Out] ps *_Dest, [In] _General_ptr_iterator_tag _Tag)
+	internal static unsafe ps *PwPointerMoveBackward([In][Out] ps *_First, [In][Out] ps *_Last, [In][Out] ps *_Dest, [In] _General_ptr_iterator_tag _Tag)
 	{
 		if (_First != _Last)
 		{
@@ -1047,20 +1047,20 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe byte *mdm([In] byte *_First, [In] byte *_Last, [In][Out] byte *_Dest)
+	internal static unsafe byte *ByteCopyBackwardMemmove([In] byte *_First, [In] byte *_Last, [In][Out] byte *_Dest)
 	{
 		uint num = (uint)(_Last - _First);
 		return (byte*)memmove((void*)(_Dest - (int)num), _First, num);
 	}
 
-	internal static unsafe void mdn([In] aun *_Al, [In] ru *_Ptr)
+	internal static unsafe void RwPointerConstruct([In] aun *_Al, [In] ru *_Ptr)
 	{
 		ru *ptr = _Ptr;
 		*(int*)_Ptr = 0;
 		*(int*)((byte*)_Ptr + 4L) = 0;
 	}
 
-	internal static unsafe void mdo([In] aun *_Al, [In] ru *_Ptr)
+	internal static unsafe void RwPointerDestroy([In] aun *_Al, [In] ru *_Ptr)
 	{
 		uint num = (uint)(*(int*)((byte*)_Ptr + 4L));
 		if (num != 0U)
@@ -1069,12 +1069,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe axy *mds([In][Out] axy *_Arg)
+	internal static unsafe axy *TrivialAllocatorMove([In][Out] axy *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe avt *mdt([In][Out] avt *a, [In] _One_then_variadic_args_t _Tag, [In] axy *_Val1)
+	internal static unsafe avt *TrivialVectorPairInitWithAllocator([In][Out] avt *a, [In] _One_then_variadic_args_t _Tag, [In] axy *_Val1)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -1087,33 +1087,33 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool mdw([In] tl *a, [In] tl *rhs)
+	internal static unsafe bool AssetStoreBasePointerOwnerBefore([In] tl *a, [In] tl *rhs)
 	{
 		return (uint)(*(int*)((byte*)a + 4L)) < (uint)(*(int*)((byte*)rhs + 4L));
 	}
 
-	internal static unsafe node **mdx([In][Out] node **_Arg)
+	internal static unsafe node **NodeRawPointerForward([In][Out] node **_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ru *mdy([In] ru *_Src)
+	internal static unsafe ru *RwPointerUnchecked([In] ru *_Src)
 	{
 		return _Src;
 	}
 
-	internal static unsafe ru **mea([In][Out] ru **_Dest, [In][Out] ru *_Src)
+	internal static unsafe ru **RwPointerRechecked([In][Out] ru **_Dest, [In][Out] ru *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal static unsafe aut *mec([In] aut *_Arg)
+	internal static unsafe aut *PvPointerAllocatorForward([In] aut *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe anu *med([In][Out] anu *a, [In] _One_then_variadic_args_t _Tag, [In] aut *_Val1)
+	internal static unsafe anu *PvPointerVectorPairInit([In][Out] anu *a, [In] _One_then_variadic_args_t _Tag, [In] aut *_Val1)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -1121,12 +1121,12 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe aux *mee([In] aux *_Arg)
+	internal static unsafe aux *PwPointerAllocatorForward([In] aux *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe anw *mef([In][Out] anw *a, [In] _One_then_variadic_args_t _Tag, [In] aux *_Val1)
+	internal static unsafe anw *PwPointerVectorPairInit([In][Out] anw *a, [In] _One_then_variadic_args_t _Tag, [In] aux *_Val1)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -1134,37 +1134,37 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe atv **meg([In][Out] atv **_Arg)
+	internal static unsafe atv **SharedObjectRawPointerForward([In][Out] atv **_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe IAssetStoreMutable **meh([In][Out] IAssetStoreMutable **_Arg)
+	internal static unsafe IAssetStoreMutable **AssetStoreMutableRawPointerForward([In][Out] IAssetStoreMutable **_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void mei([In][Out] aub *_First, [In][Out] aub *_Last, [In] axy *_Al, [In] bu _Leave)
+	internal static unsafe void TrivialElementDestroyRangeTagged([In][Out] aub *_First, [In][Out] aub *_Last, [In] axy *_Al, [In] bu _Leave)
 	{
 	}
 
-	internal static unsafe aub *mej([In] aub *_Src)
+	internal static unsafe aub *TrivialElementUnchecked([In] aub *_Src)
 	{
 		return _Src;
 	}
 
-	internal static unsafe aub **mel([In][Out] aub **_Dest, [In] aub *_Src)
+	internal static unsafe aub **TrivialElementRechecked([In][Out] aub **_Dest, [In] aub *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal static unsafe NBTLEAFENTRY_INFO *meo([In] NBTLEAFENTRY_INFO *_Arg)
+	internal static unsafe NBTLEAFENTRY_INFO *NbtLeafEntryMove([In] NBTLEAFENTRY_INFO *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void mep([In][Out] baw *a)
+	internal static unsafe void PstsdkObjectPointerDestroy([In][Out] baw *a)
 	{
 		uint num = (uint)(*(int*)((byte*)a + 4L));
 		if (num != 0U)
@@ -1173,7 +1173,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void meq([In][Out] bax *a)
+	internal static unsafe void PstsdkObjectPointerDestroy([In][Out] bax *a)
 	{
 		uint num = (uint)(*(int*)((byte*)a + 4L));
 		if (num != 0U)
@@ -1182,7 +1182,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void mer([In][Out] bay *a)
+	internal static unsafe void PstsdkObjectPointerDestroy([In][Out] bay *a)
 	{
 		uint num = (uint)(*(int*)((byte*)a + 4L));
 		if (num != 0U)
@@ -1191,7 +1191,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void mes([In][Out] baz *a)
+	internal static unsafe void PstsdkObjectPointerDestroy([In][Out] baz *a)
 	{
 		uint num = (uint)(*(int*)((byte*)a + 4L));
 		if (num != 0U)
@@ -1200,7 +1200,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void *met([In][Out] node_impl *a, [In] uint _Flags)
+	internal static unsafe void *NodeImplDeletingDestructor([In][Out] node_impl *a, [In] uint _Flags)
 	{
 		NodeImplDestructor(a);
 		if ((_Flags & 1U) != 0U)
@@ -1210,7 +1210,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe void *mev([In] Cancelable *a, [In] uint _Flags)
+	internal static unsafe void *CancelableDeletingDestructor([In] Cancelable *a, [In] uint _Flags)
 	{
 		CancelableBufferDestructor((da*)((byte*)a + 4L));
 		if ((_Flags & 1U) != 0U)
@@ -1220,7 +1220,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe void *mex([In] ExportProgressPresenter *a, [In] uint _Flags)
+	internal static unsafe void *ExportProgressPresenterDeletingDestructor([In] ExportProgressPresenter *a, [In] uint _Flags)
 	{
 		ExportProgressPresenterDestructor(a);
 		if ((_Flags & 1U) != 0U)

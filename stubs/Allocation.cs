@@ -243,7 +243,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The delete of the object that the impl block azf owns (its dispose lts passes the word at
+    /// The delete of the object that the impl block azf owns (its dispose PlainObjectCountedDispose passes the word at
     /// 12): the object has no destructor to run, so its memory is freed.
     /// </summary>
     internal static unsafe void CountedObjectDelete(int a)

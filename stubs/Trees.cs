@@ -393,7 +393,7 @@ internal partial class Module1
 
     /// <summary>
     /// Inserts a copy of d unless an equivalent key is there; b gets the node and whether it was
-    /// inserted. The node is bought (maj) only when the key is new.
+    /// inserted. The node is bought (NodeTreeBuyNode) only when the key is new.
     /// </summary>
     internal static unsafe void NodeTreeInsert(std.ua* a, std.apx* b, bool c, boost.tl* d, std._Nil e)
     {
@@ -402,7 +402,7 @@ internal partial class Module1
         byte* node = TreeInsertPlace(a, (byte*)d, c, &OwnerKeyLess, out where, out addLeft);
         bool inserted = node == null;
         if (inserted)
-            node = TreeInsertAt(a, addLeft, where, (byte*)maj(a, e, d));
+            node = TreeInsertAt(a, addLeft, where, (byte*)NodeTreeBuyNode(a, e, d));
         *(byte**)b = node;
         *((byte*)b + 4) = (byte)(inserted ? 1 : 0);
     }
@@ -414,7 +414,7 @@ internal partial class Module1
         byte* node = TreeInsertPlace(a, (byte*)d, c, &OwnerKeyLess, out where, out addLeft);
         bool inserted = node == null;
         if (inserted)
-            node = TreeInsertAt(a, addLeft, where, (byte*)man(a, e, d));
+            node = TreeInsertAt(a, addLeft, where, (byte*)CountMapBuyNode(a, e, d));
         *(byte**)b = node;
         *((byte*)b + 4) = (byte)(inserted ? 1 : 0);
     }

@@ -374,7 +374,7 @@ internal partial class Module1
         *(boost.pd**)b = (boost.pd*)slot;
     }
 
-    /// <summary>Insert of a shared pointer; in place before the end it shifts through mcm (RwPointerMoveAssign).</summary>
+    /// <summary>Insert of a shared pointer; in place before the end it shifts through RwPointerMoveBackward (RwPointerMoveAssign).</summary>
     internal static unsafe void RwPointerVectorInsert(std.acg* _This, std.ate* _Pnode, std.kt _Where, boost.ru* _Val)
     {
         boost.ru* last = _This->_Mylast;
@@ -383,7 +383,7 @@ internal partial class Module1
             ulong copy;
             SharedPointerCopy(&copy, _Val);
             *(ulong*)last = 0;
-            mcm(_Where._Ptr, last, (boost.ru*)((byte*)last + 8), default(std._General_ptr_iterator_tag));
+            RwPointerMoveBackward(_Where._Ptr, last, (boost.ru*)((byte*)last + 8), default(std._General_ptr_iterator_tag));
             RwPointerMoveAssign(_Where._Ptr, (boost.ru*)&copy);
             _This->_Mylast = (boost.ru*)((byte*)last + 8);
             _Pnode->_Ptr = _Where._Ptr;
@@ -527,7 +527,7 @@ internal partial class Module1
 
     internal static unsafe boost.acb* SharedPointerUmove(boost.acb* _First, boost.acb* _Last, boost.acb* _Dest, std.beq* _Al) { return (boost.acb*)VecMoveShared(_First, _Last, _Dest); }
 
-    // ---- Shared-pointer move-assignment, used by the backward moves (kit, mcm, mdf, mdj, njl, nka).
+    // ---- Shared-pointer move-assignment, used by the backward moves (kit, RwPointerMoveBackward, PvPointerMoveBackward, PwPointerMoveBackward, njl, nka).
 
     internal static unsafe void RwPointerMoveAssign(boost.ru* _This, boost.ru* _Right) { VecMoveAssign(_This, _Right); }
 

@@ -86,10 +86,10 @@ public unsafe class AllocationTests
     [Fact]
     public void ImplBlockDisposeDeletesOwnedObject() => Twice(check =>
     {
-        // The first commit's impl members of azf: untyped deleter, deleter, dispose (lts -> CountedObjectDelete).
-        int* table = Table((int)(IntPtr)(delegate*<boost.detail.azf*, void>)&Module1.lts);
-        table[0] = (int)(IntPtr)(delegate*<boost.detail.azf*, void*>)&Module1.ltq;
-        table[1] = (int)(IntPtr)(delegate*<boost.detail.azf*, type_info*, void*>)&Module1.ltr;
+        // The first commit's impl members of azf: untyped deleter, deleter, dispose (PlainObjectCountedDispose -> CountedObjectDelete).
+        int* table = Table((int)(IntPtr)(delegate*<boost.detail.azf*, void>)&Module1.PlainObjectCountedDispose);
+        table[0] = (int)(IntPtr)(delegate*<boost.detail.azf*, void*>)&Module1.PlainObjectCountedGetUntypedDeleter;
+        table[1] = (int)(IntPtr)(delegate*<boost.detail.azf*, type_info*, void*>)&Module1.PlainObjectCountedGetDeleter;
         void* owned = Module1.RawAllocate(1, 64, true);
         int* block = Block(table, 1, 1, owned);
 
@@ -161,16 +161,16 @@ public unsafe class AllocationTests
         int* ppx2 = stackalloc int[2] { (int)obj, (int)second };
 
         // weak_this at byte 88: empty, so it takes the first owner.
-        Module1.lyn((boost.apq*)ppx, (pstsdk.pr*)obj);
+        Module1.UIntKeyPageEnableSharedFromThis((boost.apq*)ppx, (pstsdk.pr*)obj);
         Assert.Equal(new[] { (int)obj, (int)first, 1, 2 }, new[] { obj[22], obj[23], first[1], first[2] });
 
         // Still alive: a second owner leaves it alone.
-        Module1.lyn((boost.apq*)ppx2, (pstsdk.pr*)obj);
+        Module1.UIntKeyPageEnableSharedFromThis((boost.apq*)ppx2, (pstsdk.pr*)obj);
         Assert.Equal(new[] { (int)first, 2, 1 }, new[] { obj[23], first[2], second[2] });
 
         // Expired: it moves to the new owner and gives back its weak reference on the old block.
         first[1] = 0;
-        Module1.lyn((boost.apq*)ppx2, (pstsdk.pr*)obj);
+        Module1.UIntKeyPageEnableSharedFromThis((boost.apq*)ppx2, (pstsdk.pr*)obj);
         Assert.Equal(new[] { (int)second, 1, 2 }, new[] { obj[23], first[2], second[2] });
 
         Module1.RawDeallocate(first, 1, 16);

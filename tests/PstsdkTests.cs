@@ -19,11 +19,11 @@ public unsafe class PstsdkTests
     /// </summary>
     static PstsdkTests()
     {
-        Module1.met((pstsdk.node_impl*)Node(Data(16), CountBlock(1), null)[0], 1u);
-        Module1.maq(Presenter(CountBlock(1)));
-        Module1.maw(Logger(Module1.RawAllocate(1, 40, false)));
-        Module1.lzd(Heap(CountBlock(1)));
-        Module1.mev(Cancelable(Module1.RawAllocate(1, 40, false)), 1u);
+        Module1.NodeImplDeletingDestructor((pstsdk.node_impl*)Node(Data(16), CountBlock(1), null)[0], 1u);
+        Module1.ExportProgressPresenterCheckedDelete(Presenter(CountBlock(1)));
+        Module1.LoggerCheckedDelete(Logger(Module1.RawAllocate(1, 40, false)));
+        Module1.HeapImplCheckedDelete(Heap(CountBlock(1)));
+        Module1.CancelableDeletingDestructor(Cancelable(Module1.RawAllocate(1, 40, false)), 1u);
         Freed(null, 8, Drain(8));
     }
 
@@ -157,16 +157,16 @@ public unsafe class PstsdkTests
         Assert.True(Module1.NodeGetHeapPageFillHeader(node, (pstsdk.disk.heap_page_fill_header*)h, 1u, 1) == h);
         AssertCopied(data + Page + 1, h, 66);
         h = Guarded();
-        Module1.lzq(impl, (ulong*)h, 1u, 6);
+        Module1.NodeImplReadULong(impl, (ulong*)h, 1u, 6);
         AssertCopied(data + Page + 6, h, 8);
         h = Guarded();
-        Module1.lzr(impl, (uint*)h, 2u, 2);
+        Module1.NodeImplReadUInt(impl, (uint*)h, 2u, 2);
         AssertCopied(data + 2 * Page + 2, h, 4);
         h = Guarded();
-        Module1.lzs(impl, (ushort*)h, 1u, 7);
+        Module1.NodeImplReadUShort(impl, (ushort*)h, 1u, 7);
         AssertCopied(data + Page + 7, h, 2);
         h = Guarded();
-        Module1.lzt(impl, h, 2u, 4);
+        Module1.NodeImplReadByte(impl, h, 2u, 4);
         AssertCopied(data + 2 * Page + 4, h, 1);
     }
 
@@ -205,7 +205,7 @@ public unsafe class PstsdkTests
         void* impl = (void*)Node(Data(16), CountBlock(1), null)[0];
         int before = disposals;
         void** held = Drain(96);
-        void* result = Module1.met((pstsdk.node_impl*)impl, 0u);
+        void* result = Module1.NodeImplDeletingDestructor((pstsdk.node_impl*)impl, 0u);
         Assert.False(Freed(impl, 96, held));
         Assert.True(result == impl);
         Assert.Equal(before + 1, disposals);
@@ -213,7 +213,7 @@ public unsafe class PstsdkTests
         impl = (void*)Node(Data(16), CountBlock(2), null)[0];
         uint count = (uint)((int*)impl)[10];
         held = Drain(96);
-        Module1.met((pstsdk.node_impl*)impl, 1u);
+        Module1.NodeImplDeletingDestructor((pstsdk.node_impl*)impl, 1u);
         Assert.True(Freed(impl, 96, held));
         Assert.Equal(1, ((int*)count)[1]);
     }
@@ -224,7 +224,7 @@ public unsafe class PstsdkTests
         var presenter = Presenter(CountBlock(1));
         int before = disposals;
         void** held = Drain(88);
-        Module1.maq(presenter);
+        Module1.ExportProgressPresenterCheckedDelete(presenter);
         Assert.True(Freed(presenter, 88, held));
         Assert.Equal(before + 1, disposals);
 
@@ -232,13 +232,13 @@ public unsafe class PstsdkTests
         var logger = Logger(buffer);
         void** heldLoggers = Drain(248);
         void** heldBuffers = Drain(40);
-        Module1.maw(logger);
+        Module1.LoggerCheckedDelete(logger);
         bool loggerFreed = Freed(logger, 248, heldLoggers);
         Assert.True(Freed(buffer, 40, heldBuffers));
         Assert.True(loggerFreed);
 
-        Module1.maq(null);
-        Module1.maw(null);
+        Module1.ExportProgressPresenterCheckedDelete(null);
+        Module1.LoggerCheckedDelete(null);
     }
 
     [Fact]
@@ -247,14 +247,14 @@ public unsafe class PstsdkTests
         var heap = Heap(CountBlock(1));
         int before = disposals;
         void** held = Drain(8);
-        Module1.lzd(heap);
+        Module1.HeapImplCheckedDelete(heap);
         Assert.True(Freed(heap, 8, held));
         Assert.Equal(before + 1, disposals);
 
         void* buffer = Module1.RawAllocate(1, 40, false);
         var cancelable = Cancelable(buffer);
         void** heldBuffers = Drain(40);
-        Module1.mev(cancelable, 0u);
+        Module1.CancelableDeletingDestructor(cancelable, 0u);
         bool bufferFreed = Freed(buffer, 40, heldBuffers);
         Assert.False(Freed(cancelable, 8, Drain(8)));
         Assert.True(bufferFreed);
@@ -264,9 +264,9 @@ public unsafe class PstsdkTests
     public void DestructorsSkipEmptySharedPointers()
     {
         int before = disposals;
-        Module1.met((pstsdk.node_impl*)Node(Data(16), 0, null)[0], 1u);
-        Module1.maq(Presenter(0));
-        Module1.lzd(Heap(0));
+        Module1.NodeImplDeletingDestructor((pstsdk.node_impl*)Node(Data(16), 0, null)[0], 1u);
+        Module1.ExportProgressPresenterCheckedDelete(Presenter(0));
+        Module1.HeapImplCheckedDelete(Heap(0));
         Assert.Equal(before, disposals);
     }
 }

@@ -216,8 +216,8 @@ public unsafe class TreeTests
         {
             uint key = k;
             byte* where = hint == 0 ? head : hint == 1 ? *(byte**)head : (byte*)seen[(uint)hint];
-            Module1.mbk((std.ayr*)tuple, &key);
-            Module1.mcg((std.atd*)map, &result, new std.lu { _Ptr = (std.auj*)where }, &pc, (std.ayr*)tuple, &none);
+            Module1.UIntMoveTupleInit((std.ayr*)tuple, &key);
+            Module1.UIntMapEmplaceHintMoveKey((std.atd*)map, &result, new std.lu { _Ptr = (std.auj*)where }, &pc, (std.ayr*)tuple, &none);
             Assert.Equal(key, *(uint*)((byte*)result._Ptr + 16));
             Assert.Equal(0ul, *(ulong*)((byte*)result._Ptr + 20));
             seen[key] = (IntPtr)result._Ptr;
@@ -227,8 +227,8 @@ public unsafe class TreeTests
 
         // A repeat hands back the node that holds the key; the new node is freed.
         uint again = 30;
-        Module1.mbm((std.ays*)tuple, &again);
-        Module1.mcj((std.atd*)map, &result, new std.lu { _Ptr = (std.auj*)head }, &pc, (std.ays*)tuple, &none);
+        Module1.UIntRefTupleInit((std.ays*)tuple, &again);
+        Module1.UIntMapEmplaceHintCopyKey((std.atd*)map, &result, new std.lu { _Ptr = (std.auj*)head }, &pc, (std.ays*)tuple, &none);
         Assert.Equal(seen[30], (IntPtr)result._Ptr);
         Assert.Equal(8u, *(uint*)(map + 4));
 

@@ -5,7 +5,7 @@ internal partial class Module1
     /// <summary>
     /// Builds an 8-byte pair from a pointer word and an int.
     /// </summary>
-    internal static unsafe std.bfa* ncv(std.bfa* self, pstsdk.bcg** _Val1, int* _Val2)
+    internal static unsafe std.bfa* PointerIntPairInit(std.bfa* self, pstsdk.bcg** _Val1, int* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *_Val2;
@@ -15,14 +15,14 @@ internal partial class Module1
     /// <summary>
     /// Copies both words of the pair from right.
     /// </summary>
-    internal static unsafe std.bdz* ncw(std.bdz* self, std.bfa* _Right)
+    internal static unsafe std.bdz* PointerUIntPairFromIntPair(std.bdz* self, std.bfa* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         return self;
     }
 
-    internal static unsafe std.bdz* ncx(std.bdz* self, pstsdk.bcg** _Val1, uint* _Val2)
+    internal static unsafe std.bdz* PointerUIntPairInit(std.bdz* self, pstsdk.bcg** _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
@@ -33,47 +33,47 @@ internal partial class Module1
     /// True when the first word of the entry is zero.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ncy(boost.abz* _X, void* unused)
+    internal static unsafe bool SharedPointerIsNull(boost.abz* _X, void* unused)
     {
         return *(int*)_X == 0;
     }
 
-    internal static unsafe std.api* ndb(std.api* self, uint* _Val1, uint* _Val2)
+    internal static unsafe std.api* UIntPairInitFromValues(std.api* self, uint* _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
         return self;
     }
 
-    internal static unsafe std.api* ndc(std.api* self, uint* _Val1, uint* _Val2)
+    internal static unsafe std.api* UIntPairInitFromValues2(std.api* self, uint* _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
         return self;
     }
 
-    internal static unsafe std.api* ndd(std.api* self, uint* _Val1, uint* _Val2)
+    internal static unsafe std.api* UIntPairInitFromValues3(std.api* self, uint* _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
         return self;
     }
 
-    internal static unsafe std.bfb* nde(std.bfb* self, pstsdk.bcd** _Val1, int* _Val2)
+    internal static unsafe std.bfb* PointerIntPairInit(std.bfb* self, pstsdk.bcd** _Val1, int* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *_Val2;
         return self;
     }
 
-    internal static unsafe std.bdv* ndf(std.bdv* self, std.bfb* _Right)
+    internal static unsafe std.bdv* PointerUIntPairFromIntPair(std.bdv* self, std.bfb* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         return self;
     }
 
-    internal static unsafe std.bdv* ndg(std.bdv* self, pstsdk.bcd** _Val1, uint* _Val2)
+    internal static unsafe std.bdv* PointerUIntPairInit(std.bdv* self, pstsdk.bcd** _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
@@ -84,7 +84,7 @@ internal partial class Module1
     /// True when the first word is zero.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ndh(boost.acb* _X, void* unused)
+    internal static unsafe bool SharedPointerIsNull(boost.acb* _X, void* unused)
     {
         return *(int*)_X == 0;
     }
@@ -93,7 +93,7 @@ internal partial class Module1
     /// Stores a 4-byte value followed by a 2-byte value. The remaining bytes of the 8-byte entry
     /// are left untouched.
     /// </summary>
-    internal static unsafe std.bck* ndk(std.bck* self, uint* _Val1, ushort* _Val2)
+    internal static unsafe std.bck* UIntShortPairInit(std.bck* self, uint* _Val1, ushort* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(ushort*)((byte*)self + 4) = *_Val2;
@@ -120,7 +120,7 @@ internal partial class Module1
     /// Copies the pointer word from r, then builds a weak count at offset 4 from the shared count
     /// in r. After this, self observes the same object without owning a strong reference.
     /// </summary>
-    internal static unsafe boost.ayb* ndp(boost.ayb* self, boost.app* r)
+    internal static unsafe boost.ayb* WeakPointerFromShared(boost.ayb* self, boost.app* r)
     {
         boost.ayb* result = self;
         *(int*)self = *(int*)r;
@@ -131,9 +131,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Builds a weak reference from a shared one in the same way as ndp.
+    /// Builds a weak reference from a shared one in the same way as WeakPointerFromShared.
     /// </summary>
-    internal static unsafe boost.ava* nds(boost.ava* self, boost.aru* r)
+    internal static unsafe boost.ava* WeakPointerFromShared(boost.ava* self, boost.aru* r)
     {
         boost.ava* result = self;
         *(int*)self = *(int*)r;
@@ -146,7 +146,7 @@ internal partial class Module1
     /// <summary>
     /// Copies the pointer and builds a weak count from the shared count of r.
     /// </summary>
-    internal static unsafe boost.ahf* ndt(boost.ahf* self, boost.arv* r)
+    internal static unsafe boost.ahf* WeakPointerFromShared(boost.ahf* self, boost.arv* r)
     {
         boost.ahf* result = self;
         *(int*)self = *(int*)r;
@@ -160,7 +160,7 @@ internal partial class Module1
     /// Does nothing for a null node. Otherwise it releases any nonzero handle before it frees the
     /// 8-byte block, so the handle is never read from freed memory.
     /// </summary>
-    internal static unsafe void ndu(pstsdk.node* x)
+    internal static unsafe void NodeCheckedDelete(pstsdk.node* x)
     {
         if (x != null)
         {
@@ -180,7 +180,7 @@ internal partial class Module1
     /// <summary>
     /// Copies the pointer, then builds a weak count from the shared count.
     /// </summary>
-    internal static unsafe boost.beh* ndx(boost.beh* self, boost.tl* r)
+    internal static unsafe boost.beh* AssetStoreBaseWeakPointerFromShared(boost.beh* self, boost.tl* r)
     {
         boost.beh* result = self;
         *(int*)self = *(int*)r;
@@ -190,12 +190,12 @@ internal partial class Module1
         return result;
     }
 
-        internal static unsafe std.ayq* nec(std.ayq* self, std._Exact_args_t tag) { return self; }
+        internal static unsafe std.ayq* EmptyTupleInit(std.ayq* self, std._Exact_args_t tag) { return self; }
 
     /// <summary>
     /// Stores the address itself, not the value it points at.
     /// </summary>
-    internal static unsafe std.bff* ned(std.bff* self, uint* _Arg)
+    internal static unsafe std.bff* UIntReferenceHolderInit(std.bff* self, uint* _Arg)
     {
         *(int*)self = (int)_Arg;
         return self;
@@ -204,7 +204,7 @@ internal partial class Module1
     /// <summary>
     /// Stores the pointer value as the first word.
     /// </summary>
-    internal static unsafe std.bfg* nee(std.bfg* self, uint* _Arg)
+    internal static unsafe std.bfg* UIntReferenceHolderInit(std.bfg* self, uint* _Arg)
     {
         *(int*)self = (int)_Arg;
         return self;
@@ -213,62 +213,62 @@ internal partial class Module1
     /// <summary>
     /// Stores the argument pointer as the first word.
     /// </summary>
-    internal static unsafe std.bfi* nef(std.bfi* self, boost.op* _Arg)
+    internal static unsafe std.bfi* AssetStoreReferenceHolderInit(std.bfi* self, boost.op* _Arg)
     {
         *(int*)self = (int)_Arg;
         return self;
     }
 
-    internal static unsafe std.ahp* neh(std.aaz* self, std.ahp* _Node, std.aay* tag) { return _Node; }
+    internal static unsafe std.ahp* StringMapNodeForward(std.aaz* self, std.ahp* _Node, std.aay* tag) { return _Node; }
 
-    internal static unsafe std.ahu* nej(std.abb* self, std.ahu* _Node, std.aba* tag) { return _Node; }
+    internal static unsafe std.ahu* FolderTypeMapNodeForward(std.abb* self, std.ahu* _Node, std.aba* tag) { return _Node; }
 
-    internal static unsafe std.aih* nel(std.abk* self, std.aih* _Node, std.aii* tag) { return _Node; }
+    internal static unsafe std.aih* StoreMapNodeForward(std.abk* self, std.aih* _Node, std.aii* tag) { return _Node; }
 
-    internal static unsafe std.atb* nen(std.atb* _Arg) { return _Arg; }
+    internal static unsafe std.atb* UIntMapValueForward(std.atb* _Arg) { return _Arg; }
 
-    internal static unsafe std.aci* ner(std.aci* _Arg) { return _Arg; }
+    internal static unsafe std.aci* UShortUIntPairForward(std.aci* _Arg) { return _Arg; }
 
-    internal static unsafe std.ack* nes(std.ack* _Arg) { return _Arg; }
+    internal static unsafe std.ack* EightByteEntryForward(std.ack* _Arg) { return _Arg; }
 
-    internal static unsafe std.wu* net(std.wu* _Arg) { return _Arg; }
+    internal static unsafe std.wu* TwentyFourByteEntryForward(std.wu* _Arg) { return _Arg; }
 
-    internal static unsafe std.wz* neu(std.wz* _Arg) { return _Arg; }
+    internal static unsafe std.wz* TwentyFourByteEntryForward(std.wz* _Arg) { return _Arg; }
 
-    internal static unsafe void nex(std.bck* first, std.bck* last, std.bcw* allocator, std.bu tag) { }
+    internal static unsafe void UIntShortPairDestroyRangeTagged(std.bck* first, std.bck* last, std.bcw* allocator, std.bu tag) { }
 
-    internal static unsafe void ney(std.api* first, std.api* last, std.bcz* allocator, std.bu tag) { }
+    internal static unsafe void UIntPairDestroyRangeTagged(std.api* first, std.api* last, std.bcz* allocator, std.bu tag) { }
 
-    internal static unsafe std.bej* nez(std.bej* _Val) { return _Val; }
+    internal static unsafe std.bej* VectorDataForward(std.bej* _Val) { return _Val; }
 
-    internal static unsafe std.bdv* nfa(std.bdv* _Ptr) { return _Ptr; }
+    internal static unsafe std.bdv* PointerUIntPairUnfancy(std.bdv* _Ptr) { return _Ptr; }
 
-    internal static unsafe void nfb(std.bek* allocator, std.bdv* _Ptr) { }
+    internal static unsafe void PointerUIntPairAllocatorDestroy(std.bek* allocator, std.bdv* _Ptr) { }
 
-    internal static unsafe std.bdv* nfc(std.bdv* _Arg) { return _Arg; }
+    internal static unsafe std.bdv* PointerUIntPairForward(std.bdv* _Arg) { return _Arg; }
 
-    internal static unsafe std.bdv* nfd(std.bdv* _Arg) { return _Arg; }
+    internal static unsafe std.bdv* PointerUIntPairMove(std.bdv* _Arg) { return _Arg; }
 
-    internal static unsafe std.bem* nfg(std.bem* _Val) { return _Val; }
+    internal static unsafe std.bem* VectorDataForward(std.bem* _Val) { return _Val; }
 
-    internal static unsafe std.bdz* nfh(std.bdz* _Ptr) { return _Ptr; }
+    internal static unsafe std.bdz* PointerUIntPairUnfancy(std.bdz* _Ptr) { return _Ptr; }
 
-    internal static unsafe void nfi(std.ben* allocator, std.bdz* _Ptr) { }
+    internal static unsafe void PointerUIntPairAllocatorDestroy(std.ben* allocator, std.bdz* _Ptr) { }
 
-    internal static unsafe std.bdz* nfj(std.bdz* _Arg) { return _Arg; }
+    internal static unsafe std.bdz* PointerUIntPairForward(std.bdz* _Arg) { return _Arg; }
 
-    internal static unsafe std.bdz* nfk(std.bdz* _Arg) { return _Arg; }
+    internal static unsafe std.bdz* PointerUIntPairMove(std.bdz* _Arg) { return _Arg; }
 
-    internal static unsafe std.bcu* nfn(std.bcu* _Val) { return _Val; }
+    internal static unsafe std.bcu* VectorDataForward(std.bcu* _Val) { return _Val; }
 
-    internal static unsafe std.bcv* nfp(std.bcv* _Val) { return _Val; }
+    internal static unsafe std.bcv* VectorDataForward(std.bcv* _Val) { return _Val; }
 
     /// <summary>
     /// Copies 8-byte entries forward, a 4-byte word followed by a 2-byte field. The offset is the
     /// distance from dest back to source, so dest plus offset points at the matching source entry.
     /// It returns the end of what was written and returns dest unchanged when the range is empty.
     /// </summary>
-    internal static unsafe std.bck* nfq(std.bck* _First, std.bck* _Last, std.bck* _Dest)
+    internal static unsafe std.bck* UIntShortPairCopyRange(std.bck* _First, std.bck* _Last, std.bck* _Dest)
     {
         std.bck* dest = _Dest;
         std.bck* source = _First;
@@ -287,21 +287,21 @@ internal partial class Module1
         return dest;
     }
 
-    internal static unsafe std.bck* nfr(std.bck* _Ptr) { return _Ptr; }
+    internal static unsafe std.bck* UIntShortPairUnfancy(std.bck* _Ptr) { return _Ptr; }
 
-    internal static unsafe void nfs(std.bcw* allocator, std.bck* _Ptr) { }
+    internal static unsafe void UIntShortPairAllocatorDestroy(std.bcw* allocator, std.bck* _Ptr) { }
 
-    internal static unsafe std.bck* nft(std.bck* _Arg) { return _Arg; }
+    internal static unsafe std.bck* UIntShortPairForward(std.bck* _Arg) { return _Arg; }
 
-    internal static unsafe std.bck* nfv(std.bck* _Arg) { return _Arg; }
+    internal static unsafe std.bck* UIntShortPairMove(std.bck* _Arg) { return _Arg; }
 
-    internal static unsafe std.bcw* nfy(std.bcw* _Arg) { return _Arg; }
+    internal static unsafe std.bcw* UIntShortPairAllocatorForward(std.bcw* _Arg) { return _Arg; }
 
     /// <summary>
     /// Zeroes all three words (start, end and capacity-end), so the list starts empty and owns no
     /// block. The allocator argument is not stored.
     /// </summary>
-    internal static unsafe std.bcr* nfz(std.bcr* self, std.bcw* _Al)
+    internal static unsafe std.bcr* UIntShortPairVectorFromAllocator(std.bcr* self, std.bcw* _Al)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -309,25 +309,25 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.bcj* nga(std.bcj* _Arg) { return _Arg; }
+    internal static unsafe std.bcj* UIntShortPairVectorForward(std.bcj* _Arg) { return _Arg; }
 
     /// <summary>
     /// Forwards to UIntUShortPairUmove, using self as the allocator.
     /// </summary>
-    internal static unsafe std.bck* ngb(std.bcj* self, std.bck* _First, std.bck* _Last, std.bck* _Dest)
+    internal static unsafe std.bck* UIntShortPairVectorUcopy(std.bcj* self, std.bck* _First, std.bck* _Last, std.bck* _Dest)
     {
         return UIntUShortPairUmove(_First, _Last, _Dest, (std.bcw*)self);
     }
 
-    internal static unsafe std.bcx* ngc(std.bcx* _Val) { return _Val; }
+    internal static unsafe std.bcx* VectorDataForward(std.bcx* _Val) { return _Val; }
 
-    internal static unsafe std.bcy* nge(std.bcy* _Val) { return _Val; }
+    internal static unsafe std.bcy* VectorDataForward(std.bcy* _Val) { return _Val; }
 
     /// <summary>
     /// Copies two-word entries forward. The second word is reached through the fixed source-to-dest
     /// offset.
     /// </summary>
-    internal static unsafe std.api* ngf(std.api* _First, std.api* _Last, std.api* _Dest)
+    internal static unsafe std.api* UIntPairCopyRange(std.api* _First, std.api* _Last, std.api* _Dest)
     {
         std.api* dest = _Dest;
         std.api* source = _First;
@@ -346,18 +346,18 @@ internal partial class Module1
         return dest;
     }
 
-    internal static unsafe std.api* ngg(std.api* _Ptr) { return _Ptr; }
+    internal static unsafe std.api* UIntPairUnfancy(std.api* _Ptr) { return _Ptr; }
 
-    internal static unsafe void ngh(std.bcz* allocator, std.api* _Ptr) { }
+    internal static unsafe void UIntPairAllocatorDestroy(std.bcz* allocator, std.api* _Ptr) { }
 
-    internal static unsafe std.api* ngi(std.api* _Arg) { return _Arg; }
+    internal static unsafe std.api* UIntPairMove(std.api* _Arg) { return _Arg; }
 
-    internal static unsafe std.bcz* ngm(std.bcz* _Arg) { return _Arg; }
+    internal static unsafe std.bcz* UIntPairAllocatorForward(std.bcz* _Arg) { return _Arg; }
 
     /// <summary>
     /// Leaves the list empty with three null words.
     /// </summary>
-    internal static unsafe std.bct* ngn(std.bct* self, std.bcz* _Al)
+    internal static unsafe std.bct* UIntPairVectorFromAllocator(std.bct* self, std.bcz* _Al)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -365,17 +365,17 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.bcn* ngo(std.bcn* _Arg) { return _Arg; }
+    internal static unsafe std.bcn* UIntPairVectorForward(std.bcn* _Arg) { return _Arg; }
 
     /// <summary>
     /// Forwards to UIntPairUmove, using self as the allocator.
     /// </summary>
-    internal static unsafe std.api* ngp(std.bcn* self, std.api* _First, std.api* _Last, std.api* _Dest)
+    internal static unsafe std.api* UIntPairVectorUcopy(std.bcn* self, std.api* _First, std.api* _Last, std.api* _Dest)
     {
         return UIntPairUmove(_First, _Last, _Dest, (std.bcz*)self);
     }
 
-    internal static unsafe std.bcq* ngq(std.bcq* self, std.beo* _Al)
+    internal static unsafe std.bcq* SharedPointerVectorFromAllocator(std.bcq* self, std.beo* _Al)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -386,7 +386,7 @@ internal partial class Module1
     /// <summary>
     /// Produces an empty three-word list.
     /// </summary>
-    internal static unsafe std.bdb* ngr(std.bdb* self, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std.bdb* UIntShortPairVectorPairInit(std.bdb* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -394,7 +394,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.bcs* ngs(std.bcs* self, std.beq* _Al)
+    internal static unsafe std.bcs* SharedPointerVectorFromAllocator(std.bcs* self, std.beq* _Al)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -402,7 +402,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.bdd* ngt(std.bdd* self, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std.bdd* UIntPairVectorPairInit(std.bdd* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -410,14 +410,14 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void ngu(std.bdv* _First, std.bdv* _Last, std.bek* _Al) { }
+    internal static unsafe void PointerUIntPairDestroyRange(std.bdv* _First, std.bdv* _Last, std.bek* _Al) { }
 
-    internal static unsafe void ngw(std.bdz* _First, std.bdz* _Last, std.ben* _Al) { }
+    internal static unsafe void PointerUIntPairDestroyRange(std.bdz* _First, std.bdz* _Last, std.ben* _Al) { }
 
     /// <summary>
     /// Forwards to SharedPointerValueConstructN with a default tag.
     /// </summary>
-    internal static unsafe boost.abz* ngy(boost.abz* _First, uint _Count, std.beo* _Al)
+    internal static unsafe boost.abz* SharedPointerValueConstructN(boost.abz* _First, uint _Count, std.beo* _Al)
     {
         return SharedPointerValueConstructN(_First, _Count, _Al, default(std.cn));
     }
@@ -425,7 +425,7 @@ internal partial class Module1
     /// <summary>
     /// Forwards to SharedPointerValueConstructN with a default tag.
     /// </summary>
-    internal static unsafe boost.acb* nha(boost.acb* _First, uint _Count, std.beq* _Al)
+    internal static unsafe boost.acb* SharedPointerValueConstructN(boost.acb* _First, uint _Count, std.beq* _Al)
     {
         return SharedPointerValueConstructN(_First, _Count, _Al, default(std.cn));
     }
@@ -434,7 +434,7 @@ internal partial class Module1
     /// Releases the handle in the second word of each 8-byte entry from first up to last. A zero
     /// handle is skipped. The storage itself is not freed here.
     /// </summary>
-    internal static unsafe void nhc(boost.abz* _First, boost.abz* _Last, std.beo* _Al)
+    internal static unsafe void SharedPointerDestroyRange(boost.abz* _First, boost.abz* _Last, std.beo* _Al)
     {
         boost.abz* ptr = _First;
         if (_First != _Last)
@@ -455,7 +455,7 @@ internal partial class Module1
     /// <summary>
     /// Walks acb entries and releases every nonzero handle.
     /// </summary>
-    internal static unsafe void nhd(boost.acb* _First, boost.acb* _Last, std.beq* _Al)
+    internal static unsafe void SharedPointerDestroyRange(boost.acb* _First, boost.acb* _Last, std.beq* _Al)
     {
         boost.acb* ptr = _First;
         if (_First != _Last)
@@ -477,7 +477,7 @@ internal partial class Module1
     /// Releases the handle held in the second word of the node. Only when bit 0 of flags is set is
     /// the 8-byte node freed as well. The pointer is returned either way.
     /// </summary>
-    internal static unsafe void* nhe(pstsdk.node* _X, uint flags)
+    internal static unsafe void* NodeDeletingDestructor(pstsdk.node* _X, uint flags)
     {
         uint handle = (uint)(*(int*)((byte*)_X + 4));
         if (handle != 0U)
@@ -491,18 +491,18 @@ internal partial class Module1
         return _X;
     }
 
-    internal static unsafe void nhf(std.bdw* self, std.bdv* first, std.bdv* last) { }
+    internal static unsafe void PointerUIntPairVectorDestroy(std.bdw* self, std.bdv* first, std.bdv* last) { }
 
-    internal static unsafe void nhg(std.bea* self, std.bdz* first, std.bdz* last) { }
+    internal static unsafe void PointerUIntPairVectorDestroy(std.bea* self, std.bdz* first, std.bdz* last) { }
 
-    internal static unsafe void nhh(std.bci* self, boost.abz* first, boost.abz* last) { }
+    internal static unsafe void SharedPointerVectorDestroy(std.bci* self, boost.abz* first, boost.abz* last) { }
 
     /// <summary>
     /// Swaps in a new buffer. Every live entry in the old buffer releases its handle, the old block
     /// is freed, and then the start, end and capacity-end words are set from the new vector. Sizes
     /// are entry counts and are scaled by 8 bytes per entry.
     /// </summary>
-    internal static unsafe void nhi(std.bci* self, boost.abz* _Newvec, uint _Newsize, uint _Newcapacity)
+    internal static unsafe void SharedPointerVectorReplace(std.bci* self, boost.abz* _Newvec, uint _Newsize, uint _Newcapacity)
     {
         uint start = (uint)(*(int*)self);
         if (start != 0U)
@@ -537,7 +537,7 @@ internal partial class Module1
     /// but never to less than the size asked for. Example: capacity 10 and newsize 12 gives 15;
     /// capacity 10 and newsize 20 gives 20.
     /// </summary>
-    internal static unsafe uint nhj(std.bci* self, uint _Newsize)
+    internal static unsafe uint SharedPointerVectorGrowTo(std.bci* self, uint _Newsize)
     {
         uint capacity = (uint)(*(int*)((byte*)self + 8) - *(int*)self >> 3);
         uint result;
@@ -565,7 +565,7 @@ internal partial class Module1
     /// <summary>
     /// Delegates the move to SharedPointerUmove. The return value is dropped here.
     /// </summary>
-    internal static unsafe void nhk(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest)
+    internal static unsafe void SharedPointerVectorUmoveIfNoexcept(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest)
     {
         SharedPointerUmove(_First, _Last, _Dest, (std.beo*)self);
     }
@@ -573,7 +573,7 @@ internal partial class Module1
     /// <summary>
     /// Returns the end from SharedPointerUmove.
     /// </summary>
-    internal static unsafe boost.abz* nhl(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest)
+    internal static unsafe boost.abz* SharedPointerVectorUmove(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest)
     {
         return SharedPointerUmove(_First, _Last, _Dest, (std.beo*)self);
     }
@@ -583,7 +583,7 @@ internal partial class Module1
     /// append needs no reallocation.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool nhm(std.bci* self)
+    internal static unsafe bool SharedPointerVectorHasUnusedCapacity(std.bci* self)
     {
         return *(int*)((byte*)self + 8) != *(int*)((byte*)self + 4);
     }
@@ -591,7 +591,7 @@ internal partial class Module1
     /// <summary>
     /// Clears all three list words to zero.
     /// </summary>
-    internal static unsafe std.bcv* nhn(std.bcv* self)
+    internal static unsafe std.bcv* VectorDataInit(std.bcv* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -599,35 +599,35 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void nho(std.bcj* self, std.bck* first, std.bck* last) { }
+    internal static unsafe void UIntShortPairVectorDestroy(std.bcj* self, std.bck* first, std.bck* last) { }
 
     /// <summary>
     /// Forwards to UIntUShortPairUcopy with self as the allocator.
     /// </summary>
-    internal static unsafe std.bck* nhp(std.bcj* self, std.bck* _First, std.bck* _Last, std.bck* _Dest)
+    internal static unsafe std.bck* UIntShortPairVectorUmove(std.bcj* self, std.bck* _First, std.bck* _Last, std.bck* _Dest)
     {
         return UIntUShortPairUcopy(_First, _Last, _Dest, (std.bcw*)self);
     }
 
-    internal static unsafe std.bcw* nhq(std.bcw* self) { return self; }
+    internal static unsafe std.bcw* UIntShortPairAllocatorInit(std.bcw* self) { return self; }
 
     /// <summary>
     /// Copies the int and the ushort from right.
     /// </summary>
-    internal static unsafe std.bck* nhr(std.bck* self, std.bck* _Right)
+    internal static unsafe std.bck* UIntShortPairCopy(std.bck* self, std.bck* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(ushort*)((byte*)self + 4) = *(ushort*)((byte*)_Right + 4);
         return self;
     }
 
-    internal static unsafe void nhs(std.bcm* self, boost.acb* first, boost.acb* last) { }
+    internal static unsafe void SharedPointerVectorDestroy(std.bcm* self, boost.acb* first, boost.acb* last) { }
 
     /// <summary>
-    /// Does the same as nhi for acb entries. The handles are released before the block is freed,
+    /// Does the same as SharedPointerVectorReplace for acb entries. The handles are released before the block is freed,
     /// because the release loop reads the handle words out of that block.
     /// </summary>
-    internal static unsafe void nht(std.bcm* self, boost.acb* _Newvec, uint _Newsize, uint _Newcapacity)
+    internal static unsafe void SharedPointerVectorReplace(std.bcm* self, boost.acb* _Newvec, uint _Newsize, uint _Newcapacity)
     {
         uint start = (uint)(*(int*)self);
         if (start != 0U)
@@ -656,9 +656,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Uses the same 1.5x growth rule as nhj. Example: capacity 4 and newsize 5 gives 6.
+    /// Uses the same 1.5x growth rule as SharedPointerVectorGrowTo. Example: capacity 4 and newsize 5 gives 6.
     /// </summary>
-    internal static unsafe uint nhu(std.bcm* self, uint _Newsize)
+    internal static unsafe uint SharedPointerVectorGrowTo(std.bcm* self, uint _Newsize)
     {
         uint capacity = (uint)(*(int*)((byte*)self + 8) - *(int*)self >> 3);
         uint result;
@@ -684,12 +684,12 @@ internal partial class Module1
     /// <summary>
     /// Moves entries through SharedPointerUmove.
     /// </summary>
-    internal static unsafe void nhv(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest)
+    internal static unsafe void SharedPointerVectorUmoveIfNoexcept(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest)
     {
         SharedPointerUmove(_First, _Last, _Dest, (std.beq*)self);
     }
 
-    internal static unsafe boost.acb* nhw(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest)
+    internal static unsafe boost.acb* SharedPointerVectorUmove(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest)
     {
         return SharedPointerUmove(_First, _Last, _Dest, (std.beq*)self);
     }
@@ -698,7 +698,7 @@ internal partial class Module1
     /// True while the capacity-end is ahead of the used end.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool nhx(std.bcm* self)
+    internal static unsafe bool SharedPointerVectorHasUnusedCapacity(std.bcm* self)
     {
         return *(int*)((byte*)self + 8) != *(int*)((byte*)self + 4);
     }
@@ -706,7 +706,7 @@ internal partial class Module1
     /// <summary>
     /// Zeroes start, end and capacity-end.
     /// </summary>
-    internal static unsafe std.bcy* nhy(std.bcy* self)
+    internal static unsafe std.bcy* VectorDataInit(std.bcy* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -714,28 +714,28 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void nhz(std.bcn* self, std.api* first, std.api* last) { }
+    internal static unsafe void UIntPairVectorDestroy(std.bcn* self, std.api* first, std.api* last) { }
 
     /// <summary>
     /// Forwards to UIntPairUcopy with self as the allocator.
     /// </summary>
-    internal static unsafe std.api* nia(std.bcn* self, std.api* _First, std.api* _Last, std.api* _Dest)
+    internal static unsafe std.api* UIntPairVectorUmove(std.bcn* self, std.api* _First, std.api* _Last, std.api* _Dest)
     {
         return UIntPairUcopy(_First, _Last, _Dest, (std.bcz*)self);
     }
 
-    internal static unsafe std.bcz* nib(std.bcz* self) { return self; }
+    internal static unsafe std.bcz* UIntPairAllocatorInit(std.bcz* self) { return self; }
 
     /// <summary>
     /// Initializes the object through UIntMapUncheckedIteratorDecrement, treating it as aui, and returns it.
     /// </summary>
-    internal static unsafe std.atc* nic(std.atc* self)
+    internal static unsafe std.atc* UIntMapConstIteratorDecrement(std.atc* self)
     {
         UIntMapUncheckedIteratorDecrement((std.aui*)self);
         return self;
     }
 
-    internal static unsafe uint nid(std.atd* self)
+    internal static unsafe uint UIntMapMaxSize(std.atd* self)
     {
         return 153391689U;
     }
@@ -743,7 +743,7 @@ internal partial class Module1
     /// <summary>
     /// Copies both words.
     /// </summary>
-    internal static unsafe std.api* nie(std.api* self, std.api* _Right)
+    internal static unsafe std.api* UIntPairCopy(std.api* self, std.api* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -753,7 +753,7 @@ internal partial class Module1
     /// <summary>
     /// Uses the tagged form of the same move through SharedPointerUmove.
     /// </summary>
-    internal static unsafe void nif(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest, std.bu tag)
+    internal static unsafe void SharedPointerVectorUmoveIfNoexceptTagged(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest, std.bu tag)
     {
         SharedPointerUmove(_First, _Last, _Dest, (std.beo*)self);
     }
@@ -761,74 +761,74 @@ internal partial class Module1
     /// <summary>
     /// Uses the tagged form of the same move through SharedPointerUmove.
     /// </summary>
-    internal static unsafe void nig(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest, std.bu tag)
+    internal static unsafe void SharedPointerVectorUmoveIfNoexceptTagged(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest, std.bu tag)
     {
         SharedPointerUmove(_First, _Last, _Dest, (std.beq*)self);
     }
 
-    internal static unsafe uint nih(std.avs* self)
+    internal static unsafe uint UIntMapNodeAllocatorMaxSize(std.avs* self)
     {
         return 153391689U;
     }
 
-    internal static unsafe std.avs* pgz(std.aul* self) { return (std.avs*)self; }
+    internal static unsafe std.avs* UIntMapNodeAllocatorConst(std.aul* self) { return (std.avs*)self; }
 
-    internal static unsafe std.avs* phd(std.avm* self) { return (std.avs*)self; }
+    internal static unsafe std.avs* UIntMapValueNodeAllocatorConst(std.avm* self) { return (std.avs*)self; }
 
-    internal static unsafe std.api* nii(std.api* self, uint* _Val1, uint* _Val2)
+    internal static unsafe std.api* UIntPairInitFromValues4(std.api* self, uint* _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
         return self;
     }
 
-    internal static unsafe std.bck* nik(std.bck* self, uint* _Val1, ushort* _Val2)
+    internal static unsafe std.bck* UIntShortPairInit2(std.bck* self, uint* _Val1, ushort* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(ushort*)((byte*)self + 4) = *_Val2;
         return self;
     }
 
-    internal static unsafe std.bck* nil(std.bck* self, uint* _Val1, ushort* _Val2)
+    internal static unsafe std.bck* UIntShortPairInit3(std.bck* self, uint* _Val1, ushort* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(ushort*)((byte*)self + 4) = *_Val2;
         return self;
     }
 
-    internal static unsafe pstsdk.bcg** nip(pstsdk.bcg** _Arg) { return _Arg; }
+    internal static unsafe pstsdk.bcg** ObjectPointerForward(pstsdk.bcg** _Arg) { return _Arg; }
 
-    internal static unsafe std.bfa* niq(std.bfa* self, pstsdk.bcg** _Val1, int* _Val2)
+    internal static unsafe std.bfa* PointerIntPairInit2(std.bfa* self, pstsdk.bcg** _Val1, int* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *_Val2;
         return self;
     }
 
-    internal static unsafe std.bdz* nir(std.bdz* self, pstsdk.bcg** _Val1, uint* _Val2)
+    internal static unsafe std.bdz* PointerUIntPairInit2(std.bdz* self, pstsdk.bcg** _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
         return self;
     }
 
-    internal static unsafe std.api* nis(std.api* self, uint* _Val1, uint* _Val2)
+    internal static unsafe std.api* UIntPairInitFromValues5(std.api* self, uint* _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
         return self;
     }
 
-    internal static unsafe pstsdk.bcd** nit(pstsdk.bcd** _Arg) { return _Arg; }
+    internal static unsafe pstsdk.bcd** ObjectPointerForward(pstsdk.bcd** _Arg) { return _Arg; }
 
-    internal static unsafe std.bfb* niu(std.bfb* self, pstsdk.bcd** _Val1, int* _Val2)
+    internal static unsafe std.bfb* PointerIntPairInit2(std.bfb* self, pstsdk.bcd** _Val1, int* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *_Val2;
         return self;
     }
 
-    internal static unsafe std.bdv* niv(std.bdv* self, pstsdk.bcd** _Val1, uint* _Val2)
+    internal static unsafe std.bdv* PointerUIntPairInit2(std.bdv* self, pstsdk.bcd** _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
@@ -839,25 +839,25 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.auj* njb(std.atd* self, std.auj* _Node, std.atb* tag) { return _Node; }
+    internal static unsafe std.auj* UIntMapNodeForward(std.atd* self, std.auj* _Node, std.atb* tag) { return _Node; }
 
-    internal static unsafe std.aub* njd(std.aub* _Arg) { return _Arg; }
+    internal static unsafe std.aub* TrivialElementForwardArg(std.aub* _Arg) { return _Arg; }
 
     internal static void nje()
     {
     }
 
-    internal static unsafe boost.abz* njf(boost.abz* _Ptr) { return _Ptr; }
+    internal static unsafe boost.abz* SharedPointerUnfancy(boost.abz* _Ptr) { return _Ptr; }
 
-    internal static unsafe boost.abz* njg(boost.abz* _Arg) { return _Arg; }
+    internal static unsafe boost.abz* SharedPointerForward(boost.abz* _Arg) { return _Arg; }
 
-    internal static unsafe boost.abz* njj(boost.abz* _Arg) { return _Arg; }
+    internal static unsafe boost.abz* SharedPointerMove(boost.abz* _Arg) { return _Arg; }
 
     /// <summary>
     /// Moves entries backward, one SharedPointerMoveAssign call for each 8-byte entry, ending at first. The return
     /// value is the lowest destination entry written.
     /// </summary>
-    internal static unsafe boost.abz* njl(boost.abz* _First, boost.abz* _Last, boost.abz* _Dest)
+    internal static unsafe boost.abz* SharedPointerMoveBackward(boost.abz* _First, boost.abz* _Last, boost.abz* _Dest)
     {
         boost.abz* source;
         boost.abz* dest = _Dest;
@@ -882,7 +882,7 @@ internal partial class Module1
     /// <summary>
     /// Does a plain forward copy with no offset trick. Dest advances alongside first.
     /// </summary>
-    internal static unsafe std.bck* njo(std.bck* _First, std.bck* _Last, std.bck* _Dest, std._General_ptr_iterator_tag tag)
+    internal static unsafe std.bck* UIntShortPairCopyElementwise(std.bck* _First, std.bck* _Last, std.bck* _Dest, std._General_ptr_iterator_tag tag)
     {
         if (_First != _Last)
         {
@@ -902,7 +902,7 @@ internal partial class Module1
     /// Copies backward from last down to first and returns the new start of the destination. Going
     /// backward is what allows the destination to overlap the tail of the source.
     /// </summary>
-    internal static unsafe std.bck* njp(std.bck* _First, std.bck* _Last, std.bck* _Dest)
+    internal static unsafe std.bck* UIntShortPairCopyBackward(std.bck* _First, std.bck* _Last, std.bck* _Dest)
     {
         std.bck* dest = _Dest;
         std.bck* source = _Last;
@@ -923,12 +923,12 @@ internal partial class Module1
         return dest;
     }
 
-    internal static unsafe std.bcw* njq(std.bcw* _Arg) { return _Arg; }
+    internal static unsafe std.bcw* UIntShortPairAllocatorMove(std.bcw* _Arg) { return _Arg; }
 
     /// <summary>
     /// Gives an empty list. The allocator argument is ignored.
     /// </summary>
-    internal static unsafe std.bdb* njr(std.bdb* self, std._One_then_variadic_args_t tag, std.bcw* _Val1)
+    internal static unsafe std.bdb* UIntShortPairVectorPairFromAllocator(std.bdb* self, std._One_then_variadic_args_t tag, std.bcw* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -940,16 +940,16 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe boost.acb* nju(boost.acb* _Ptr) { return _Ptr; }
+    internal static unsafe boost.acb* SharedPointerUnfancy(boost.acb* _Ptr) { return _Ptr; }
 
-    internal static unsafe boost.acb* njv(boost.acb* _Arg) { return _Arg; }
+    internal static unsafe boost.acb* SharedPointerForward(boost.acb* _Arg) { return _Arg; }
 
-    internal static unsafe boost.acb* njy(boost.acb* _Arg) { return _Arg; }
+    internal static unsafe boost.acb* SharedPointerMove(boost.acb* _Arg) { return _Arg; }
 
     /// <summary>
     /// Does a backward move using SharedPointerMoveAssign on each entry. An empty range returns dest untouched.
     /// </summary>
-    internal static unsafe boost.acb* nka(boost.acb* _First, boost.acb* _Last, boost.acb* _Dest)
+    internal static unsafe boost.acb* SharedPointerMoveBackward(boost.acb* _First, boost.acb* _Last, boost.acb* _Dest)
     {
         boost.acb* source;
         boost.acb* dest = _Dest;
@@ -970,7 +970,7 @@ internal partial class Module1
     /// <summary>
     /// Copies two words forward for each 8-byte entry.
     /// </summary>
-    internal static unsafe std.api* nkc(std.api* _First, std.api* _Last, std.api* _Dest, std._General_ptr_iterator_tag tag)
+    internal static unsafe std.api* UIntPairCopyElementwise(std.api* _First, std.api* _Last, std.api* _Dest, std._General_ptr_iterator_tag tag)
     {
         if (_First != _Last)
         {
@@ -990,7 +990,7 @@ internal partial class Module1
     /// Does a backward copy of two-word entries, so a source and destination that overlap toward
     /// higher addresses are still copied correctly.
     /// </summary>
-    internal static unsafe std.api* nkd(std.api* _First, std.api* _Last, std.api* _Dest)
+    internal static unsafe std.api* UIntPairCopyBackward(std.api* _First, std.api* _Last, std.api* _Dest)
     {
         std.api* dest = _Dest;
         std.api* source = _Last;
@@ -1009,12 +1009,12 @@ internal partial class Module1
         return dest;
     }
 
-    internal static unsafe std.bcz* nke(std.bcz* _Arg) { return _Arg; }
+    internal static unsafe std.bcz* UIntPairAllocatorMove(std.bcz* _Arg) { return _Arg; }
 
     /// <summary>
     /// Zeroes all three words and does not keep the allocator.
     /// </summary>
-    internal static unsafe std.bdd* nkf(std.bdd* self, std._One_then_variadic_args_t tag, std.bcz* _Val1)
+    internal static unsafe std.bdd* UIntPairVectorPairFromAllocator(std.bdd* self, std._One_then_variadic_args_t tag, std.bcz* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -1026,12 +1026,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.beo* nki(std.beo* _Arg) { return _Arg; }
+    internal static unsafe std.beo* SharedPointerAllocatorForward(std.beo* _Arg) { return _Arg; }
 
     /// <summary>
     /// Leaves the list empty.
     /// </summary>
-    internal static unsafe std.bda* nkj(std.bda* self, std._One_then_variadic_args_t tag, std.beo* _Val1)
+    internal static unsafe std.bda* SharedPointerVectorPairFromAllocator(std.bda* self, std._One_then_variadic_args_t tag, std.beo* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -1039,12 +1039,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.beq* nkk(std.beq* _Arg) { return _Arg; }
+    internal static unsafe std.beq* SharedPointerAllocatorForward(std.beq* _Arg) { return _Arg; }
 
     /// <summary>
     /// Leaves the list empty.
     /// </summary>
-    internal static unsafe std.bdc* nkl(std.bdc* self, std._One_then_variadic_args_t tag, std.beq* _Val1)
+    internal static unsafe std.bdc* SharedPointerVectorPairFromAllocator(std.bdc* self, std._One_then_variadic_args_t tag, std.beq* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -1052,49 +1052,49 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void nkm(std.bdv* first, std.bdv* last, std.bek* allocator, std.bu tag) { }
+    internal static unsafe void PointerUIntPairDestroyRangeTagged(std.bdv* first, std.bdv* last, std.bek* allocator, std.bu tag) { }
 
-    internal static unsafe std.bdv* nkn(std.bdv* _Src) { return _Src; }
+    internal static unsafe std.bdv* PointerUIntPairUnchecked(std.bdv* _Src) { return _Src; }
 
     /// <summary>
     /// Writes the source pointer into the slot at dest.
     /// </summary>
-    internal static unsafe std.bdv** nkq(std.bdv** _Dest, std.bdv* _Src)
+    internal static unsafe std.bdv** PointerUIntPairRechecked(std.bdv** _Dest, std.bdv* _Src)
     {
         *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
-    internal static unsafe void nkr(std.bdz* first, std.bdz* last, std.ben* allocator, std.bu tag) { }
+    internal static unsafe void PointerUIntPairDestroyRangeTagged(std.bdz* first, std.bdz* last, std.ben* allocator, std.bu tag) { }
 
-    internal static unsafe std.bdz* nks(std.bdz* _Src) { return _Src; }
+    internal static unsafe std.bdz* PointerUIntPairUnchecked(std.bdz* _Src) { return _Src; }
 
-    internal static unsafe std.bdz** nkv(std.bdz** _Dest, std.bdz* _Src)
+    internal static unsafe std.bdz** PointerUIntPairRechecked(std.bdz** _Dest, std.bdz* _Src)
     {
         *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
-    internal static unsafe std.bck* nkx(std.bck* _Src) { return _Src; }
+    internal static unsafe std.bck* UIntShortPairUnchecked(std.bck* _Src) { return _Src; }
 
-    internal static unsafe std.bck** nkz(std.bck** _Dest, std.bck* _Src)
+    internal static unsafe std.bck** UIntShortPairRechecked(std.bck** _Dest, std.bck* _Src)
     {
         *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
-    internal static unsafe std.api* nlb(std.api* _Src) { return _Src; }
+    internal static unsafe std.api* UIntPairUnchecked(std.api* _Src) { return _Src; }
 
-    internal static unsafe std.api** nld(std.api** _Dest, std.api* _Src)
+    internal static unsafe std.api** UIntPairRechecked(std.api** _Dest, std.api* _Src)
     {
         *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
     /// <summary>
-    /// Does the same release walk as nhc. An empty range does nothing.
+    /// Does the same release walk as SharedPointerDestroyRange. An empty range does nothing.
     /// </summary>
-    internal static unsafe void nle(boost.abz* _First, boost.abz* _Last, std.beo* _Al, std.cn tag)
+    internal static unsafe void SharedPointerDestroyRangeTagged(boost.abz* _First, boost.abz* _Last, std.beo* _Al, std.cn tag)
     {
         if (_First != _Last)
         {
@@ -1114,7 +1114,7 @@ internal partial class Module1
     /// <summary>
     /// Releases each nonzero handle in the range, stepping 8 bytes per entry.
     /// </summary>
-    internal static unsafe void nlf(boost.acb* _First, boost.acb* _Last, std.beq* _Al, std.cn tag)
+    internal static unsafe void SharedPointerDestroyRangeTagged(boost.acb* _First, boost.acb* _Last, std.beq* _Al, std.cn tag)
     {
         if (_First != _Last)
         {
@@ -1134,7 +1134,7 @@ internal partial class Module1
     /// <summary>
     /// Clears the three words, giving an empty list.
     /// </summary>
-    internal static unsafe std.bcu* nli(std.bcu* self)
+    internal static unsafe std.bcu* VectorDataInit(std.bcu* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -1145,7 +1145,7 @@ internal partial class Module1
     /// <summary>
     /// Clears the three words.
     /// </summary>
-    internal static unsafe std.bcx* nlj(std.bcx* self)
+    internal static unsafe std.bcx* VectorDataInit(std.bcx* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -1156,7 +1156,7 @@ internal partial class Module1
     /// <summary>
     /// Calls WeakThisAcceptOwner only when pe is non-null. A null pe means there is nothing to hook up.
     /// </summary>
-    internal static unsafe void nll(boost.baw* ppx, pstsdk.bcc* py, boost.beg* pe)
+    internal static unsafe void EnableSharedFromThis(boost.baw* ppx, pstsdk.bcc* py, boost.beg* pe)
     {
         if (pe != (boost.beg*)0)
         {
@@ -1167,7 +1167,7 @@ internal partial class Module1
     /// <summary>
     /// Calls WeakThisAcceptOwner only when pe is non-null.
     /// </summary>
-    internal static unsafe void nln(boost.bax* ppx, pstsdk.bcb* py, boost.bcl* pe)
+    internal static unsafe void EnableSharedFromThis(boost.bax* ppx, pstsdk.bcb* py, boost.bcl* pe)
     {
         if (pe != (boost.bcl*)0)
         {
@@ -1178,7 +1178,7 @@ internal partial class Module1
     /// <summary>
     /// Calls WeakThisAcceptOwner only when pe is non-null.
     /// </summary>
-    internal static unsafe void nlp(boost.bay* ppx, pstsdk.bcf* py, boost.bec* pe)
+    internal static unsafe void EnableSharedFromThis(boost.bay* ppx, pstsdk.bcf* py, boost.bec* pe)
     {
         if (pe != (boost.bec*)0)
         {
@@ -1189,7 +1189,7 @@ internal partial class Module1
     /// <summary>
     /// Calls WeakThisAcceptOwner only when pe is non-null.
     /// </summary>
-    internal static unsafe void nlr(boost.baz* ppx, pstsdk.bce* py, boost.bch* pe)
+    internal static unsafe void EnableSharedFromThis(boost.baz* ppx, pstsdk.bce* py, boost.bch* pe)
     {
         if (pe != (boost.bch*)0)
         {
@@ -1197,12 +1197,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.ayr* nls(std.ayr* _Arg) { return _Arg; }
+    internal static unsafe std.ayr* UIntKeyTupleForward(std.ayr* _Arg) { return _Arg; }
 
     /// <summary>
     /// Returns the first word of the tuple read as a uint pointer.
     /// </summary>
-    internal static unsafe uint* nlt(std.ayr* _Tuple) { return (uint*)(*(int*)_Tuple); }
+    internal static unsafe uint* UIntKeyTupleGet(std.ayr* _Tuple) { return (uint*)(*(int*)_Tuple); }
 
-    internal static unsafe std.ays* nlu(std.ays* _Arg) { return _Arg; }
+    internal static unsafe std.ays* UIntConstKeyTupleForward(std.ays* _Arg) { return _Arg; }
 }

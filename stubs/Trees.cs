@@ -349,7 +349,7 @@ internal partial class Module1
 
     internal static unsafe void UIntMapUncheckedIteratorIncrement(std.aui* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
-    /// <summary>Steps back (the const iterator's decrement, nic); from the head to the rightmost node.</summary>
+    /// <summary>Steps back (the const iterator's decrement, UIntMapConstIteratorDecrement); from the head to the rightmost node.</summary>
     internal static unsafe void UIntMapUncheckedIteratorDecrement(std.aui* a) { *(byte**)a = TreePrev(*(byte**)a); }
 
     // ---- lower bound and equal range ----
@@ -426,7 +426,7 @@ internal partial class Module1
     internal static unsafe std.auj* UIntMapBuyNodeMovedKey(std.aul* a, std.piecewise_construct_t* b, std.ayr* c, std.ayq* d)
     {
         byte* node = TreeNewNode(a, (byte*)UIntMapNodeAllocate(UIntMapNodeList(a), 1u));
-        *(uint*)(node + 16) = *nlt(c);
+        *(uint*)(node + 16) = *UIntKeyTupleGet(c);
         *(ulong*)(node + 20) = 0;
         return (std.auj*)node;
     }
@@ -476,7 +476,7 @@ internal partial class Module1
         else if (UIntMapKeyLess(a, key, where + 16))
         {
             next._Ptr = (std.auj*)where;
-            nic(&next);
+            UIntMapConstIteratorDecrement(&next);
             if (UIntMapKeyLess(a, (byte*)next._Ptr + 16, key))
             {
                 bool rightFree = TreeIsNil(TreeRight((byte*)next._Ptr));

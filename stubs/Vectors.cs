@@ -527,7 +527,7 @@ internal partial class Module1
 
     internal static unsafe boost.acb* SharedPointerUmove(boost.acb* _First, boost.acb* _Last, boost.acb* _Dest, std.beq* _Al) { return (boost.acb*)VecMoveShared(_First, _Last, _Dest); }
 
-    // ---- Shared-pointer move-assignment, used by the backward moves (kit, RwPointerMoveBackward, PvPointerMoveBackward, PwPointerMoveBackward, njl, nka).
+    // ---- Shared-pointer move-assignment, used by the backward moves (SubnodeBlockPointerMoveBackward, RwPointerMoveBackward, PvPointerMoveBackward, PwPointerMoveBackward and both SharedPointerMoveBackward overloads).
 
     internal static unsafe void RwPointerMoveAssign(boost.ru* _This, boost.ru* _Right) { VecMoveAssign(_This, _Right); }
 

@@ -237,7 +237,7 @@ public unsafe class TreeTests
         std.lu it = new std.lu { _Ptr = *(std.auj**)head };
         for (; (byte*)it._Ptr != head; Module1.UIntMapConstIteratorIncrement(&it)) forward.Add(*(uint*)((byte*)it._Ptr + 16));
         std.atc at = new std.atc { _Ptr = (std.auj*)head };
-        for (int i = 0; i < 8; i++) back.Insert(0, *(uint*)((byte*)Module1.nic(&at)->_Ptr + 16));
+        for (int i = 0; i < 8; i++) back.Insert(0, *(uint*)((byte*)Module1.UIntMapConstIteratorDecrement(&at)->_Ptr + 16));
         Assert.Equal(expected, forward);
         Assert.Equal(expected, back);
         Module1.UIntMapDestroy((std.arx*)map);

@@ -130,7 +130,7 @@ internal unsafe partial class Module1
         *((boost.detail.sp_counted_base**)self + 1) = count;
     }
 
-    internal unsafe static std.afi* StringAllocatorCopy(std.afi* self, std.afi* _Al)
+    internal unsafe static std.afi* PathAllocatorCopy(std.afi* self, std.afi* _Al)
     {
         return self;
     }
@@ -1310,18 +1310,18 @@ internal unsafe partial class Module1
         return *((uint*)_Left + 1) < *((uint*)_Right + 1);
     }
 
-    internal unsafe static std.abo* StringAllocator(std.ail* self)
+    internal unsafe static std.abo* FolderTypeVectorPairAllocator(std.ail* self)
     {
         return (std.abo*)self;
     }
 
-    internal unsafe static std.abo* StringAllocatorConst(std.ail* self)
+    internal unsafe static std.abo* FolderTypeVectorPairAllocatorConst(std.ail* self)
     {
         return (std.abo*)self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool PathIteratorEquals(std.abm* self, std.abm* _Right)
+    internal unsafe static bool FolderTypeConstIteratorEquals(std.abm* self, std.abm* _Right)
     {
         return *(std.abm**)self == *(std.abm**)_Right;
     }
@@ -1335,7 +1335,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Fixed maximum length of 0x3FFFFFFF elements, whatever allocator is passed.
     /// </summary>
-    internal unsafe static uint StringMaxSize(std.abo* allocator)
+    internal unsafe static uint FolderTypeAllocatorMaxSize(std.abo* allocator)
     {
         return 0x3FFFFFFFu;
     }

@@ -312,12 +312,12 @@ partial class Module1
         return (uint)((((byte*)(*((pstsdk.message.embeded_message_data**)self + 2))) - (byte*)(*((pstsdk.message.embeded_message_data**)self))) / 12);
     }
 
-    internal unsafe static boost.ru** RwPointerVectorLastPointer(std.aiw* self)
+    internal unsafe static boost.ru** BthNodePointerVectorLastPointer(std.aiw* self)
     {
         return (boost.ru**)((byte*)self + 4);
     }
 
-    internal unsafe static boost.ru** RwPointerVectorFirstPointer(std.aiw* self)
+    internal unsafe static boost.ru** BthNodePointerVectorFirstPointer(std.aiw* self)
     {
         return (boost.ru**)self;
     }
@@ -359,60 +359,60 @@ partial class Module1
         return self;
     }
 
-    internal unsafe static std.ada* VhVectorPairAllocator(std.ajm* self)
+    internal unsafe static std.ada* ThirtyTwoByteVectorPairAllocator(std.ajm* self)
     {
         return (std.ada*)self;
     }
 
-    internal unsafe static std.ada* VhVectorPairAllocatorConst(std.ajm* self)
+    internal unsafe static std.ada* ThirtyTwoByteVectorPairAllocatorConst(std.ajm* self)
     {
         return (std.ada*)self;
     }
 
-    internal unsafe static uint VhAllocatorMaxSize(std.ada* self)
+    internal unsafe static uint ThirtyTwoByteAllocatorMaxSize(std.ada* self)
     {
         // 4294967295 / 32, rounded down: the element limit for 32-byte elements.
         return 134217727;
     }
 
-    internal unsafe static std.vh** VhVectorEndPointer(std.adb* self)
+    internal unsafe static std.vh** ThirtyTwoByteVectorEndPointer(std.adb* self)
     {
         return (std.vh**)((byte*)self + 8);
     }
 
-    internal unsafe static std.vh** VhVectorEndPointerConst(std.adb* self)
+    internal unsafe static std.vh** ThirtyTwoByteVectorEndPointerConst(std.adb* self)
     {
         return (std.vh**)((byte*)self + 8);
     }
 
-    internal unsafe static std.ajn* VhVectorData(std.adb* self)
+    internal unsafe static std.ajn* ThirtyTwoByteVectorData(std.adb* self)
     {
         return (std.ajn*)self;
     }
 
-    internal unsafe static std.ajn* VhVectorDataConst(std.adb* self)
+    internal unsafe static std.ajn* ThirtyTwoByteVectorDataConst(std.adb* self)
     {
         return (std.ajn*)self;
     }
 
-    internal unsafe static void VhVectorSwapAll(std.adb* self, std.adb* _Right)
+    internal unsafe static void ThirtyTwoByteVectorSwapAll(std.adb* self, std.adb* _Right)
     {
     }
 
-    internal unsafe static void VhVectorOrphanAll(std.adb* self)
+    internal unsafe static void ThirtyTwoByteVectorOrphanAll(std.adb* self)
     {
     }
 
-    internal unsafe static void VhVectorDestroyRange(std.rq* self, std.vh* _First, std.vh* _Last)
+    internal unsafe static void ThirtyTwoByteVectorDestroyRange(std.rq* self, std.vh* _First, std.vh* _Last)
     {
     }
 
-    internal unsafe static void VhVectorUmoveIfNoexcept(std.rq* self, std.vh* _First, std.vh* _Last, std.vh* _Dest, std.bu tag)
+    internal unsafe static void ThirtyTwoByteVectorUmoveIfNoexcept(std.rq* self, std.vh* _First, std.vh* _Last, std.vh* _Dest, std.bu tag)
     {
         Module1.ThirtyTwoByteUmove(_First, _Last, _Dest, (std.ada*)self);
     }
 
-    internal unsafe static uint VhVectorCapacity(std.rq* self)
+    internal unsafe static uint ThirtyTwoByteVectorCapacity(std.rq* self)
     {
         // Shifting by 5 divides by 32, so 96 bytes of storage gives 3 elements of capacity.
         return (uint)(((byte*)(*((std.vh**)self + 2)) - (byte*)(*((std.vh**)self))) >> 5);
@@ -508,71 +508,71 @@ partial class Module1
     {
     }
 
-    internal unsafe static std.adj* QqPairVectorPairAllocator(std.ajw* self)
+    internal unsafe static std.adj* PointerUIntPairVectorPairAllocator(std.ajw* self)
     {
         return (std.adj*)self;
     }
 
-    internal unsafe static std.adl** QqPairVectorEndPointer(std.adk* self)
+    internal unsafe static std.adl** PointerUIntPairVectorEndPointer(std.adk* self)
     {
         return (std.adl**)((byte*)self + 8);
     }
 
-    internal unsafe static std.ajx* QqPairVectorData(std.adk* self)
+    internal unsafe static std.ajx* PointerUIntPairVectorData(std.adk* self)
     {
         return (std.ajx*)self;
     }
 
-    internal unsafe static std.ajx* QqPairVectorDataConst(std.adk* self)
+    internal unsafe static std.ajx* PointerUIntPairVectorDataConst(std.adk* self)
     {
         return (std.ajx*)self;
     }
 
-    internal unsafe static std.adj* QqPairVectorAllocator(std.adk* self)
+    internal unsafe static std.adj* PointerUIntPairVectorAllocator(std.adk* self)
     {
         return (std.adj*)self;
     }
 
-    internal unsafe static void QqPairVectorOrphanAll(std.adk* self)
+    internal unsafe static void PointerUIntPairVectorOrphanAll(std.adk* self)
     {
     }
 
-    internal unsafe static void QqPairVectorDestroyRange(std.vj* self, std.adl* _First, std.adl* _Last)
+    internal unsafe static void PointerUIntPairVectorDestroyRange(std.vj* self, std.adl* _First, std.adl* _Last)
     {
     }
 
-    internal unsafe static uint QqPairVectorCapacity(std.vj* self)
+    internal unsafe static uint PointerUIntPairVectorCapacity(std.vj* self)
     {
         // Capacity in 8-byte elements, measured to the end-of-storage slot.
         return (uint)(((byte*)(*((std.adl**)self + 2)) - (byte*)(*((std.adl**)self))) >> 3);
     }
 
-    internal unsafe static uint QqPairVectorMaxSize(std.vj* self)
+    internal unsafe static uint PointerUIntPairVectorMaxSize(std.vj* self)
     {
         return 536870911;
     }
 
-    internal unsafe static std.adl* QqPairAllocate(std.adj* self, uint _Count)
+    internal unsafe static std.adl* PointerUIntPairAllocate(std.adj* self, uint _Count)
     {
         return (std.adl*)Module1.RawAllocate(_Count, 8, true);
     }
 
-    internal unsafe static void QqPairDeallocate(std.adj* self, std.adl* _Ptr, uint _Count)
+    internal unsafe static void PointerUIntPairDeallocate(std.adj* self, std.adl* _Ptr, uint _Count)
     {
         Module1.RawDeallocate(_Ptr, _Count, 8);
     }
 
-    internal unsafe static std.adq* VnVectorPairData(std.ajy* self)
+    internal unsafe static std.adq* ThirtyTwoByteVectorPairData(std.ajy* self)
     {
         return (std.adq*)self;
     }
 
-    internal unsafe static std.ado* VnVectorPairAllocator(std.ajy* self)
+    internal unsafe static std.ado* ThirtyTwoByteVectorPairAllocator(std.ajy* self)
     {
         return (std.ado*)self;
     }
 
-    internal unsafe static std.ado* VnVectorPairAllocatorConst(std.ajy* self)
+    internal unsafe static std.ado* ThirtyTwoByteVectorPairAllocatorConst(std.ajy* self)
     {
         return (std.ado*)self;
     }
@@ -589,45 +589,45 @@ partial class Module1
         return self;
     }
 
-    internal unsafe static uint VnAllocatorMaxSize(std.ado* self)
+    internal unsafe static uint ThirtyTwoByteAllocatorMaxSize(std.ado* self)
     {
         // Limit for 32-byte elements (4294967295 / 32).
         return 134217727;
     }
 
-    internal unsafe static std.vn** VnVectorEndPointer(std.adp* self)
+    internal unsafe static std.vn** ThirtyTwoByteVectorEndPointer(std.adp* self)
     {
         return (std.vn**)((byte*)self + 8);
     }
 
-    internal unsafe static std.vn** VnVectorEndPointerConst(std.adp* self)
+    internal unsafe static std.vn** ThirtyTwoByteVectorEndPointerConst(std.adp* self)
     {
         return (std.vn**)((byte*)self + 8);
     }
 
-    internal unsafe static std.adq* VnVectorData(std.adp* self)
+    internal unsafe static std.adq* ThirtyTwoByteVectorData(std.adp* self)
     {
         return (std.adq*)self;
     }
 
-    internal unsafe static void VnVectorSwapAll(std.adp* self, std.adp* _Right)
+    internal unsafe static void ThirtyTwoByteVectorSwapAll(std.adp* self, std.adp* _Right)
     {
     }
 
-    internal unsafe static void VnVectorOrphanAll(std.adp* self)
+    internal unsafe static void ThirtyTwoByteVectorOrphanAll(std.adp* self)
     {
     }
 
-    internal unsafe static void VnVectorDestroyRange(std.qr* self, std.vn* _First, std.vn* _Last)
+    internal unsafe static void ThirtyTwoByteVectorDestroyRange(std.qr* self, std.vn* _First, std.vn* _Last)
     {
     }
 
-    internal unsafe static void VnVectorUmoveIfNoexcept(std.qr* self, std.vn* _First, std.vn* _Last, std.vn* _Dest, std.bu tag)
+    internal unsafe static void ThirtyTwoByteVectorUmoveIfNoexcept(std.qr* self, std.vn* _First, std.vn* _Last, std.vn* _Dest, std.bu tag)
     {
         Module1.ThirtyTwoByteUmove(_First, _Last, _Dest, (std.ado*)self);
     }
 
-    internal unsafe static uint VnVectorCapacity(std.qr* self)
+    internal unsafe static uint ThirtyTwoByteVectorCapacity(std.qr* self)
     {
         return (uint)(((byte*)(*((std.vn**)self + 2)) - (byte*)(*((std.vn**)self))) >> 5);
     }
@@ -903,40 +903,40 @@ partial class Module1
         return (uint)(((byte*)(*((ulong**)self + 2)) - (byte*)(*((ulong**)self))) >> 3);
     }
 
-    internal unsafe static std.akf** WwPairVectorEndPointer(std.ake* self)
+    internal unsafe static std.akf** PointerUIntPairVectorEndPointer(std.ake* self)
     {
         return (std.akf**)((byte*)self + 8);
     }
 
-    internal unsafe static std.akf** WwPairVectorLastPointer(std.ake* self)
+    internal unsafe static std.akf** PointerUIntPairVectorLastPointer(std.ake* self)
     {
         return (std.akf**)((byte*)self + 4);
     }
 
-    internal unsafe static std.akf** WwPairVectorFirstPointer(std.ake* self)
+    internal unsafe static std.akf** PointerUIntPairVectorFirstPointer(std.ake* self)
     {
         return (std.akf**)self;
     }
 
-    internal unsafe static std.akg* WwPairVectorAllocator(std.ake* self)
+    internal unsafe static std.akg* PointerUIntPairVectorAllocator(std.ake* self)
     {
         return (std.akg*)self;
     }
 
-    internal unsafe static void WwPairVectorOrphanAll(std.ake* self)
+    internal unsafe static void PointerUIntPairVectorOrphanAll(std.ake* self)
     {
     }
 
-    internal unsafe static void WwPairVectorDestroyRange(std.vx* self, std.akf* _First, std.akf* _Last)
+    internal unsafe static void PointerUIntPairVectorDestroyRange(std.vx* self, std.akf* _First, std.akf* _Last)
     {
     }
 
-    internal unsafe static uint WwPairVectorCapacity(std.vx* self)
+    internal unsafe static uint PointerUIntPairVectorCapacity(std.vx* self)
     {
         return (uint)(((byte*)(*((std.akf**)self + 2)) - (byte*)(*((std.akf**)self))) >> 3);
     }
 
-    internal unsafe static void WwPairDeallocate(std.akg* self, std.akf* _Ptr, uint _Count)
+    internal unsafe static void PointerUIntPairDeallocate(std.akg* self, std.akf* _Ptr, uint _Count)
     {
         Module1.RawDeallocate(_Ptr, _Count, 8);
     }
@@ -956,12 +956,12 @@ partial class Module1
         return (std.akt*)self;
     }
 
-    internal unsafe static std.aku* WuVectorData(std.aev* self)
+    internal unsafe static std.aku* TwentyFourByteVectorData(std.aev* self)
     {
         return (std.aku*)self;
     }
 
-    internal unsafe static std.aku* WuVectorDataConst(std.aev* self)
+    internal unsafe static std.aku* TwentyFourByteVectorDataConst(std.aev* self)
     {
         return (std.aku*)self;
     }
@@ -981,12 +981,12 @@ partial class Module1
         return (std.akv*)self;
     }
 
-    internal unsafe static std.akw* WzVectorData(std.aex* self)
+    internal unsafe static std.akw* TwentyFourByteVectorData(std.aex* self)
     {
         return (std.akw*)self;
     }
 
-    internal unsafe static std.akw* WzVectorDataConst(std.aex* self)
+    internal unsafe static std.akw* TwentyFourByteVectorDataConst(std.aex* self)
     {
         return (std.akw*)self;
     }

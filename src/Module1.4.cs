@@ -455,7 +455,7 @@ internal partial class Module1
         return (std.air*)a;
     }
 
-    internal static unsafe std.anj* RwPointerVectorData(std.aiw* a)
+    internal static unsafe std.anj* BthNodePointerVectorData(std.aiw* a)
     {
         return (std.anj*)a;
     }
@@ -511,12 +511,12 @@ internal partial class Module1
         RawDeallocate(_Ptr, _Count, 8u);
     }
 
-    internal static unsafe std.ajn* VhVectorPairData(std.ajm* a)
+    internal static unsafe std.ajn* ThirtyTwoByteVectorPairData(std.ajm* a)
     {
         return (std.ajn*)a;
     }
 
-    internal static unsafe std.ajn* VhVectorPairDataConst(std.ajm* a)
+    internal static unsafe std.ajn* ThirtyTwoByteVectorPairDataConst(std.ajm* a)
     {
         return (std.ajn*)a;
     }
@@ -551,32 +551,32 @@ internal partial class Module1
         return (std.ajv*)a;
     }
 
-    internal static unsafe std.ajx* QqPairVectorPairData(std.ajw* a)
+    internal static unsafe std.ajx* PointerUIntPairVectorPairData(std.ajw* a)
     {
         return (std.ajx*)a;
     }
 
-    internal static unsafe std.ajx* QqPairVectorPairDataConst(std.ajw* a)
+    internal static unsafe std.ajx* PointerUIntPairVectorPairDataConst(std.ajw* a)
     {
         return (std.ajx*)a;
     }
 
-    internal static unsafe std.adj* QqPairVectorPairAllocatorConst(std.ajw* a)
+    internal static unsafe std.adj* PointerUIntPairVectorPairAllocatorConst(std.ajw* a)
     {
         return (std.adj*)a;
     }
 
-    internal static unsafe uint QqPairAllocatorMaxSize(std.adj* A_0)
+    internal static unsafe uint PointerUIntPairAllocatorMaxSize(std.adj* A_0)
     {
         return 536870911u;
     }
 
-    internal static unsafe std.adl** QqPairVectorEndPointerConst(std.adk* a)
+    internal static unsafe std.adl** PointerUIntPairVectorEndPointerConst(std.adk* a)
     {
         return (std.adl**)(((int)a) + 8);
     }
 
-    internal static unsafe std.adq* VnVectorPairDataConst(std.ajy* a)
+    internal static unsafe std.adq* ThirtyTwoByteVectorPairDataConst(std.ajy* a)
     {
         return (std.adq*)a;
     }
@@ -611,22 +611,22 @@ internal partial class Module1
         DataBlockPointerUmove(_First, _Last, _Dest, (std.vu*)a);
     }
 
-    internal static unsafe std.akg* WwPairVectorPairAllocator(std.anr* a)
+    internal static unsafe std.akg* PointerUIntPairVectorPairAllocator(std.anr* a)
     {
         return (std.akg*)a;
     }
 
-    internal static unsafe std.akf** WwPairVectorEndPointerConst(std.ake* a)
+    internal static unsafe std.akf** PointerUIntPairVectorEndPointerConst(std.ake* a)
     {
         return (std.akf**)(((int)a) + 8);
     }
 
-    internal static unsafe std.akf** WwPairVectorFirstPointerConst(std.ake* a)
+    internal static unsafe std.akf** PointerUIntPairVectorFirstPointerConst(std.ake* a)
     {
         return (std.akf**)a;
     }
 
-    internal static unsafe std.ans* WwPairVectorData(std.ake* a)
+    internal static unsafe std.ans* PointerUIntPairVectorData(std.ake* a)
     {
         return (std.ans*)a;
     }
@@ -641,12 +641,12 @@ internal partial class Module1
         return (std.akt*)a;
     }
 
-    internal static unsafe std.aku* WuVectorPairData(std.anv* a)
+    internal static unsafe std.aku* TwentyFourByteVectorPairData(std.anv* a)
     {
         return (std.aku*)a;
     }
 
-    internal static unsafe std.aku* WuVectorPairDataConst(std.anv* a)
+    internal static unsafe std.aku* TwentyFourByteVectorPairDataConst(std.anv* a)
     {
         return (std.aku*)a;
     }
@@ -661,12 +661,12 @@ internal partial class Module1
         return (std.akv*)a;
     }
 
-    internal static unsafe std.akw* WzVectorPairData(std.anx* a)
+    internal static unsafe std.akw* TwentyFourByteVectorPairData(std.anx* a)
     {
         return (std.akw*)a;
     }
 
-    internal static unsafe std.akw* WzVectorPairDataConst(std.anx* a)
+    internal static unsafe std.akw* TwentyFourByteVectorPairDataConst(std.anx* a)
     {
         return (std.akw*)a;
     }
@@ -986,7 +986,7 @@ internal partial class Module1
         return (std.abr**)a;
     }
 
-    internal static unsafe std.anj* RwPointerVectorPairData(std.aoh* a)
+    internal static unsafe std.anj* BthNodePointerVectorPairData(std.aoh* a)
     {
         return (std.anj*)a;
     }
@@ -1026,12 +1026,12 @@ internal partial class Module1
         return (std.ajv*)a;
     }
 
-    internal static unsafe std.ans* WwPairVectorPairData(std.anr* a)
+    internal static unsafe std.ans* PointerUIntPairVectorPairData(std.anr* a)
     {
         return (std.ans*)a;
     }
 
-    internal static unsafe std.ans* WwPairVectorDataConst(std.ake* a)
+    internal static unsafe std.ans* PointerUIntPairVectorDataConst(std.ake* a)
     {
         return (std.ans*)a;
     }
@@ -1093,7 +1093,7 @@ internal partial class Module1
         return (std.anl*)a;
     }
 
-    internal static unsafe std.ans* WwPairVectorPairDataConst(std.anr* a)
+    internal static unsafe std.ans* PointerUIntPairVectorPairDataConst(std.anr* a)
     {
         return (std.ans*)a;
     }
@@ -1172,7 +1172,7 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe std.qr* VnVectorForward(std.qr* t)
+    internal static unsafe std.qr* ThirtyTwoByteVectorForward(std.qr* t)
     {
         return t;
     }
@@ -1209,7 +1209,7 @@ internal partial class Module1
         return ((((int*)p)[0] == 0) ? 0 : 1) != 0;
     }
 
-    internal static unsafe std.rq* VhVectorForward(std.rq* t)
+    internal static unsafe std.rq* ThirtyTwoByteVectorForward(std.rq* t)
     {
         return t;
     }

@@ -7,7 +7,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static ulong* ULongUninitMove(ulong* _First, ulong* _Last, ulong* _Dest, std.vv* _Al) { uint byteCount = (uint)((byte*)_Last - (byte*)_First); memmove(_Dest, _First, byteCount); return (ulong*)((byte*)_Dest + byteCount); }
 
-    internal static void PtrUIntPairDestroyRange(std.akf* _First, std.akf* _Last, std.akg* _Al) {  }
+    internal static void PointerUIntPairDestroyRange(std.akf* _First, std.akf* _Last, std.akg* _Al) {  }
 
     internal static void UIntDestroyRange(uint* _First, uint* _Last, std.afa* _Al) {  }
 
@@ -162,42 +162,42 @@ internal unsafe partial class Module1
     /// <summary>
     /// Returns the last element, 8 bytes before _Mylast; the vector must not be empty.
     /// </summary>
-    internal static std.ash* PtrUIntPairVectorBack(std.asg* _This) { return (std.ash*)((byte*)_This->_Mylast - 8); }
+    internal static std.ash* PointerUIntPairVectorBack(std.asg* _This) { return (std.ash*)((byte*)_This->_Mylast - 8); }
 
     /// <summary>
     /// Element count equals the byte span divided by 8 (shift by 3); for example, a 40-byte span
     /// holds 5 elements.
     /// </summary>
-    internal static uint PtrUIntPairVectorSize(std.asg* _This) { return (uint)(((byte*)_This->_Mylast - (byte*)_This->_Myfirst) >> 3); }
+    internal static uint PointerUIntPairVectorSize(std.asg* _This) { return (uint)(((byte*)_This->_Mylast - (byte*)_This->_Myfirst) >> 3); }
 
     /// <summary>
     /// Drops the last element by moving _Mylast back one slot without running any destructor;
     /// calling this on an empty vector moves _Mylast below _Myfirst.
     /// </summary>
-    internal static void PtrUIntPairVectorPopBack(std.asg* _This) { _This->_Mylast = (std.ash*)((byte*)_This->_Mylast - 8); }
+    internal static void PointerUIntPairVectorPopBack(std.asg* _This) { _This->_Mylast = (std.ash*)((byte*)_This->_Mylast - 8); }
 
-    internal static void PtrUIntPairVectorPushBack(std.asg* _This, std.ash* _Val) { PointerUIntPairVectorPushBack(_This, _Val); }
+    internal static void PointerUIntPairVectorPushBack(std.asg* _This, std.ash* _Val) { PointerUIntPairVectorEmplaceBack(_This, _Val); }
 
-    internal static bool PtrUIntPairIteratorNotEquals(std.asx* _This, std.asx* _Right) { return ((_This->_Ptr != _Right->_Ptr)) ? true : false; }
+    internal static bool PointerUIntPairIteratorNotEquals(std.asx* _This, std.asx* _Right) { return ((_This->_Ptr != _Right->_Ptr)) ? true : false; }
 
     /// <summary>
     /// Advances the iterator by one 8-byte element.
     /// </summary>
-    internal static std.asy* PtrUIntPairIteratorIncrement(std.asy* _This) { _This->_Ptr = (std.asz*)((byte*)_This->_Ptr + 8); return _This; }
+    internal static std.asy* PointerUIntPairIteratorIncrement(std.asy* _This) { _This->_Ptr = (std.asz*)((byte*)_This->_Ptr + 8); return _This; }
 
-    internal static std.asz* PtrUIntPairIteratorValue(std.asy* _This) { return _This->_Ptr; }
+    internal static std.asz* PointerUIntPairIteratorValue(std.asy* _This) { return _This->_Ptr; }
 
-    internal static std.asz* PtrUIntPairVectorBack(std.ata* _This) { return (std.asz*)((byte*)_This->_Mylast - 8); }
+    internal static std.asz* PointerUIntPairVectorBack(std.ata* _This) { return (std.asz*)((byte*)_This->_Mylast - 8); }
 
-    internal static uint PtrUIntPairVectorSize(std.ata* _This) { return (uint)(((byte*)_This->_Mylast - (byte*)_This->_Myfirst) >> 3); }
+    internal static uint PointerUIntPairVectorSize(std.ata* _This) { return (uint)(((byte*)_This->_Mylast - (byte*)_This->_Myfirst) >> 3); }
 
-    internal static std.asy* PtrUIntPairVectorEnd(std.ata* _This, std.asy* _Pnode) { _Pnode->_Ptr = _This->_Mylast; return _Pnode; }
+    internal static std.asy* PointerUIntPairVectorEnd(std.ata* _This, std.asy* _Pnode) { _Pnode->_Ptr = _This->_Mylast; return _Pnode; }
 
-    internal static std.asy* PtrUIntPairVectorBegin(std.ata* _This, std.asy* _Pnode) { _Pnode->_Ptr = _This->_Myfirst; return _Pnode; }
+    internal static std.asy* PointerUIntPairVectorBegin(std.ata* _This, std.asy* _Pnode) { _Pnode->_Ptr = _This->_Myfirst; return _Pnode; }
 
-    internal static void PtrUIntPairVectorPopBack(std.ata* _This) { _This->_Mylast = (std.asz*)((byte*)_This->_Mylast - 8); }
+    internal static void PointerUIntPairVectorPopBack(std.ata* _This) { _This->_Mylast = (std.asz*)((byte*)_This->_Mylast - 8); }
 
-    internal static void PtrUIntPairVectorPushBack(std.ata* _This, std.asz* _Val) { PointerUIntPairVectorPushBack(_This, _Val); }
+    internal static void PointerUIntPairVectorPushBack(std.ata* _This, std.asz* _Val) { PointerUIntPairVectorEmplaceBack(_This, _Val); }
 
     internal static TallerexMIMEEngineCommon.MAPIAssetStore* MapiAssetStorePointerGet(boost.zt* _This) { return _This->px; }
 
@@ -223,7 +223,7 @@ internal unsafe partial class Module1
 
     internal static void FolderTypeVectorOrphanRange(std.tu* __unnamed000, TallerexMIMEEngineCommon.AssetFolderType* __unnamed001, TallerexMIMEEngineCommon.AssetFolderType* __unnamed002) {  }
 
-    internal static std.abo* StringAllocatorInit(std.abo* __unnamed000) { return __unnamed000; }
+    internal static std.abo* FolderTypeAllocatorInit(std.abo* __unnamed000) { return __unnamed000; }
 
     internal static void StorePointerVectorOrphanRange(std.tx* __unnamed000, boost.os* __unnamed001, boost.os* __unnamed002) {  }
 
@@ -317,7 +317,7 @@ internal unsafe partial class Module1
 
     internal static std.ate* BthNodePointerVectorBegin(std.acg* _This, std.ate* _Pnode) { _Pnode->_Ptr = _This->_Myfirst; return _Pnode; }
 
-    internal static std.ate* BthNodePointerVectorInsert(std.acg* _This, std.ate* _Pnode, std.kt __unnamed001, boost.ru* _Val) { RwPointerVectorInsert(_This, _Pnode, __unnamed001, _Val); return _Pnode; }
+    internal static std.ate* BthNodePointerVectorInsert(std.acg* _This, std.ate* _Pnode, std.kt __unnamed001, boost.ru* _Val) { BthNodePointerVectorEmplace(_This, _Pnode, __unnamed001, _Val); return _Pnode; }
 
     internal static std.aci* UShortUIntPairVectorSubscript(std.ach* _This, uint _Pos) { return (std.aci*)((byte*)_This->_Myfirst + (_Pos * 8u)); }
 
@@ -409,7 +409,7 @@ internal unsafe partial class Module1
 
     internal static void EightByteVectorPopBack(std.vj* _This) { _This->_Mylast = (std.adl*)((byte*)_This->_Mylast - 8); }
 
-    internal static void EightByteVectorPushBack(std.vj* _This, std.adl* _Val) { PointerUIntPairVectorPushBack(_This, _Val); }
+    internal static void EightByteVectorPushBack(std.vj* _This, std.adl* _Val) { PointerUIntPairVectorEmplaceBack(_This, _Val); }
 
     internal static pstsdk.node_impl* NodeImplPointerGet(boost.rc* _This) { return _This->px; }
 
@@ -455,23 +455,23 @@ internal unsafe partial class Module1
 
     internal static void ULongVectorOrphanRange(std.qj* __unnamed000, ulong* __unnamed001, ulong* __unnamed002) {  }
 
-    internal static bool PtrUIntPairIteratorNotEquals(std.atm* _This, std.atm* _Right) { return ((_This->_Ptr != _Right->_Ptr)) ? true : false; }
+    internal static bool PointerUIntPairIteratorNotEquals(std.atm* _This, std.atm* _Right) { return ((_This->_Ptr != _Right->_Ptr)) ? true : false; }
 
-    internal static std.atn* PtrUIntPairIteratorIncrement(std.atn* _This) { _This->_Ptr = (std.akf*)((byte*)_This->_Ptr + 8); return _This; }
+    internal static std.atn* PointerUIntPairIteratorIncrement(std.atn* _This) { _This->_Ptr = (std.akf*)((byte*)_This->_Ptr + 8); return _This; }
 
-    internal static std.akf* PtrUIntPairIteratorValue(std.atn* _This) { return _This->_Ptr; }
+    internal static std.akf* PointerUIntPairIteratorValue(std.atn* _This) { return _This->_Ptr; }
 
-    internal static std.akf* PtrUIntPairVectorBack(std.vx* _This) { return (std.akf*)((byte*)_This->_Mylast - 8); }
+    internal static std.akf* PointerUIntPairVectorBack(std.vx* _This) { return (std.akf*)((byte*)_This->_Mylast - 8); }
 
-    internal static uint PtrUIntPairVectorSize(std.vx* _This) { return (uint)(((byte*)_This->_Mylast - (byte*)_This->_Myfirst) >> 3); }
+    internal static uint PointerUIntPairVectorSize(std.vx* _This) { return (uint)(((byte*)_This->_Mylast - (byte*)_This->_Myfirst) >> 3); }
 
-    internal static std.atn* PtrUIntPairVectorEnd(std.vx* _This, std.atn* _Pnode) { _Pnode->_Ptr = _This->_Mylast; return _Pnode; }
+    internal static std.atn* PointerUIntPairVectorEnd(std.vx* _This, std.atn* _Pnode) { _Pnode->_Ptr = _This->_Mylast; return _Pnode; }
 
-    internal static std.atn* PtrUIntPairVectorBegin(std.vx* _This, std.atn* _Pnode) { _Pnode->_Ptr = _This->_Myfirst; return _Pnode; }
+    internal static std.atn* PointerUIntPairVectorBegin(std.vx* _This, std.atn* _Pnode) { _Pnode->_Ptr = _This->_Myfirst; return _Pnode; }
 
-    internal static void PtrUIntPairVectorPopBack(std.vx* _This) { _This->_Mylast = (std.akf*)((byte*)_This->_Mylast - 8); }
+    internal static void PointerUIntPairVectorPopBack(std.vx* _This) { _This->_Mylast = (std.akf*)((byte*)_This->_Mylast - 8); }
 
-    internal static void PtrUIntPairVectorPushBack(std.vx* _This, std.akf* _Val) { PointerUIntPairVectorPushBack(_This, _Val); }
+    internal static void PointerUIntPairVectorPushBack(std.vx* _This, std.akf* _Val) { PointerUIntPairVectorEmplaceBack(_This, _Val); }
 
     /// <summary>
     /// The element size is 24 bytes, which is not a power of two, so the count in TwentyFourByteVectorSize uses division

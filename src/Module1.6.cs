@@ -1,28 +1,28 @@
 internal partial class Module1
 {
-    internal static unsafe void QqPairVectorUmove(std.vj* a, std.adl* _First, std.adl* _Last, std.adl* _Dest, std.bu __unnamed003) {
+    internal static unsafe void PointerUIntPairVectorUmove(std.vj* a, std.adl* _First, std.adl* _Last, std.adl* _Dest, std.bu __unnamed003) {
         PointerUIntPairUmove(_First, _Last, _Dest, (std.adj*)a);
     }
 
-    internal static unsafe void WwPairIteratorCompat(std.atm* a, std.atm* A_0) {
+    internal static unsafe void PointerUIntPairIteratorCompat(std.atm* a, std.atm* A_0) {
     }
 
-    internal static unsafe std.atm* WwPairIteratorInit(std.atm* a, std.akf* _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std.atm* PointerUIntPairIteratorInit(std.atm* a, std.akf* _Parg, std._Container_base0* _Pvector) {
         *(int*)a = (int)_Parg;
         return a;
     }
 
-    internal static unsafe uint WwPairAllocatorMaxSize(std.akg* A_0) {
+    internal static unsafe uint PointerUIntPairAllocatorMaxSize(std.akg* A_0) {
         // Largest element count whose 8-byte size still fits in 32 bits: 536870911 times 8 equals
         // 2^32 minus 8.
         return 536870911u;
     }
 
-    internal static unsafe std.akg* WwPairVectorAllocatorConst(std.ake* a) {
+    internal static unsafe std.akg* PointerUIntPairVectorAllocatorConst(std.ake* a) {
         return (std.akg*)a;
     }
 
-    internal static unsafe void WwPairVectorUmove(std.vx* a, std.akf* _First, std.akf* _Last, std.akf* _Dest, std.bu __unnamed003) {
+    internal static unsafe void PointerUIntPairVectorUmove(std.vx* a, std.akf* _First, std.akf* _Last, std.akf* _Dest, std.bu __unnamed003) {
         PointerUIntPairUmove(_First, _Last, _Dest, (std.akg*)a);
     }
 
@@ -59,11 +59,11 @@ internal partial class Module1
     internal static unsafe void PvPointerVectorDestroy(std.aeu* a) {
     }
 
-    internal static unsafe std.auv* WuVectorAllocator(std.anv* a) {
+    internal static unsafe std.auv* TwentyFourByteVectorAllocator(std.anv* a) {
         return (std.auv*)a;
     }
 
-    internal static unsafe std.auv* WuVectorAllocatorConst(std.anv* a) {
+    internal static unsafe std.auv* TwentyFourByteVectorAllocatorConst(std.anv* a) {
         return (std.auv*)a;
     }
 
@@ -83,28 +83,28 @@ internal partial class Module1
         return 178956970u;
     }
 
-    internal static unsafe std.wu** WuVectorEndPointer(std.aev* a) {
+    internal static unsafe std.wu** TwentyFourByteVectorEndPointer(std.aev* a) {
         return (std.wu**)((int)a + 8);
     }
 
-    internal static unsafe std.wu** WuVectorEndPointerConst(std.aev* a) {
+    internal static unsafe std.wu** TwentyFourByteVectorEndPointerConst(std.aev* a) {
         return (std.wu**)((int)a + 8);
     }
 
-    internal static unsafe void WuVectorSwapAll(std.aev* a, std.aev* _Right) {
+    internal static unsafe void TwentyFourByteVectorSwapAll(std.aev* a, std.aev* _Right) {
     }
 
-    internal static unsafe void WuVectorDestroy(std.aev* a) {
+    internal static unsafe void TwentyFourByteVectorDestroy(std.aev* a) {
     }
 
-    internal static unsafe void WuVectorDestroyRange(std.wt* a, std.wu* _First, std.wu* _Last) {
+    internal static unsafe void TwentyFourByteVectorDestroyRange(std.wt* a, std.wu* _First, std.wu* _Last) {
     }
 
-    internal static unsafe void WuVectorUmove(std.wt* a, std.wu* _First, std.wu* _Last, std.wu* _Dest, std.bu __unnamed003) {
+    internal static unsafe void TwentyFourByteVectorUmove(std.wt* a, std.wu* _First, std.wu* _Last, std.wu* _Dest, std.bu __unnamed003) {
         TwentyFourByteUmove(_First, _Last, _Dest, (std.auv*)a);
     }
 
-    internal static unsafe uint WuVectorCapacity(std.wt* a) {
+    internal static unsafe uint TwentyFourByteVectorCapacity(std.wt* a) {
         // Element count of a buffer of 24-byte elements, taken as end minus begin. For example, a
         // 96-byte span gives 4.
         return (uint)((*(int*)((int)a + 8) - *(int*)a) / 24);
@@ -149,11 +149,11 @@ internal partial class Module1
     internal static unsafe void PwPointerVectorDestroy(std.aew* a) {
     }
 
-    internal static unsafe std.auz* WzVectorAllocator(std.anx* a) {
+    internal static unsafe std.auz* TwentyFourByteVectorAllocator(std.anx* a) {
         return (std.auz*)a;
     }
 
-    internal static unsafe std.auz* WzVectorAllocatorConst(std.anx* a) {
+    internal static unsafe std.auz* TwentyFourByteVectorAllocatorConst(std.anx* a) {
         return (std.auz*)a;
     }
 
@@ -171,28 +171,28 @@ internal partial class Module1
         return 178956970u;
     }
 
-    internal static unsafe std.wz** WzVectorEndPointer(std.aex* a) {
+    internal static unsafe std.wz** TwentyFourByteVectorEndPointer(std.aex* a) {
         return (std.wz**)((int)a + 8);
     }
 
-    internal static unsafe std.wz** WzVectorEndPointerConst(std.aex* a) {
+    internal static unsafe std.wz** TwentyFourByteVectorEndPointerConst(std.aex* a) {
         return (std.wz**)((int)a + 8);
     }
 
-    internal static unsafe void WzVectorSwapAll(std.aex* a, std.aex* _Right) {
+    internal static unsafe void TwentyFourByteVectorSwapAll(std.aex* a, std.aex* _Right) {
     }
 
-    internal static unsafe void WzVectorDestroy(std.aex* a) {
+    internal static unsafe void TwentyFourByteVectorDestroy(std.aex* a) {
     }
 
-    internal static unsafe void WzVectorDestroyRange(std.wy* a, std.wz* _First, std.wz* _Last) {
+    internal static unsafe void TwentyFourByteVectorDestroyRange(std.wy* a, std.wz* _First, std.wz* _Last) {
     }
 
-    internal static unsafe void WzVectorUmove(std.wy* a, std.wz* _First, std.wz* _Last, std.wz* _Dest, std.bu __unnamed003) {
+    internal static unsafe void TwentyFourByteVectorUmove(std.wy* a, std.wz* _First, std.wz* _Last, std.wz* _Dest, std.bu __unnamed003) {
         TwentyFourByteUmove(_First, _Last, _Dest, (std.auz*)a);
     }
 
-    internal static unsafe uint WzVectorCapacity(std.wy* a) {
+    internal static unsafe uint TwentyFourByteVectorCapacity(std.wy* a) {
         return (uint)((*(int*)((int)a + 8) - *(int*)a) / 24);
     }
 
@@ -294,18 +294,18 @@ internal partial class Module1
         *(int*)a = UIntMapBuyHead(a);
     }
 
-    internal static unsafe boost.ru** RwPointerVectorEndPointer(std.aiw* a) {
+    internal static unsafe boost.ru** BthNodePointerVectorEndPointer(std.aiw* a) {
         return (boost.ru**)((int)a + 8);
     }
 
-    internal static unsafe std.aun* RwPointerVectorAllocator(std.aiw* a) {
+    internal static unsafe std.aun* BthNodePointerVectorAllocator(std.aiw* a) {
         return (std.aun*)a;
     }
 
-    internal static unsafe void RwPointerVectorDestroy(std.aiw* a) {
+    internal static unsafe void BthNodePointerVectorDestroy(std.aiw* a) {
     }
 
-    internal static unsafe void RwPointerVectorDestroyRange(std.acg* a, boost.ru* _First, boost.ru* _Last) {
+    internal static unsafe void BthNodePointerVectorDestroyRange(std.acg* a, boost.ru* _First, boost.ru* _Last) {
         boost.ru* _I = _First;
         if (_First != _Last)
         {
@@ -322,21 +322,21 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe uint RwPointerVectorCapacity(std.acg* a) {
+    internal static unsafe uint BthNodePointerVectorCapacity(std.acg* a) {
         return (uint)(*(int*)((int)a + 8) - *(int*)a >> 3);
     }
 
-    internal static unsafe uint RwPointerVectorMaxSize(std.acg* a) {
+    internal static unsafe uint BthNodePointerVectorMaxSize(std.acg* a) {
         return 536870911u;
     }
 
-    internal static unsafe boost.ru* RwPointerAllocate(std.aun* a, uint _Count) {
-        // Allocates _Count elements of 8 bytes each. Its counterpart is RwPointerDeallocate, which must be given
+    internal static unsafe boost.ru* BthNodePointerAllocate(std.aun* a, uint _Count) {
+        // Allocates _Count elements of 8 bytes each. Its counterpart is BthNodePointerDeallocate, which must be given
         // the same count.
         return (boost.ru*)RawAllocate(_Count, 8U, true);
     }
 
-    internal static unsafe void RwPointerDeallocate(std.aun* a, boost.ru* _Ptr, uint _Count) {
+    internal static unsafe void BthNodePointerDeallocate(std.aun* a, boost.ru* _Ptr, uint _Count) {
         RawDeallocate(_Ptr, _Count, 8U);
     }
 
@@ -350,7 +350,7 @@ internal partial class Module1
     internal static unsafe void EightByteVectorSwapAll(std.aiy* a, std.aiy* _Right) {
     }
 
-    internal static unsafe std.akg* WwPairVectorPairAllocatorConst(std.anr* a) {
+    internal static unsafe std.akg* PointerUIntPairVectorPairAllocatorConst(std.anr* a) {
         return (std.akg*)a;
     }
 
@@ -398,19 +398,19 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.aun* RwPointerVectorPairAllocator(std.aoh* a) {
+    internal static unsafe std.aun* BthNodePointerVectorPairAllocator(std.aoh* a) {
         return (std.aun*)a;
     }
 
-    internal static unsafe uint RwPointerAllocatorMaxSize(std.aun* A_0) {
+    internal static unsafe uint BthNodePointerAllocatorMaxSize(std.aun* A_0) {
         return 536870911u;
     }
 
-    internal static unsafe boost.ru** RwPointerVectorEndPointerConst(std.aiw* a) {
+    internal static unsafe boost.ru** BthNodePointerVectorEndPointerConst(std.aiw* a) {
         return (boost.ru**)((int)a + 8);
     }
 
-    internal static unsafe std.aun* RwPointerVectorAllocatorConst(std.aiw* a) {
+    internal static unsafe std.aun* BthNodePointerVectorAllocatorConst(std.aiw* a) {
         return (std.aun*)a;
     }
 
@@ -420,7 +420,7 @@ internal partial class Module1
         return (std.auj*)RawAllocate(_Count, 28U, true);
     }
 
-    internal static unsafe std.aun* RwPointerVectorPairAllocatorConst(std.aoh* a) {
+    internal static unsafe std.aun* BthNodePointerVectorPairAllocatorConst(std.aoh* a) {
         return (std.aun*)a;
     }
 
@@ -451,13 +451,13 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.akf* WwPairFromIntPair(std.akf* a, std.awk* _Right) {
+    internal static unsafe std.akf* PointerUIntPairFromIntPair(std.akf* a, std.awk* _Right) {
         *(int*)a = *(int*)_Right;
         *(int*)((int)a + 4) = *(int*)((int)_Right + 4);
         return a;
     }
 
-    internal static unsafe std.akf* WwPairInit(std.akf* a, pstsdk.ww** _Val1, uint* _Val2) {
+    internal static unsafe std.akf* PointerUIntPairInit(std.akf* a, pstsdk.ww** _Val1, uint* _Val2) {
         *(int*)a = *(int*)_Val1;
         *(int*)((int)a + 4) = *(int*)_Val2;
         return a;
@@ -484,13 +484,13 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.adl* QqPairFromIntPair(std.adl* a, std.awl* _Right) {
+    internal static unsafe std.adl* PointerUIntPairFromIntPair(std.adl* a, std.awl* _Right) {
         *(int*)a = *(int*)_Right;
         *(int*)((int)a + 4) = *(int*)((int)_Right + 4);
         return a;
     }
 
-    internal static unsafe std.adl* QqPairInit(std.adl* a, pstsdk.qq** _Val1, uint* _Val2) {
+    internal static unsafe std.adl* PointerUIntPairInit(std.adl* a, pstsdk.qq** _Val1, uint* _Val2) {
         *(int*)a = *(int*)_Val1;
         *(int*)((int)a + 4) = *(int*)_Val2;
         return a;
@@ -559,7 +559,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.qr* VnVectorSpForward(std.qr* t) {
+    internal static unsafe std.qr* ThirtyTwoByteVectorSpForward(std.qr* t) {
         return t;
     }
 
@@ -579,11 +579,11 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.wy* WzVectorSpForward(std.wy* t) {
+    internal static unsafe std.wy* TwentyFourByteVectorSpForward(std.wy* t) {
         return t;
     }
 
-    internal static unsafe std.wt* WuVectorSpForward(std.wt* t) {
+    internal static unsafe std.wt* TwentyFourByteVectorSpForward(std.wt* t) {
         return t;
     }
 
@@ -619,7 +619,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool RwPointerEqualsNull(boost.ru* p, void* __unnamed001) {
+    internal static unsafe bool BthNodePointerEqualsNull(boost.ru* p, void* __unnamed001) {
         // True when the first word is zero; the second argument is ignored.
         return (sbyte)((*(int*)p == 0) ? 1u : 0u) != 0;
     }
@@ -815,22 +815,22 @@ internal partial class Module1
     internal static void kgz() {
     }
 
-    internal static unsafe std.ada* VhAllocatorForward(std.ada* _Arg) {
+    internal static unsafe std.ada* ThirtyTwoByteAllocatorForward(std.ada* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.ajm* VhVectorPairInit(std.ajm* a, std._One_then_variadic_args_t __unnamed000, std.ada* _Val1) {
+    internal static unsafe std.ajm* ThirtyTwoByteVectorPairInit(std.ajm* a, std._One_then_variadic_args_t __unnamed000, std.ada* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
         return a;
     }
 
-    internal static unsafe std.adj* QqPairAllocatorForward(std.adj* _Arg) {
+    internal static unsafe std.adj* PointerUIntPairAllocatorForward(std.adj* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.ajw* QqPairVectorPairInit(std.ajw* a, std._One_then_variadic_args_t __unnamed000, std.adj* _Val1) {
+    internal static unsafe std.ajw* PointerUIntPairVectorPairInit(std.ajw* a, std._One_then_variadic_args_t __unnamed000, std.adj* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
@@ -843,15 +843,15 @@ internal partial class Module1
     internal static void khh() {
     }
 
-    internal static unsafe std.vn* VnForward(std.vn* _Arg) {
+    internal static unsafe std.vn* ThirtyTwoByteForward(std.vn* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.ado* VnAllocatorForward(std.ado* _Arg) {
+    internal static unsafe std.ado* ThirtyTwoByteAllocatorForward(std.ado* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.ajy* VnVectorPairInit(std.ajy* a, std._One_then_variadic_args_t __unnamed000, std.ado* _Val1) {
+    internal static unsafe std.ajy* ThirtyTwoByteVectorPairInit(std.ajy* a, std._One_then_variadic_args_t __unnamed000, std.ado* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;

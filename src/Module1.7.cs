@@ -80,7 +80,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void RwPointerDestroyRange([In][Out] ru *_First, [In][Out] ru *_Last, [In] aun *_Al, [In] cn _Tag)
+	internal static unsafe void BthNodePointerDestroyRange([In][Out] ru *_First, [In][Out] ru *_Last, [In] aun *_Al, [In] cn _Tag)
 	{
 		if (_First != _Last)
 		{
@@ -455,7 +455,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe anj *RwPointerVectorValueInit([In][Out] anj *a)
+	internal static unsafe anj *BthNodePointerVectorValueInit([In][Out] anj *a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -749,7 +749,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void EmlStoreEnableSharedFromThis([In] tl *ppx, [In] EMLAssetStore *py, [In] bau *pe)
+	internal static unsafe void EmlAssetStoreEnableSharedFromThis([In] tl *ppx, [In] EMLAssetStore *py, [In] bau *pe)
 	{
 		if (pe != (bau *)null)
 		{
@@ -757,7 +757,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void MboxStoreEnableSharedFromThis([In] tl *ppx, [In] MBOXAssetStore *py, [In] bau *pe)
+	internal static unsafe void MboxAssetStoreEnableSharedFromThis([In] tl *ppx, [In] MBOXAssetStore *py, [In] bau *pe)
 	{
 		if (pe != (bau *)null)
 		{
@@ -833,7 +833,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void PstStoreEnableSharedFromThis([In] tf *ppx, [In] PSTAssetStore *py, [In] bau *pe)
+	internal static unsafe void PstAssetStoreEnableSharedFromThis([In] tf *ppx, [In] PSTAssetStore *py, [In] bau *pe)
 	{
 		if (pe != (bau *)null)
 		{
@@ -847,7 +847,7 @@ internal partial class Module1
 		return (*(int*)a) == (*(int*)b);
 	}
 
-	internal static unsafe void MapiStoreEnableSharedFromThis([In] zt *ppx, [In] MAPIAssetStore *py, [In] bau *pe)
+	internal static unsafe void MapiAssetStoreEnableSharedFromThis([In] zt *ppx, [In] MAPIAssetStore *py, [In] bau *pe)
 	{
 		if (pe != (bau *)null)
 		{
@@ -948,12 +948,12 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe ru *RwPointerForward([In][Out] ru *_Arg)
+	internal static unsafe ru *BthNodePointerForward([In][Out] ru *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ru *RwPointerMoveBackward([In][Out] ru *_First, [In][Out] ru *_Last, [In][Out] ru *_Dest, [In] _General_ptr_iterator_tag _Tag)
+	internal static unsafe ru *BthNodePointerMoveBackward([In][Out] ru *_First, [In][Out] ru *_Last, [In][Out] ru *_Dest, [In] _General_ptr_iterator_tag _Tag)
 	{
 		if (_First != _Last)
 		{
@@ -961,7 +961,7 @@ internal partial class Module1
 			{
 				_Last = (ru*)((byte*)_Last - 8L);
 				_Dest = (ru*)((byte*)_Dest - 8L);
-				RwPointerMoveAssign(_Dest, _Last);
+				BthNodePointerMoveAssign(_Dest, _Last);
 			}
 			while (_Last != _First);
 		}
@@ -1053,14 +1053,14 @@ internal partial class Module1
 		return (byte*)memmove((void*)(_Dest - (int)num), _First, num);
 	}
 
-	internal static unsafe void RwPointerConstruct([In] aun *_Al, [In] ru *_Ptr)
+	internal static unsafe void BthNodePointerConstruct([In] aun *_Al, [In] ru *_Ptr)
 	{
 		ru *ptr = _Ptr;
 		*(int*)_Ptr = 0;
 		*(int*)((byte*)_Ptr + 4L) = 0;
 	}
 
-	internal static unsafe void RwPointerDestroy([In] aun *_Al, [In] ru *_Ptr)
+	internal static unsafe void BthNodePointerDestroy([In] aun *_Al, [In] ru *_Ptr)
 	{
 		uint num = (uint)(*(int*)((byte*)_Ptr + 4L));
 		if (num != 0U)
@@ -1097,12 +1097,12 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe ru *RwPointerUnchecked([In] ru *_Src)
+	internal static unsafe ru *BthNodePointerUnchecked([In] ru *_Src)
 	{
 		return _Src;
 	}
 
-	internal static unsafe ru **RwPointerRechecked([In][Out] ru **_Dest, [In][Out] ru *_Src)
+	internal static unsafe ru **BthNodePointerRechecked([In][Out] ru **_Dest, [In][Out] ru *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;

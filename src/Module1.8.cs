@@ -231,9 +231,9 @@ internal partial class Module1
 
     internal static unsafe std.ack* EightByteEntryForward(std.ack* _Arg) { return _Arg; }
 
-    internal static unsafe std.wu* TwentyFourByteEntryForward(std.wu* _Arg) { return _Arg; }
+    internal static unsafe std.wu* TwentyFourByteForward(std.wu* _Arg) { return _Arg; }
 
-    internal static unsafe std.wz* TwentyFourByteEntryForward(std.wz* _Arg) { return _Arg; }
+    internal static unsafe std.wz* TwentyFourByteForward(std.wz* _Arg) { return _Arg; }
 
     internal static unsafe void UIntShortPairDestroyRangeTagged(std.bck* first, std.bck* last, std.bcw* allocator, std.bu tag) { }
 

@@ -401,17 +401,17 @@ internal partial class Module1
         *(((int*)((byte*)(iter) + 4))) = 0;
     }
 
-    internal static unsafe pstsdk.rw* PropBthNodeDereference(boost.ru* a)
+    internal static unsafe pstsdk.rw* BthNodeDereference(boost.ru* a)
     {
         return (pstsdk.rw*)(*(int*)(a));
     }
 
-    internal static unsafe pstsdk.rw* PropBthNodeGet(boost.ru* a)
+    internal static unsafe pstsdk.rw* BthNodeGet(boost.ru* a)
     {
         return (pstsdk.rw*)(*(int*)(a));
     }
 
-    internal static unsafe boost.ru* PropBthNodePointerInit(boost.ru* a)
+    internal static unsafe boost.ru* BthNodePointerInit(boost.ru* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -453,13 +453,13 @@ internal partial class Module1
         return (ushort*)(((int)(((byte*)((((ulong)(pos)) * 8))))) + (*(int*)(((byte*)(a)) - 28)));
     }
 
-    internal static unsafe pstsdk.node* PropBthNodeGetNode(pstsdk.rw* a)
+    internal static unsafe pstsdk.node* BthNodeGetNode(pstsdk.rw* a)
     {
         // The node lies 8 bytes into the object whose pointer is stored at offset 8.
         return (pstsdk.node*)((*(int*)(((byte*)(a)) + 8)) + 8);
     }
 
-    internal static unsafe ushort PropBthNodeGetLevel(pstsdk.rw* a)
+    internal static unsafe ushort BthNodeGetLevel(pstsdk.rw* a)
     {
         // Reads the 16-bit field at byte 20.
         return *(((ushort*)(((byte*)(a)) + 20)));
@@ -563,51 +563,51 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.vn* SubnodeLeafVectorBack(std.qr* a)
+    internal static unsafe std.vn* ThirtyTwoByteVectorBack(std.qr* a)
     {
         // The last 32-byte element is end minus 32, so the vector must hold at least one element.
         return ((std.vn*)((*(int*)(((byte*)(a)) + 4)) - 32));
     }
 
-    internal static unsafe std.vn* SubnodeLeafVectorAt(std.qr* a, uint _Pos)
+    internal static unsafe std.vn* ThirtyTwoByteVectorAt(std.qr* a, uint _Pos)
     {
         return (std.vn*)(((int)(((byte*)((((ulong)(_Pos)) * 32))))) + (*(int*)(a)));
     }
 
-    internal static unsafe std.vn* SubnodeLeafVectorAtConst(std.qr* a, uint _Pos)
+    internal static unsafe std.vn* ThirtyTwoByteVectorAtConst(std.qr* a, uint _Pos)
     {
         return (std.vn*)(((int)(((byte*)((((ulong)(_Pos)) * 32))))) + (*(int*)(a)));
     }
 
-    internal static unsafe uint SubnodeLeafVectorSize(std.qr* a)
+    internal static unsafe uint ThirtyTwoByteVectorSize(std.qr* a)
     {
         // The byte span is shifted by 5 for 32-byte elements. A 96-byte span gives 3.
         return ((uint)((((*(int*)(((byte*)(a)) + 4)) - (*(int*)(a))) >> 5)));
     }
 
-    internal static unsafe std.vm* SubnodeLeafVectorBegin(std.qr* a, std.vm* b)
+    internal static unsafe std.vm* ThirtyTwoByteVectorBegin(std.qr* a, std.vm* b)
     {
         *(int*)b = *(int*)a;
         return b;
     }
 
-    internal static unsafe void SubnodeLeafVectorPopBack(std.qr* a)
+    internal static unsafe void ThirtyTwoByteVectorPopBack(std.qr* a)
     {
         *(((int*)((byte*)(a) + 4))) = (*(((int*)((byte*)(a) + 4)))) + -32;
     }
 
-    internal static unsafe std.vm* SubnodeLeafVectorInsert(std.qr* a, std.vm* b, std.ig _Where, std.vn* _Val)
+    internal static unsafe std.vm* ThirtyTwoByteVectorInsert(std.qr* a, std.vm* b, std.ig _Where, std.vn* _Val)
     {
-        ThirtyTwoByteVectorInsert(a, b, _Where, _Val);
+        ThirtyTwoByteVectorEmplace(a, b, _Where, _Val);
         return b;
     }
 
-    internal static unsafe void SubnodeLeafVectorPushBack(std.qr* a, std.vn* _Val)
+    internal static unsafe void ThirtyTwoByteVectorPushBack(std.qr* a, std.vn* _Val)
     {
-        ThirtyTwoByteVectorPushBack(a, _Val);
+        ThirtyTwoByteVectorEmplaceBack(a, _Val);
     }
 
-    internal static unsafe void SubnodeLeafVectorDestructor(std.qr* a)
+    internal static unsafe void ThirtyTwoByteVectorDestructor(std.qr* a)
     {
         ThirtyTwoByteVectorTidy(a);
     }
@@ -615,7 +615,7 @@ internal partial class Module1
     /// <summary>
     /// Same three-word move as ThirtyTwoByteVectorMoveConstruct: the source is left empty.
     /// </summary>
-    internal static unsafe std.qr* SubnodeLeafVectorMoveConstruct(std.qr* a, std.qr* _Right)
+    internal static unsafe std.qr* ThirtyTwoByteVectorMoveConstruct(std.qr* a, std.qr* _Right)
     {
         *(int*)a = *(int*)_Right;
         *(((int*)((byte*)(a) + 4))) = *(((int*)((byte*)(_Right) + 4)));
@@ -626,7 +626,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.qr* SubnodeLeafVectorConstruct(std.qr* a)
+    internal static unsafe std.qr* ThirtyTwoByteVectorConstruct(std.qr* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -646,51 +646,51 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.qo* SubnodeNonleafVectorBack(std.qm* a)
+    internal static unsafe std.qo* UIntULongPairVectorBack(std.qm* a)
     {
         // The last element is end minus 16. The vector must not be empty.
         return ((std.qo*)((*(int*)(((byte*)(a)) + 4)) - 16));
     }
 
-    internal static unsafe std.qo* SubnodeNonleafVectorAt(std.qm* a, uint _Pos)
+    internal static unsafe std.qo* UIntULongPairVectorAt(std.qm* a, uint _Pos)
     {
         return (std.qo*)(((int)(((byte*)((((ulong)(_Pos)) * 16))))) + (*(int*)(a)));
     }
 
-    internal static unsafe std.qo* SubnodeNonleafVectorAtConst(std.qm* a, uint _Pos)
+    internal static unsafe std.qo* UIntULongPairVectorAtConst(std.qm* a, uint _Pos)
     {
         return (std.qo*)(((int)(((byte*)((((ulong)(_Pos)) * 16))))) + (*(int*)(a)));
     }
 
-    internal static unsafe uint SubnodeNonleafVectorSize(std.qm* a)
+    internal static unsafe uint UIntULongPairVectorSize(std.qm* a)
     {
         // The byte span is shifted by 4 for 16-byte elements. A 48-byte span gives 3.
         return ((uint)((((*(int*)(((byte*)(a)) + 4)) - (*(int*)(a))) >> 4)));
     }
 
-    internal static unsafe std.vq* SubnodeNonleafVectorBegin(std.qm* a, std.vq* b)
+    internal static unsafe std.vq* UIntULongPairVectorBegin(std.qm* a, std.vq* b)
     {
         *(int*)b = *(int*)a;
         return b;
     }
 
-    internal static unsafe void SubnodeNonleafVectorPopBack(std.qm* a)
+    internal static unsafe void UIntULongPairVectorPopBack(std.qm* a)
     {
         *(((int*)((byte*)(a) + 4))) = (*(((int*)((byte*)(a) + 4)))) + -16;
     }
 
-    internal static unsafe std.vq* SubnodeNonleafVectorInsert(std.qm* a, std.vq* b, std.ic _Where, std.qo* _Val)
+    internal static unsafe std.vq* UIntULongPairVectorInsert(std.qm* a, std.vq* b, std.ic _Where, std.qo* _Val)
     {
-        UIntULongPairVectorInsert(a, b, _Where, _Val);
+        UIntULongPairVectorEmplace(a, b, _Where, _Val);
         return b;
     }
 
-    internal static unsafe void SubnodeNonleafVectorPushBack(std.qm* a, std.qo* _Val)
+    internal static unsafe void UIntULongPairVectorPushBack(std.qm* a, std.qo* _Val)
     {
-        UIntULongPairVectorPushBack(a, _Val);
+        UIntULongPairVectorEmplaceBack(a, _Val);
     }
 
-    internal static unsafe void SubnodeNonleafVectorDestructor(std.qm* a)
+    internal static unsafe void UIntULongPairVectorDestructor(std.qm* a)
     {
         UIntULongPairVectorTidy(a);
     }
@@ -698,7 +698,7 @@ internal partial class Module1
     /// <summary>
     /// Same three-word move as ThirtyTwoByteVectorMoveConstruct: the source is left empty.
     /// </summary>
-    internal static unsafe std.qm* SubnodeNonleafVectorMoveConstruct(std.qm* a, std.qm* _Right)
+    internal static unsafe std.qm* UIntULongPairVectorMoveConstruct(std.qm* a, std.qm* _Right)
     {
         *(int*)a = *(int*)_Right;
         *(((int*)((byte*)(a) + 4))) = *(((int*)((byte*)(_Right) + 4)));
@@ -709,7 +709,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.qm* SubnodeNonleafVectorConstruct(std.qm* a)
+    internal static unsafe std.qm* UIntULongPairVectorConstruct(std.qm* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;

@@ -10,7 +10,7 @@ internal partial class Module1
     /// Common part of adding one element at where (the standard library's emplace). With spare
     /// room it goes in place: [where, last) moves up one slot and a copy of val (taken first, as
     /// val may lie in the vector) lands at where; null is returned. A shared element goes in place
-    /// only at the end (SubnodeBlockPointerVectorInsert and RwPointerVectorInsert shift theirs with their own backward moves). Without room the
+    /// only at the end (SubnodeBlockPointerVectorInsert and BthNodePointerVectorEmplace shift theirs with their own backward moves). Without room the
     /// length is checked, the capacity grows by half (or to the new size if that is more, or just
     /// to it near the limit), the storage is allocated and val copied into the new element's slot,
     /// where's offset on. That storage is returned: the caller moves the old elements across and
@@ -165,16 +165,16 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ThirtyTwoByteVectorPushBack(std.qr* a, std.vn* _Val)
+    internal static unsafe void ThirtyTwoByteVectorEmplaceBack(std.qr* a, std.vn* _Val)
     {
         int result;
-        ThirtyTwoByteVectorInsert(a, (std.vm*)&result, new std.ig { _Ptr = *((std.vn**)a + 1) }, _Val);
+        ThirtyTwoByteVectorEmplace(a, (std.vm*)&result, new std.ig { _Ptr = *((std.vn**)a + 1) }, _Val);
     }
 
-    internal static unsafe void UIntULongPairVectorPushBack(std.qm* a, std.qo* _Val)
+    internal static unsafe void UIntULongPairVectorEmplaceBack(std.qm* a, std.qo* _Val)
     {
         int result;
-        UIntULongPairVectorInsert(a, (std.vq*)&result, new std.ic { _Ptr = *((std.qo**)a + 1) }, _Val);
+        UIntULongPairVectorEmplace(a, (std.vq*)&result, new std.ic { _Ptr = *((std.qo**)a + 1) }, _Val);
     }
 
     internal static unsafe void UIntVectorEmplaceBack(std.po* a, uint* _Val)
@@ -247,12 +247,12 @@ internal partial class Module1
         MemCheckVectorReplace(a, newvec, size + 1, newcap);
     }
 
-    internal static unsafe void PointerUIntPairVectorPushBack(std.asg* _This, std.ash* _Val)
+    internal static unsafe void PointerUIntPairVectorEmplaceBack(std.asg* _This, std.ash* _Val)
     {
         VecInsert(_This, (byte*)_This->_Mylast, _Val, 8, false);
     }
 
-    internal static unsafe void PointerUIntPairVectorPushBack(std.ata* _This, std.asz* _Val)
+    internal static unsafe void PointerUIntPairVectorEmplaceBack(std.ata* _This, std.asz* _Val)
     {
         VecInsert(_This, (byte*)_This->_Mylast, _Val, 8, false);
     }
@@ -269,26 +269,26 @@ internal partial class Module1
         ThirtyTwoByteVectorEmplace(_This, &result, new std.kk { _Ptr = _This->_Mylast }, _Val);
     }
 
-    internal static unsafe void PointerUIntPairVectorPushBack(std.vj* _This, std.adl* _Val)
+    internal static unsafe void PointerUIntPairVectorEmplaceBack(std.vj* _This, std.adl* _Val)
     {
         std.adl* first = _This->_Myfirst;
         std.adl* last = _This->_Mylast;
         byte* newvec = VecEmplace(_This, (byte*)last, _Val, 8, false, out uint newcap);
         if (newvec != null)
         {
-            QqPairVectorUmove(_This, first, last, (std.adl*)newvec, default(std.bu));
+            PointerUIntPairVectorUmove(_This, first, last, (std.adl*)newvec, default(std.bu));
             VecAdopt(_This, newvec, newcap, 8);
         }
     }
 
-    internal static unsafe void PointerUIntPairVectorPushBack(std.vx* _This, std.akf* _Val)
+    internal static unsafe void PointerUIntPairVectorEmplaceBack(std.vx* _This, std.akf* _Val)
     {
         std.akf* first = _This->_Myfirst;
         std.akf* last = _This->_Mylast;
         byte* newvec = VecEmplace(_This, (byte*)last, _Val, 8, false, out uint newcap);
         if (newvec != null)
         {
-            WwPairVectorUmove(_This, first, last, (std.akf*)newvec, default(std.bu));
+            PointerUIntPairVectorUmove(_This, first, last, (std.akf*)newvec, default(std.bu));
             VecAdopt(_This, newvec, newcap, 8);
         }
     }
@@ -301,7 +301,7 @@ internal partial class Module1
 
     // ---- Insert one element before _Where; the iterator to it goes to the second argument.
 
-    internal static unsafe void ThirtyTwoByteVectorInsert(std.qr* a, std.vm* b, std.ig _Where, std.vn* _Val)
+    internal static unsafe void ThirtyTwoByteVectorEmplace(std.qr* a, std.vm* b, std.ig _Where, std.vn* _Val)
     {
         std.vn* first = *(std.vn**)a;
         std.vn* last = *((std.vn**)a + 1);
@@ -313,13 +313,13 @@ internal partial class Module1
         }
 
         byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
-        VnVectorUmoveIfNoexcept(a, first, _Where._Ptr, (std.vn*)newvec, default(std.bu));
-        VnVectorUmoveIfNoexcept(a, _Where._Ptr, last, (std.vn*)(slot + 32), default(std.bu));
+        ThirtyTwoByteVectorUmoveIfNoexcept(a, first, _Where._Ptr, (std.vn*)newvec, default(std.bu));
+        ThirtyTwoByteVectorUmoveIfNoexcept(a, _Where._Ptr, last, (std.vn*)(slot + 32), default(std.bu));
         VecAdopt(a, newvec, newcap, 32);
         *(std.vn**)b = (std.vn*)slot;
     }
 
-    internal static unsafe void UIntULongPairVectorInsert(std.qm* a, std.vq* b, std.ic _Where, std.qo* _Val)
+    internal static unsafe void UIntULongPairVectorEmplace(std.qm* a, std.vq* b, std.ic _Where, std.qo* _Val)
     {
         std.qo* first = *(std.qo**)a;
         std.qo* last = *((std.qo**)a + 1);
@@ -374,8 +374,8 @@ internal partial class Module1
         *(boost.pd**)b = (boost.pd*)slot;
     }
 
-    /// <summary>Insert of a shared pointer; in place before the end it shifts through RwPointerMoveBackward (RwPointerMoveAssign).</summary>
-    internal static unsafe void RwPointerVectorInsert(std.acg* _This, std.ate* _Pnode, std.kt _Where, boost.ru* _Val)
+    /// <summary>Insert of a shared pointer; in place before the end it shifts through BthNodePointerMoveBackward (BthNodePointerMoveAssign).</summary>
+    internal static unsafe void BthNodePointerVectorEmplace(std.acg* _This, std.ate* _Pnode, std.kt _Where, boost.ru* _Val)
     {
         boost.ru* last = _This->_Mylast;
         if (_Where._Ptr != last && last != _This->_Myend)
@@ -383,8 +383,8 @@ internal partial class Module1
             ulong copy;
             SharedPointerCopy(&copy, _Val);
             *(ulong*)last = 0;
-            RwPointerMoveBackward(_Where._Ptr, last, (boost.ru*)((byte*)last + 8), default(std._General_ptr_iterator_tag));
-            RwPointerMoveAssign(_Where._Ptr, (boost.ru*)&copy);
+            BthNodePointerMoveBackward(_Where._Ptr, last, (boost.ru*)((byte*)last + 8), default(std._General_ptr_iterator_tag));
+            BthNodePointerMoveAssign(_Where._Ptr, (boost.ru*)&copy);
             _This->_Mylast = (boost.ru*)((byte*)last + 8);
             _Pnode->_Ptr = _Where._Ptr;
             return;
@@ -415,8 +415,8 @@ internal partial class Module1
         }
 
         byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
-        VhVectorUmoveIfNoexcept(_This, first, _Where._Ptr, (std.vh*)newvec, default(std.bu));
-        VhVectorUmoveIfNoexcept(_This, _Where._Ptr, last, (std.vh*)(slot + 32), default(std.bu));
+        ThirtyTwoByteVectorUmoveIfNoexcept(_This, first, _Where._Ptr, (std.vh*)newvec, default(std.bu));
+        ThirtyTwoByteVectorUmoveIfNoexcept(_This, _Where._Ptr, last, (std.vh*)(slot + 32), default(std.bu));
         VecAdopt(_This, newvec, newcap, 32);
         _Pnode->_Ptr = (std.vh*)slot;
     }
@@ -433,8 +433,8 @@ internal partial class Module1
         }
 
         byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
-        WuVectorUmove(_This, first, _Where._Ptr, (std.wu*)newvec, default(std.bu));
-        WuVectorUmove(_This, _Where._Ptr, last, (std.wu*)(slot + 24), default(std.bu));
+        TwentyFourByteVectorUmove(_This, first, _Where._Ptr, (std.wu*)newvec, default(std.bu));
+        TwentyFourByteVectorUmove(_This, _Where._Ptr, last, (std.wu*)(slot + 24), default(std.bu));
         VecAdopt(_This, newvec, newcap, 24);
         _Pnode->_Ptr = (std.wu*)slot;
     }
@@ -527,9 +527,9 @@ internal partial class Module1
 
     internal static unsafe boost.acb* SharedPointerUmove(boost.acb* _First, boost.acb* _Last, boost.acb* _Dest, std.beq* _Al) { return (boost.acb*)VecMoveShared(_First, _Last, _Dest); }
 
-    // ---- Shared-pointer move-assignment, used by the backward moves (SubnodeBlockPointerMoveBackward, RwPointerMoveBackward, PvPointerMoveBackward, PwPointerMoveBackward and both SharedPointerMoveBackward overloads).
+    // ---- Shared-pointer move-assignment, used by the backward moves (SubnodeBlockPointerMoveBackward, BthNodePointerMoveBackward, PvPointerMoveBackward, PwPointerMoveBackward and both SharedPointerMoveBackward overloads).
 
-    internal static unsafe void RwPointerMoveAssign(boost.ru* _This, boost.ru* _Right) { VecMoveAssign(_This, _Right); }
+    internal static unsafe void BthNodePointerMoveAssign(boost.ru* _This, boost.ru* _Right) { VecMoveAssign(_This, _Right); }
 
     internal static unsafe void SubnodeBlockPointerMoveAssign(boost.pd* _This, boost.pd* _Right) { VecMoveAssign(_This, _Right); }
 

@@ -93,13 +93,13 @@ public unsafe class VectorTests
     public void ThirtyTwoByteVectorTakesInsertsInOrder()
     {
         int* v = stackalloc int[3];
-        Module1.SubnodeLeafVectorConstruct((std.qr*)v);
+        Module1.ThirtyTwoByteVectorConstruct((std.qr*)v);
         int* element = stackalloc int[8];
         for (int i = 0; i < 3; i++)
         {
             for (int k = 0; k < 8; k++)
                 element[k] = 10 * i + k;
-            Module1.SubnodeLeafVectorPushBack((std.qr*)v, (std.vn*)element);
+            Module1.ThirtyTwoByteVectorPushBack((std.qr*)v, (std.vn*)element);
         }
 
         // Full at three: the insert in the middle reallocates; then at the end; then in place, of
@@ -109,18 +109,18 @@ public unsafe class VectorTests
         for (int n = 0; n < 3; n++)
         {
             element[0] = 90 + n;
-            std.vn* value = n < 2 ? (std.vn*)element : Module1.SubnodeLeafVectorAt((std.qr*)v, 3);
-            Module1.SubnodeLeafVectorInsert((std.qr*)v, (std.vm*)&result, new std.ig { _Ptr = Module1.SubnodeLeafVectorAt((std.qr*)v, (uint)where[n]) }, value);
-            Assert.Equal((int)Module1.SubnodeLeafVectorAt((std.qr*)v, (uint)where[n]), result);
+            std.vn* value = n < 2 ? (std.vn*)element : Module1.ThirtyTwoByteVectorAt((std.qr*)v, 3);
+            Module1.ThirtyTwoByteVectorInsert((std.qr*)v, (std.vm*)&result, new std.ig { _Ptr = Module1.ThirtyTwoByteVectorAt((std.qr*)v, (uint)where[n]) }, value);
+            Assert.Equal((int)Module1.ThirtyTwoByteVectorAt((std.qr*)v, (uint)where[n]), result);
         }
 
         int[] order = { 0, 90, 20, 10, 20, 91 };
-        Assert.Equal(6u, Module1.SubnodeLeafVectorSize((std.qr*)v));
+        Assert.Equal(6u, Module1.ThirtyTwoByteVectorSize((std.qr*)v));
         for (int i = 0; i < 6; i++)
-            Assert.Equal(order[i], *(int*)Module1.SubnodeLeafVectorAt((std.qr*)v, (uint)i));
-        Assert.Equal(17, ((int*)Module1.SubnodeLeafVectorAt((std.qr*)v, 3))[7]);
-        Assert.Equal(27, ((int*)Module1.SubnodeLeafVectorAt((std.qr*)v, 1))[7]);
-        Module1.SubnodeLeafVectorDestructor((std.qr*)v);
+            Assert.Equal(order[i], *(int*)Module1.ThirtyTwoByteVectorAt((std.qr*)v, (uint)i));
+        Assert.Equal(17, ((int*)Module1.ThirtyTwoByteVectorAt((std.qr*)v, 3))[7]);
+        Assert.Equal(27, ((int*)Module1.ThirtyTwoByteVectorAt((std.qr*)v, 1))[7]);
+        Module1.ThirtyTwoByteVectorDestructor((std.qr*)v);
         Assert.Equal(0, Word(v, 0) | Word(v, 1) | Word(v, 2));
     }
 

@@ -1343,13 +1343,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AssetStorePointerEqualsPstStore(boost.op* a, boost.tf* b)
     {
-        return (byte)(((((int*)a)[0] == ((int*)b)[0]) != false) ? 1 : 0) != 0;
+        return ((int*)a)[0] == ((int*)b)[0];
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AssetStorePointerEqualsMapiStore(boost.op* a, boost.zt* b)
     {
-        return (byte)(((((int*)a)[0] == ((int*)b)[0]) != false) ? 1 : 0) != 0;
+        return ((int*)a)[0] == ((int*)b)[0];
     }
 
     internal static unsafe void CharSwap(sbyte* _Left, sbyte* _Right)

@@ -7,10 +7,10 @@ internal partial class Module1
     {
         // The second word of this two-word handle is passed to CountBlockRelease only when it is nonzero, so an
         // empty handle never reaches CountBlockRelease.
-        uint counter = ((uint)(*(int*)(((byte*)(a)) + 4)));
-        if ((counter != 0))
+        uint counter = (uint)*(int*)((byte*)a + 4);
+        if (counter != 0)
         {
-            CountBlockRelease(((uint)(counter)));
+            CountBlockRelease(counter);
         }
     }
 
@@ -38,10 +38,10 @@ internal partial class Module1
     internal static unsafe void AssetStoreBasePointerDestructor(boost.tl* a)
     {
         // Same rule as PstAssetStorePointerDestructor: a zero second word is skipped.
-        uint counter = ((uint)(*(int*)(((byte*)(a)) + 4)));
-        if ((counter != 0))
+        uint counter = (uint)*(int*)((byte*)a + 4);
+        if (counter != 0)
         {
-            CountBlockRelease(((uint)(counter)));
+            CountBlockRelease(counter);
         }
     }
 
@@ -54,20 +54,20 @@ internal partial class Module1
     internal static unsafe void SharedPointerDestructor(boost.tp* a)
     {
         // Same rule as PstAssetStorePointerDestructor: a zero second word is skipped.
-        uint counter = unchecked(((uint)(*(int*)(((byte*)(a)) + 4))));
-        if ((0 != counter))
+        uint counter = (uint)*(int*)((byte*)a + 4);
+        if (counter != 0)
         {
-            CountBlockRelease(((uint)(counter)));
+            CountBlockRelease(counter);
         }
     }
 
     internal static unsafe void SharedPointerDestructor(boost.tq* a)
     {
         // Same rule as PstAssetStorePointerDestructor: a zero second word is skipped.
-        uint counter = ((uint)(*(int*)(((byte*)(a)) + 4)));
-        if ((0 != counter))
+        uint counter = (uint)*(int*)((byte*)a + 4);
+        if (counter != 0)
         {
-            CountBlockRelease(((uint)(counter)));
+            CountBlockRelease(counter);
         }
     }
 
@@ -86,30 +86,30 @@ internal partial class Module1
     internal static unsafe void SharedPointerDestructor(boost.ts* a)
     {
         // Same rule as PstAssetStorePointerDestructor: a zero second word is skipped.
-        uint counter = unchecked(((uint)(*(int*)(((byte*)(a)) + 4))));
-        if ((0 != counter))
+        uint counter = (uint)*(int*)((byte*)a + 4);
+        if (counter != 0)
         {
-            CountBlockRelease(((uint)(counter)));
+            CountBlockRelease(counter);
         }
     }
 
     internal static unsafe void OutputStoreProviderPointerDestructor(boost.tt* a)
     {
         // Same rule as PstAssetStorePointerDestructor: a zero second word is skipped.
-        uint counter = unchecked(((uint)(*(int*)(((byte*)(a)) + 4))));
-        if ((0 != counter))
+        uint counter = (uint)*(int*)((byte*)a + 4);
+        if (counter != 0)
         {
-            CountBlockRelease(((uint)(counter)));
+            CountBlockRelease(counter);
         }
     }
 
     internal static unsafe void LoggerPointerDestructor(boost.tv* a)
     {
         // Same rule as PstAssetStorePointerDestructor: a zero second word is skipped.
-        uint counter = ((uint)(*(int*)(((byte*)(a)) + 4)));
-        if ((counter != 0))
+        uint counter = (uint)*(int*)((byte*)a + 4);
+        if (counter != 0)
         {
-            CountBlockRelease(((uint)(counter)));
+            CountBlockRelease(counter);
         }
     }
 
@@ -158,7 +158,7 @@ internal partial class Module1
     internal static unsafe bool NodeTreeIteratorNotEquals(std.lb* a, std.lb* _Right)
     {
         // True when the first words differ, so this is an inequality test of the two iterators.
-        return ((((byte)(((*(int*)(a)) == (*(int*)(_Right))) ? 1 : 0)) == 0) ? 1 : 0) != 0;
+        return *(int*)a != *(int*)_Right;
     }
 
     internal static unsafe boost.tl* NodeTreeIteratorValue(std.lb* a)
@@ -170,7 +170,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NodeTreeConstIteratorNotEquals(std.iz* a, std.iz* _Right)
     {
-        return ((((byte)(((*(int*)(a)) == (*(int*)(_Right))) ? 1 : 0)) == 0) ? 1 : 0) != 0;
+        return *(int*)a != *(int*)_Right;
     }
 
     internal static unsafe boost.tl* NodeTreeConstIteratorValue(std.iz* a)
@@ -265,7 +265,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool LargeNodeTreeIteratorNotEquals(std.jh* a, std.jh* _Right)
     {
-        return ((((byte)(((*(int*)(a)) == (*(int*)(_Right))) ? 1 : 0)) == 0) ? 1 : 0) != 0;
+        return *(int*)a != *(int*)_Right;
     }
 
     internal static unsafe std.jg* LargeNodeTreeEnd(std.ud* a, std.jg* b)
@@ -982,7 +982,7 @@ internal partial class Module1
         counter = unchecked(((uint)(*(int*)((byte*)(_UptrCopy) + 4))));
         if ((counter != (uint)0))
         {
-            CountBlockRelease(((uint)(counter)));
+            CountBlockRelease(counter);
         }
 
         *(((int*)((byte*)(a) + 4))) = (*(((int*)((byte*)(a) + 4)))) + -8;
@@ -1045,7 +1045,7 @@ internal partial class Module1
     internal static unsafe bool SubnodeBlockPointerIsNull(boost.pd* a)
     {
         // True only when the pointer word is zero; SubnodeBlockPointerIsSet is its exact opposite.
-        return ((byte)(((*(int*)(a)) == 0) ? 1 : 0)) != 0;
+        return *(int*)a == 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1095,7 +1095,7 @@ internal partial class Module1
     internal static unsafe bool DataBlockPointerIsNull(boost.pc* a)
     {
         // True only when the pointer word is zero; DataBlockPointerIsSet is its exact opposite.
-        return ((byte)(((*(int*)(a)) == 0) ? 1 : 0)) != 0;
+        return *(int*)a == 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1225,10 +1225,10 @@ internal partial class Module1
     internal static unsafe void WeakPointerDestructor(std.yh* a)
     {
         // The second word goes to CountBlockWeakRelease only when it is nonzero.
-        uint counter = unchecked(((uint)(*(((int*)((byte*)(a) + 4))))));
-        if ((counter != 0))
+        uint counter = (uint)*(int*)((byte*)a + 4);
+        if (counter != 0)
         {
-            CountBlockWeakRelease(((uint)(counter)));
+            CountBlockWeakRelease(counter);
         }
     }
 

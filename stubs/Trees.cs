@@ -2,7 +2,7 @@
 // its wide strings' find, reserve and range append, boost's function objects (copy and clear
 // through the manager), and the time facet's destructor.
 //
-// Tree layout (MSVC, 32-bit), as the first commit's map members read it: a node's words are
+// Tree layout (MSVC, 32-bit), as the module's map members read it: a node's words are
 // left (0), parent (4) and right (8); the colour byte is at 12 (red 0, black 1) and the is-nil
 // byte at 13; the value starts at 16. The head node is nil, its left word is the leftmost node,
 // its parent word the root and its right word the rightmost node. A tree object holds the head

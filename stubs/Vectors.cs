@@ -1,5 +1,5 @@
 // Stands in for the standard library's vector operations (32-bit layout: first, last and end of
-// storage at 0, 4 and 8) that the first commit's vector members call: push-back, insert, tidy,
+// storage at 0, 4 and 8) that the module's vector members call: push-back, insert, tidy,
 // uninitialised move, value construction and fill, shared-pointer move-assignment.
 internal partial class Module1
 {

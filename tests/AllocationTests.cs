@@ -2,7 +2,7 @@ using System;
 using Xunit;
 
 /// <summary>
-/// Count blocks, weak pointers, length errors and the mutex unlock, through the first commit's
+/// Count blocks, weak pointers, length errors and the mutex unlock, through the module's
 /// members. A block is [table, uses, weaks, owned]; its table's third word is the dispose member.
 /// Whether a block was freed is seen by the C library handing the same block out again to one of
 /// the next eight allocations of its size on this thread (a live block is never handed out): its
@@ -86,7 +86,7 @@ public unsafe class AllocationTests
     [Fact]
     public void ImplBlockDisposeDeletesOwnedObject() => Twice(check =>
     {
-        // The first commit's impl members of azf: untyped deleter, deleter, dispose (PlainObjectCountedDispose -> CountedObjectDelete).
+        // The module's impl members of azf: untyped deleter, deleter, dispose (PlainObjectCountedDispose -> CountedObjectDelete).
         int* table = Table((int)(IntPtr)(delegate*<boost.detail.azf*, void>)&Module1.PlainObjectCountedDispose);
         table[0] = (int)(IntPtr)(delegate*<boost.detail.azf*, void*>)&Module1.PlainObjectCountedGetUntypedDeleter;
         table[1] = (int)(IntPtr)(delegate*<boost.detail.azf*, type_info*, void*>)&Module1.PlainObjectCountedGetDeleter;

@@ -2,7 +2,7 @@ using Xunit;
 
 /// <summary>
 /// The pstsdk stand-in's node, heap and table reads and the destructors of node_impl, heap_impl
-/// and the engine objects, through the first commit's members. A freed block is seen by the C
+/// and the engine objects, through the module's members. A freed block is seen by the C
 /// library handing the same address back to the next allocation of its size.
 /// </summary>
 public unsafe class PstsdkTests

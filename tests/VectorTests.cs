@@ -1,6 +1,6 @@
 using Xunit;
 
-/// <summary>Vectors, through the first commit's vector members.</summary>
+/// <summary>Vectors, through the module's vector members.</summary>
 public unsafe class VectorTests
 {
     /// <summary>A count block (table word, use count, weak count) whose weak count keeps it alive for the test.</summary>

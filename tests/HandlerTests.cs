@@ -3,12 +3,12 @@ using System.Linq;
 using Xunit;
 
 /// <summary>Store loading and export through the handlers, as the window's events call them.</summary>
-public class JobTests : System.IDisposable
+public class HandlerTests : System.IDisposable
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "jobtests-" + System.Guid.NewGuid().ToString("N"));
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "handlertests-" + System.Guid.NewGuid().ToString("N"));
     private readonly TallerexProductUI.AppData appData = TallerexProductUI.ApplicationController.Current.AppData;
 
-    public JobTests()
+    public HandlerTests()
     {
         Directory.CreateDirectory(folder);
         lock (appData.LoadedStores)

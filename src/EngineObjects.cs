@@ -2,7 +2,7 @@
 // the least its destructor releases:
 // - ExportProgressPresenter (88 bytes; its destructor is virtual, ExportProgressPresenterDeletingDestructor, so word 0 is its function
 //   table): a boost shared pointer at 4 (object word; count word at 8).
-// - Cancelable's member at 4 (boost.da, one word): the buffer it owns.
+// - Cancelable's member at 4 (boost.CancelableBuffer, one word): the buffer it owns.
 // - TallerexLogger (248 bytes): the buffer it owns, a pointer word at 0.
 internal partial class Module1
 {
@@ -17,7 +17,7 @@ internal partial class Module1
     }
 
     /// <summary>Destroys a cancelable's member at 4: frees the buffer it owns.</summary>
-    internal static unsafe void CancelableBufferDestructor(boost.da* a)
+    internal static unsafe void CancelableBufferDestructor(boost.CancelableBuffer* a)
     {
         delete(*(void**)a);
     }

@@ -9,7 +9,7 @@ using pstsdk.disk;
 
 internal partial class Module1
 {
-	internal static unsafe void TwentyFourByteDestroyRange([In][Out] wz *_First, [In][Out] wz *_Last, [In] auz *_Al, [In] bu _Tag)
+	internal static unsafe void TwentyFourByteDestroyRange([In][Out] wz *_First, [In][Out] wz *_Last, [In] WzAllocator *_Al, [In] TrueTypeTag _Tag)
 	{
 	}
 
@@ -24,7 +24,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe void PvPointerDestroyRange([In][Out] pu *_First, [In][Out] pu *_Last, [In] aut *_Al, [In] cn _Tag)
+	internal static unsafe void PvPointerDestroyRange([In][Out] PvPointer *_First, [In][Out] PvPointer *_Last, [In] PvPointerAllocator *_Al, [In] FalseTypeTag _Tag)
 	{
 		if (_First != _Last)
 		{
@@ -35,24 +35,24 @@ internal partial class Module1
 				{
 					CountBlockRelease(num);
 				}
-				_First = (pu*)((byte*)_First + 8L);
+				_First = (PvPointer*)((byte*)_First + 8L);
 			}
 			while (_First != _Last);
 		}
 	}
 
-	internal static unsafe pu *PvPointerUnchecked([In] pu *_Src)
+	internal static unsafe PvPointer *PvPointerUnchecked([In] PvPointer *_Src)
 	{
 		return _Src;
 	}
 
-	internal static unsafe pu **PvPointerRechecked([In][Out] pu **_Dest, [In][Out] pu *_Src)
+	internal static unsafe PvPointer **PvPointerRechecked([In][Out] PvPointer **_Dest, [In][Out] PvPointer *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal static unsafe void PwPointerDestroyRange([In][Out] ps *_First, [In][Out] ps *_Last, [In] aux *_Al, [In] cn _Tag)
+	internal static unsafe void PwPointerDestroyRange([In][Out] PwPointer *_First, [In][Out] PwPointer *_Last, [In] PwPointerAllocator *_Al, [In] FalseTypeTag _Tag)
 	{
 		if (_First != _Last)
 		{
@@ -63,24 +63,24 @@ internal partial class Module1
 				{
 					CountBlockRelease(num);
 				}
-				_First = (ps*)((byte*)_First + 8L);
+				_First = (PwPointer*)((byte*)_First + 8L);
 			}
 			while (_First != _Last);
 		}
 	}
 
-	internal static unsafe ps *PwPointerUnchecked([In] ps *_Src)
+	internal static unsafe PwPointer *PwPointerUnchecked([In] PwPointer *_Src)
 	{
 		return _Src;
 	}
 
-	internal static unsafe ps **PwPointerRechecked([In][Out] ps **_Dest, [In][Out] ps *_Src)
+	internal static unsafe PwPointer **PwPointerRechecked([In][Out] PwPointer **_Dest, [In][Out] PwPointer *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal static unsafe void BthNodePointerDestroyRange([In][Out] ru *_First, [In][Out] ru *_Last, [In] aun *_Al, [In] cn _Tag)
+	internal static unsafe void BthNodePointerDestroyRange([In][Out] BthNodePointer *_First, [In][Out] BthNodePointer *_Last, [In] BthNodePointerAllocator *_Al, [In] FalseTypeTag _Tag)
 	{
 		if (_First != _Last)
 		{
@@ -91,52 +91,52 @@ internal partial class Module1
 				{
 					CountBlockRelease(num);
 				}
-				_First = (ru*)((byte*)_First + 8L);
+				_First = (BthNodePointer*)((byte*)_First + 8L);
 			}
 			while (_First != _Last);
 		}
 	}
 
-	internal static unsafe auj **UIntMapNodeRawPointerForward([In] auj **_Arg)
+	internal static unsafe UIntMapNode **UIntMapNodeRawPointerForward([In] UIntMapNode **_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe avr *TrivialVectorValueForward([In][Out] avr *_Val)
+	internal static unsafe TrivialVectorStorage *TrivialVectorValueForward([In][Out] TrivialVectorStorage *_Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe aub *TrivialElementUnfancy([In] aub *_Ptr)
+	internal static unsafe TrivialElement *TrivialElementUnfancy([In] TrivialElement *_Ptr)
 	{
 		return _Ptr;
 	}
 
-	internal static unsafe void TrivialElementDestroy([In] axy *_Al, [In] aub *_Ptr)
+	internal static unsafe void TrivialElementDestroy([In] TrivialAllocator *_Al, [In] TrivialElement *_Ptr)
 	{
 	}
 
-	internal static unsafe aub *TrivialElementForward([In] aub *_Arg)
-	{
-		return _Arg;
-	}
-
-	internal static unsafe aub *TrivialElementForwardRvalue([In] aub *_Arg)
+	internal static unsafe TrivialElement *TrivialElementForward([In] TrivialElement *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe aub *TrivialElementMove([In] aub *_Arg)
+	internal static unsafe TrivialElement *TrivialElementForwardRvalue([In] TrivialElement *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe axy *TrivialAllocatorForward([In] axy *_Arg)
+	internal static unsafe TrivialElement *TrivialElementMove([In] TrivialElement *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe avd *TrivialVectorInit([In] avd *a, [In] axy *_Al)
+	internal static unsafe TrivialAllocator *TrivialAllocatorForward([In] TrivialAllocator *_Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe TrivialVectorBase *TrivialVectorInit([In] TrivialVectorBase *a, [In] TrivialAllocator *_Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -144,14 +144,14 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe aua *TrivialVectorForward([In] aua *_Arg)
+	internal static unsafe TrivialVector *TrivialVectorForward([In] TrivialVector *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe aub *TrivialVectorUcopy([In] aua *a, [In] aub *_First, [In] aub *_Last, [In] aub *_Dest)
+	internal static unsafe TrivialElement *TrivialVectorUcopy([In] TrivialVector *a, [In] TrivialElement *_First, [In] TrivialElement *_Last, [In] TrivialElement *_Dest)
 	{
-		return PlainElementUmove(_First, _Last, _Dest, (axy*)a);
+		return PlainElementUmove(_First, _Last, _Dest, (TrivialAllocator*)a);
 	}
 
 	internal static unsafe avg *CompressedPairFirstForward([In] avg *_Val)
@@ -160,7 +160,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AssetStoreBasePointerOwnerLess([In] tl *a, [In] tl *b)
+	internal static unsafe bool AssetStoreBasePointerOwnerLess([In] AssetStoreBasePointer *a, [In] AssetStoreBasePointer *b)
 	{
 		return (uint)(*(int*)((byte*)a + 4L)) < (uint)(*(int*)((byte*)b + 4L));
 	}
@@ -187,7 +187,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe avt *TrivialVectorPairInit([In][Out] avt *a, [In] _Zero_then_variadic_args_t _Tag)
+	internal static unsafe TrivialVectorPair *TrivialVectorPairInit([In][Out] TrivialVectorPair *a, [In] _Zero_then_variadic_args_t _Tag)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -195,7 +195,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe aeu *PvPointerVectorInit([In] aeu *a, [In] aut *_Al)
+	internal static unsafe PvPointerVectorBase *PvPointerVectorInit([In] PvPointerVectorBase *a, [In] PvPointerAllocator *_Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -203,7 +203,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe aew *PwPointerVectorInit([In] aew *a, [In] aux *_Al)
+	internal static unsafe PwPointerVectorBase *PwPointerVectorInit([In] PwPointerVectorBase *a, [In] PwPointerAllocator *_Al)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -211,9 +211,9 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe void SwapSharedObjectRawPointer([In][Out] atv **_Left, [In][Out] atv **_Right)
+	internal static unsafe void SwapSharedObjectRawPointer([In][Out] SharedObject **_Left, [In][Out] SharedObject **_Right)
 	{
-		atv *ptr = (atv*)(*(int*)_Left);
+		SharedObject *ptr = (SharedObject*)(*(int*)_Left);
 		*(int*)_Left = (int)(*(int*)_Right);
 		*(int*)_Right = (int)ptr;
 	}
@@ -225,76 +225,76 @@ internal partial class Module1
 		*(int*)_Right = (int)ptr;
 	}
 
-	internal static unsafe void TrivialElementDestroyRange([In] aub *_First, [In] aub *_Last, [In] axy *_Al)
+	internal static unsafe void TrivialElementDestroyRange([In] TrivialElement *_First, [In] TrivialElement *_Last, [In] TrivialAllocator *_Al)
 	{
 	}
 
-	internal static unsafe pu *PvPointerValueConstructN([In][Out] pu *_First, [In] uint _Count, [In] aut *_Al)
+	internal static unsafe PvPointer *PvPointerValueConstructN([In][Out] PvPointer *_First, [In] uint _Count, [In] PvPointerAllocator *_Al)
 	{
-		return PvPointerValueConstructN(_First, _Count, _Al, default(cn));
+		return PvPointerValueConstructN(_First, _Count, _Al, default(FalseTypeTag));
 	}
 
-	internal static unsafe ps *PwPointerValueConstructN([In][Out] ps *_First, [In] uint _Count, [In] aux *_Al)
+	internal static unsafe PwPointer *PwPointerValueConstructN([In][Out] PwPointer *_First, [In] uint _Count, [In] PwPointerAllocator *_Al)
 	{
-		return PwPointerValueConstructN(_First, _Count, _Al, default(cn));
+		return PwPointerValueConstructN(_First, _Count, _Al, default(FalseTypeTag));
 	}
 
-	internal static unsafe void *LoggerCountedGetUntypedDeleter([In] azd *a)
-	{
-		return null;
-	}
-
-	internal static unsafe void *LoggerCountedGetDeleter([In] azd *a, [In] type_info *_Type)
+	internal static unsafe void *LoggerCountedGetUntypedDeleter([In] LoggerCountedImpl *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void LoggerCountedDispose([In][Out] azd *a)
+	internal static unsafe void *LoggerCountedGetDeleter([In] LoggerCountedImpl *a, [In] type_info *_Type)
+	{
+		return null;
+	}
+
+	internal static unsafe void LoggerCountedDispose([In][Out] LoggerCountedImpl *a)
 	{
 		LoggerCheckedDelete((TallerexLogger*)(*(int*)((byte*)a + 12L)));
 	}
 
-	internal static unsafe void *PresenterCountedGetUntypedDeleter([In][Out] aze *a)
+	internal static unsafe void *PresenterCountedGetUntypedDeleter([In][Out] PresenterCountedImpl *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void *PresenterCountedGetDeleter([In][Out] aze *a, [In] type_info *_Type)
+	internal static unsafe void *PresenterCountedGetDeleter([In][Out] PresenterCountedImpl *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void PresenterCountedDispose([In][Out] aze *a)
+	internal static unsafe void PresenterCountedDispose([In][Out] PresenterCountedImpl *a)
 	{
 		ExportProgressPresenterCheckedDelete((ExportProgressPresenter*)(*(int*)((byte*)a + 12L)));
 	}
 
-	internal static unsafe void *PlainObjectCountedGetUntypedDeleter([In] azf *a)
+	internal static unsafe void *PlainObjectCountedGetUntypedDeleter([In] PlainObjectCountedImpl *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void *PlainObjectCountedGetDeleter([In] azf *a, [In] type_info *_Type)
+	internal static unsafe void *PlainObjectCountedGetDeleter([In] PlainObjectCountedImpl *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void PlainObjectCountedDispose([In][Out] azf *a)
+	internal static unsafe void PlainObjectCountedDispose([In][Out] PlainObjectCountedImpl *a)
 	{
 		CountedObjectDelete(*(int*)((byte*)a + 12L));
 	}
 
-	internal static unsafe void *CancelableCountedGetUntypedDeleter([In][Out] azg *a)
+	internal static unsafe void *CancelableCountedGetUntypedDeleter([In][Out] CancelableCountedImpl *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void *CancelableCountedGetDeleter([In][Out] azg *a, [In] type_info *_Type)
+	internal static unsafe void *CancelableCountedGetDeleter([In][Out] CancelableCountedImpl *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void CancelableCountedDispose([In][Out] azg *a)
+	internal static unsafe void CancelableCountedDispose([In][Out] CancelableCountedImpl *a)
 	{
 		CancelableCheckedDelete((Cancelable*)(*(int*)((byte*)a + 12L)));
 	}
@@ -329,17 +329,17 @@ internal partial class Module1
 		return null;
 	}
 
-	internal static unsafe void *HeapImplCountedGetUntypedDeleter([In] azq *a)
+	internal static unsafe void *HeapImplCountedGetUntypedDeleter([In] HeapImplCountedImpl *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void *HeapImplCountedGetDeleter([In] azq *a, [In] type_info *_Type)
+	internal static unsafe void *HeapImplCountedGetDeleter([In] HeapImplCountedImpl *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void HeapImplCountedDispose([In][Out] azq *a)
+	internal static unsafe void HeapImplCountedDispose([In][Out] HeapImplCountedImpl *a)
 	{
 		heap_impl *ptr = (heap_impl*)(*(int*)((byte*)a + 12L));
 		if (ptr != null)
@@ -358,17 +358,17 @@ internal partial class Module1
 		return (void*)((byte*)a + 16L);
 	}
 
-	internal static unsafe void *NodeImplCountedGetUntypedDeleter([In] azx *a)
+	internal static unsafe void *NodeImplCountedGetUntypedDeleter([In] NodeImplCountedImpl *a)
 	{
 		return null;
 	}
 
-	internal static unsafe void *NodeImplCountedGetDeleter([In] azx *a, [In] type_info *_Type)
+	internal static unsafe void *NodeImplCountedGetDeleter([In] NodeImplCountedImpl *a, [In] type_info *_Type)
 	{
 		return null;
 	}
 
-	internal static unsafe void NodeImplCountedDispose([In][Out] azx *a)
+	internal static unsafe void NodeImplCountedDispose([In][Out] NodeImplCountedImpl *a)
 	{
 		NodeImplCheckedDelete((node_impl*)(*(int*)((byte*)a + 12L)));
 	}
@@ -403,7 +403,7 @@ internal partial class Module1
 		return (void*)((byte*)a + 8L);
 	}
 
-	internal static unsafe avr *TrivialVectorValueInit([In][Out] avr *a)
+	internal static unsafe TrivialVectorStorage *TrivialVectorValueInit([In][Out] TrivialVectorStorage *a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -411,16 +411,16 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe void TrivialVectorDestroy([In] aua *a, [In] aub *_First, [In] aub *_Last)
+	internal static unsafe void TrivialVectorDestroy([In] TrivialVector *a, [In] TrivialElement *_First, [In] TrivialElement *_Last)
 	{
 	}
 
-	internal static unsafe aub *TrivialVectorUmove([In] aua *a, [In] aub *_First, [In] aub *_Last, [In] aub *_Dest)
+	internal static unsafe TrivialElement *TrivialVectorUmove([In] TrivialVector *a, [In] TrivialElement *_First, [In] TrivialElement *_Last, [In] TrivialElement *_Dest)
 	{
-		return PlainElementUcopy(_First, _Last, _Dest, (axy*)a);
+		return PlainElementUcopy(_First, _Last, _Dest, (TrivialAllocator*)a);
 	}
 
-	internal static unsafe axy *TrivialAllocatorInit([In][Out] axy *a)
+	internal static unsafe TrivialAllocator *TrivialAllocatorInit([In][Out] TrivialAllocator *a)
 	{
 		return a;
 	}
@@ -433,29 +433,29 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe uint CountMapMaxSize([In] tz *a)
+	internal static unsafe uint CountMapMaxSize([In] CountMapTree *a)
 	{
 		return 178956970U;
 	}
 
-	internal static unsafe uint NodeTreeMaxSize([In] ua *a)
+	internal static unsafe uint NodeTreeMaxSize([In] NodeTree *a)
 	{
 		return 178956970U;
 	}
 
-	internal static unsafe auk *UIntMapValueInit([In][Out] auk *a)
+	internal static unsafe UIntMapData *UIntMapValueInit([In][Out] UIntMapData *a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
 		return a;
 	}
 
-	internal static unsafe avs *UIntMapNodeAllocatorInit([In][Out] avs *a)
+	internal static unsafe UIntMapNodeAllocator *UIntMapNodeAllocatorInit([In][Out] UIntMapNodeAllocator *a)
 	{
 		return a;
 	}
 
-	internal static unsafe anj *BthNodePointerVectorValueInit([In][Out] anj *a)
+	internal static unsafe BthNodePointerVectorStorage *BthNodePointerVectorValueInit([In][Out] BthNodePointerVectorStorage *a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -475,44 +475,44 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe uint CountMapNodeMaxSize([In] anb *a)
+	internal static unsafe uint CountMapNodeMaxSize([In] CountMapAllocator *a)
 	{
 		return 178956970U;
 	}
 
-	internal static unsafe anb *CountMapNodeAllocatorConst([In] abc *a)
+	internal static unsafe CountMapAllocator *CountMapNodeAllocatorConst([In] CountMapBase *a)
 	{
-		return (anb*)a;
+		return (CountMapAllocator*)a;
 	}
 
-	internal static unsafe uint NodeTreeNodeMaxSize([In] abg *a)
+	internal static unsafe uint NodeTreeNodeMaxSize([In] NodeTreeNodeAllocator *a)
 	{
 		return 178956970U;
 	}
 
-	internal static unsafe abg *NodeTreeNodeAllocatorConst([In] abi *a)
+	internal static unsafe NodeTreeNodeAllocator *NodeTreeNodeAllocatorConst([In] NodeTreeBase *a)
 	{
-		return (abg*)a;
+		return (NodeTreeNodeAllocator*)a;
 	}
 
-	internal static unsafe anb *CountMapPairAllocatorConst([In] ana *a)
+	internal static unsafe CountMapAllocator *CountMapPairAllocatorConst([In] CountMapNodePair *a)
 	{
-		return (anb*)a;
+		return (CountMapAllocator*)a;
 	}
 
-	internal static unsafe abg *TreeValueAllocatorConst([In] aib *a)
+	internal static unsafe NodeTreeNodeAllocator *TreeValueAllocatorConst([In] NodeTreeNodePair *a)
 	{
-		return (abg*)a;
+		return (NodeTreeNodeAllocator*)a;
 	}
 
-	internal static unsafe atv *SharedObjectSpForward([In] atv *t)
+	internal static unsafe SharedObject *SharedObjectSpForward([In] SharedObject *t)
 	{
 		return t;
 	}
 
-	internal static unsafe void SharedObjectEnableSharedFromThis([In] app *ppx, [In] atv *py, [In] axq *pe)
+	internal static unsafe void SharedObjectEnableSharedFromThis([In] SharedObjectPointer *ppx, [In] SharedObject *py, [In] SharedObjectSharedFromThis *pe)
 	{
-		if (pe != (axq *)null)
+		if (pe != (SharedObjectSharedFromThis *)null)
 		{
 			WeakThisAcceptOwner(pe, ppx, py);
 		}
@@ -523,17 +523,17 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe aua *TrivialVectorSpForward([In] aua *t)
+	internal static unsafe TrivialVector *TrivialVectorSpForward([In] TrivialVector *t)
 	{
 		return t;
 	}
 
-	internal static unsafe app *SharedObjectPointerForward([In][Out] app *_Arg)
+	internal static unsafe SharedObjectPointer *SharedObjectPointerForward([In][Out] SharedObjectPointer *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe app *SharedObjectPointerMove([In][Out] app *_Arg)
+	internal static unsafe SharedObjectPointer *SharedObjectPointerMove([In][Out] SharedObjectPointer *_Arg)
 	{
 		return _Arg;
 	}
@@ -543,7 +543,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe aci *UShortUIntPairConstruct([In][Out] aci *a, [In] ushort *_Val1, [In] uint *_Val2)
+	internal static unsafe UShortUIntPair *UShortUIntPairConstruct([In][Out] UShortUIntPair *a, [In] ushort *_Val1, [In] uint *_Val2)
 	{
 		*(ushort*)a = *_Val1;
 		*(int*)((byte*)a + 4L) = (int)(*_Val2);
@@ -555,99 +555,99 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe jq *StringMapIteratorForward([In] jq *_Arg)
+	internal static unsafe StringMapConstIterator *StringMapIteratorForward([In] StringMapConstIterator *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe js *FolderTypeMapIteratorForward([In] js *_Arg)
+	internal static unsafe FolderTypeMapConstIterator *FolderTypeMapIteratorForward([In] FolderTypeMapConstIterator *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ayj *ThrowFunctionForward([In] ayj *_Arg)
+	internal static unsafe ThrowFunctionInfo *ThrowFunctionForward([In] ThrowFunctionInfo *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ms *ExceptionSetThrowFunction([In][Out] ms *x, [In] ayj *v)
+	internal static unsafe ms *ExceptionSetThrowFunction([In][Out] ms *x, [In] ThrowFunctionInfo *v)
 	{
 		*(int*)((byte*)x + 8L) = (int)(*(int*)v);
 		return x;
 	}
 
-	internal static unsafe ayk *ThrowFileForward([In] ayk *_Arg)
+	internal static unsafe ThrowFileInfo *ThrowFileForward([In] ThrowFileInfo *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ms *ExceptionSetThrowFile([In][Out] ms *x, [In] ayk *v)
+	internal static unsafe ms *ExceptionSetThrowFile([In][Out] ms *x, [In] ThrowFileInfo *v)
 	{
 		*(int*)((byte*)x + 12L) = (int)(*(int*)v);
 		return x;
 	}
 
-	internal static unsafe ayl *ThrowLineForward([In] ayl *_Arg)
+	internal static unsafe ThrowLineInfo *ThrowLineForward([In] ThrowLineInfo *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ms *ExceptionSetThrowLine([In][Out] ms *x, [In] ayl *v)
+	internal static unsafe ms *ExceptionSetThrowLine([In][Out] ms *x, [In] ThrowLineInfo *v)
 	{
 		*(int*)((byte*)x + 16L) = (int)(*(int*)v);
 		return x;
 	}
 
-	internal static unsafe mr *ExceptionSetThrowFunction([In][Out] mr *x, [In] ayj *v)
+	internal static unsafe mr *ExceptionSetThrowFunction([In][Out] mr *x, [In] ThrowFunctionInfo *v)
 	{
 		*(int*)((byte*)x + 8L) = (int)(*(int*)v);
 		return x;
 	}
 
-	internal static unsafe mr *ExceptionSetThrowFile([In][Out] mr *x, [In] ayk *v)
+	internal static unsafe mr *ExceptionSetThrowFile([In][Out] mr *x, [In] ThrowFileInfo *v)
 	{
 		*(int*)((byte*)x + 12L) = (int)(*(int*)v);
 		return x;
 	}
 
-	internal static unsafe mr *ExceptionSetThrowLine([In][Out] mr *x, [In] ayl *v)
+	internal static unsafe mr *ExceptionSetThrowLine([In][Out] mr *x, [In] ThrowLineInfo *v)
 	{
 		*(int*)((byte*)x + 16L) = (int)(*(int*)v);
 		return x;
 	}
 
-	internal static unsafe void UIntKeyPageEnableSharedFromThis([In] apq *ppx, [In] pr *p)
+	internal static unsafe void UIntKeyPageEnableSharedFromThis([In] NbtNonleafPagePointer *ppx, [In] NbtNonleafPage *p)
 	{
-		if (p != (pr *)null)
+		if (p != (NbtNonleafPage *)null)
 		{
-			pr *ptr = (pr *)((byte*)p + 88L);
-			if (ptr != (pr *)null)
+			NbtNonleafPage *ptr = (NbtNonleafPage *)((byte*)p + 88L);
+			if (ptr != (NbtNonleafPage *)null)
 			{
-				NbtNonleafPageAcceptOwner((att*)ptr, ppx, p);
+				NbtNonleafPageAcceptOwner((NbtNonleafPageSharedFromThis*)ptr, ppx, p);
 			}
 		}
 	}
 
-	internal static unsafe void ULongKeyPageEnableSharedFromThis([In] apr *ppx, [In] pt *p)
+	internal static unsafe void ULongKeyPageEnableSharedFromThis([In] BbtNonleafPagePointer *ppx, [In] BbtNonleafPage *p)
 	{
-		if (p != (pt *)null)
+		if (p != (BbtNonleafPage *)null)
 		{
-			pt *ptr = (pt *)((byte*)p + 88L);
-			if (ptr != (pt *)null)
+			BbtNonleafPage *ptr = (BbtNonleafPage *)((byte*)p + 88L);
+			if (ptr != (BbtNonleafPage *)null)
 			{
-				BbtNonleafPageAcceptOwner((atq*)ptr, ppx, p);
+				BbtNonleafPageAcceptOwner((BbtNonleafPageSharedFromThis*)ptr, ppx, p);
 			}
 		}
 	}
 
-	internal static unsafe void BbtLeafPageEnableSharedFromThis([In] ro *ppx, [In] xo *p)
+	internal static unsafe void BbtLeafPageEnableSharedFromThis([In] BbtLeafPagePointer *ppx, [In] BbtLeafPage *p)
 	{
-		if (p != (xo *)null)
+		if (p != (BbtLeafPage *)null)
 		{
-			xo *ptr = (xo *)((byte*)p + 88L);
-			if (ptr != (xo *)null)
+			BbtLeafPage *ptr = (BbtLeafPage *)((byte*)p + 88L);
+			if (ptr != (BbtLeafPage *)null)
 			{
-				BbtLeafPageAcceptOwner((acy*)ptr, ppx, p);
+				BbtLeafPageAcceptOwner((BbtLeafPageSharedFromThis*)ptr, ppx, p);
 			}
 		}
 	}
@@ -661,14 +661,14 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe aah *NonleafBlockWeakPointerInit([In][Out] aah *a, [In] pl *r)
+	internal static unsafe NonleafBlockWeakPointer *NonleafBlockWeakPointerInit([In][Out] NonleafBlockWeakPointer *a, [In] NonleafBlockPointer *r)
 	{
 		*(int*)a = (int)(*(int*)r);
 		WeakCountInitFromShared((weak_count*)((byte*)a + 4L), (shared_count*)((byte*)r + 4L));
 		return a;
 	}
 
-	internal static unsafe aag *LeafBlockWeakPointerInit([In][Out] aag *a, [In] pk *r)
+	internal static unsafe LeafBlockWeakPointer *LeafBlockWeakPointerInit([In][Out] LeafBlockWeakPointer *a, [In] LeafBlockPointer *r)
 	{
 		*(int*)a = (int)(*(int*)r);
 		WeakCountInitFromShared((weak_count*)((byte*)a + 4L), (shared_count*)((byte*)r + 4L));
@@ -688,17 +688,17 @@ internal partial class Module1
 		return (int)(_Last - _First);
 	}
 
-	internal static unsafe void UShortKeyNodeEnableSharedFromThis([In] aru *ppx, [In] uy *py, [In] atg *pe)
+	internal static unsafe void UShortKeyNodeEnableSharedFromThis([In] BthNonleafPointer *ppx, [In] PropBthNonleafNode *py, [In] PropBthNonleafSharedFromThis *pe)
 	{
-		if (pe != (atg *)null)
+		if (pe != (PropBthNonleafSharedFromThis *)null)
 		{
 			PropBthNonleafNodeAcceptOwner(pe, ppx, py);
 		}
 	}
 
-	internal static unsafe void PropEntryNodeEnableSharedFromThis([In] arv *ppx, [In] ux *py, [In] acl *pe)
+	internal static unsafe void PropEntryNodeEnableSharedFromThis([In] BthLeafPointer *ppx, [In] PropBthLeafNode *py, [In] PropBthLeafSharedFromThis *pe)
 	{
-		if (pe != (acl *)null)
+		if (pe != (PropBthLeafSharedFromThis *)null)
 		{
 			PropBthLeafNodeAcceptOwner(pe, ppx, py);
 		}
@@ -711,25 +711,25 @@ internal partial class Module1
 
 	internal static unsafe void NodeImplReadULong([In][Out] node_impl *a, [In] ulong *obj, [In] uint page_num, [In] int offset)
 	{
-		DbContextReadULong(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
+		DbContextReadULong(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (DataBlockPointer*)((byte*)a + 36L));
 	}
 
 	internal static unsafe void NodeImplReadUInt([In][Out] node_impl *a, [In] uint *obj, [In] uint page_num, [In] int offset)
 	{
-		DbContextReadUInt(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
+		DbContextReadUInt(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (DataBlockPointer*)((byte*)a + 36L));
 	}
 
 	internal static unsafe void NodeImplReadUShort([In][Out] node_impl *a, [In] ushort *obj, [In] uint page_num, [In] int offset)
 	{
-		DbContextReadUShort(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
+		DbContextReadUShort(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (DataBlockPointer*)((byte*)a + 36L));
 	}
 
 	internal static unsafe void NodeImplReadByte([In][Out] node_impl *a, [In] byte *obj, [In] uint page_num, [In] int offset)
 	{
-		DbContextReadByte(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (pc*)((byte*)a + 36L));
+		DbContextReadByte(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (DataBlockPointer*)((byte*)a + 36L));
 	}
 
-	internal static unsafe sp_any_pointer *AnyPointerInit([In] sp_any_pointer *a, [In] sj *_Ptr)
+	internal static unsafe sp_any_pointer *AnyPointerInit([In] sp_any_pointer *a, [In] TablePointer *_Ptr)
 	{
 		return a;
 	}
@@ -744,33 +744,33 @@ internal partial class Module1
 		Cancelable *ptr = x;
 		if (x != null)
 		{
-			CancelableBufferDestructor((da*)((byte*)x + 4L));
+			CancelableBufferDestructor((CancelableBuffer*)((byte*)x + 4L));
 			delete(x, 8U);
 		}
 	}
 
-	internal static unsafe void EmlAssetStoreEnableSharedFromThis([In] tl *ppx, [In] EMLAssetStore *py, [In] bau *pe)
+	internal static unsafe void EmlAssetStoreEnableSharedFromThis([In] AssetStoreBasePointer *ppx, [In] EMLAssetStore *py, [In] AssetStoreSharedFromThis *pe)
 	{
-		if (pe != (bau *)null)
+		if (pe != (AssetStoreSharedFromThis *)null)
 		{
 			EmlAssetStoreAcceptOwner(pe, ppx, py);
 		}
 	}
 
-	internal static unsafe void MboxAssetStoreEnableSharedFromThis([In] tl *ppx, [In] MBOXAssetStore *py, [In] bau *pe)
+	internal static unsafe void MboxAssetStoreEnableSharedFromThis([In] AssetStoreBasePointer *ppx, [In] MBOXAssetStore *py, [In] AssetStoreSharedFromThis *pe)
 	{
-		if (pe != (bau *)null)
+		if (pe != (AssetStoreSharedFromThis *)null)
 		{
 			MboxAssetStoreAcceptOwner(pe, ppx, py);
 		}
 	}
 
-	internal static unsafe abe *NodeTreeBuyNode([In][Out] ua *a, [In] _Nil _Tag, [In] tl *_Val)
+	internal static unsafe NodeTreeNode *NodeTreeBuyNode([In][Out] NodeTree *a, [In] _Nil _Tag, [In] AssetStoreBasePointer *_Val)
 	{
-		return NodeTreeBuyNode((abi*)a, _Val);
+		return NodeTreeBuyNode((NodeTreeBase*)a, _Val);
 	}
 
-	internal static unsafe iz *NodeTreeIteratorForward([In] iz *_Arg)
+	internal static unsafe NodeTreeConstIterator *NodeTreeIteratorForward([In] NodeTreeConstIterator *_Arg)
 	{
 		return _Arg;
 	}
@@ -780,22 +780,22 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe iz *NodeTreeIteratorMove([In] iz *_Arg)
+	internal static unsafe NodeTreeConstIterator *NodeTreeIteratorMove([In] NodeTreeConstIterator *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ahy *CountMapBuyNode([In][Out] tz *a, [In] _Nil _Tag, [In] op *_Val)
+	internal static unsafe CountMapNode *CountMapBuyNode([In][Out] CountMapTree *a, [In] _Nil _Tag, [In] AssetStorePointer *_Val)
 	{
-		return CountMapBuyNode((abc*)a, _Val);
+		return CountMapBuyNode((CountMapBase*)a, _Val);
 	}
 
-	internal static unsafe jt *CountMapIteratorForward([In] jt *_Arg)
+	internal static unsafe CountMapIterator *CountMapIteratorForward([In] CountMapIterator *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe jt *CountMapIteratorMove([In] jt *_Arg)
+	internal static unsafe CountMapIterator *CountMapIteratorMove([In] CountMapIterator *_Arg)
 	{
 		return _Arg;
 	}
@@ -809,7 +809,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe sp_any_pointer *AnyPointerInit([In][Out] sp_any_pointer *a, [In] tt *_Ptr)
+	internal static unsafe sp_any_pointer *AnyPointerInit([In][Out] sp_any_pointer *a, [In] OutputStoreProviderPointer *_Ptr)
 	{
 		return a;
 	}
@@ -833,30 +833,30 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void PstAssetStoreEnableSharedFromThis([In] tf *ppx, [In] PSTAssetStore *py, [In] bau *pe)
+	internal static unsafe void PstAssetStoreEnableSharedFromThis([In] PstAssetStorePointer *ppx, [In] PSTAssetStore *py, [In] AssetStoreSharedFromThis *pe)
 	{
-		if (pe != (bau *)null)
+		if (pe != (AssetStoreSharedFromThis *)null)
 		{
 			PstAssetStoreAcceptOwner(pe, ppx, py);
 		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AssetStoreMutableEqualsPstPointer([In] os *a, [In] tf *b)
+	internal static unsafe bool AssetStoreMutableEqualsPstPointer([In] AssetStoreMutablePointer *a, [In] PstAssetStorePointer *b)
 	{
 		return (*(int*)a) == (*(int*)b);
 	}
 
-	internal static unsafe void MapiAssetStoreEnableSharedFromThis([In] zt *ppx, [In] MAPIAssetStore *py, [In] bau *pe)
+	internal static unsafe void MapiAssetStoreEnableSharedFromThis([In] MapiAssetStorePointer *ppx, [In] MAPIAssetStore *py, [In] AssetStoreSharedFromThis *pe)
 	{
-		if (pe != (bau *)null)
+		if (pe != (AssetStoreSharedFromThis *)null)
 		{
 			MapiAssetStoreAcceptOwner(pe, ppx, py);
 		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AssetStoreMutableEqualsMapiPointer([In] os *a, [In] zt *b)
+	internal static unsafe bool AssetStoreMutableEqualsMapiPointer([In] AssetStoreMutablePointer *a, [In] MapiAssetStorePointer *b)
 	{
 		return (*(int*)a) == (*(int*)b);
 	}
@@ -866,60 +866,60 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe ayq *EmptyTupleForward([In] ayq *_Arg)
+	internal static unsafe EmptyTuple *EmptyTupleForward([In] EmptyTuple *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ayr *UIntMoveTupleInit([In][Out] ayr *a, [In] uint *_This_arg)
+	internal static unsafe UIntMoveTuple *UIntMoveTupleInit([In][Out] UIntMoveTuple *a, [In] uint *_This_arg)
 	{
 		*(int*)a = (int)_This_arg;
 		return a;
 	}
 
-	internal static unsafe ayr *UIntMoveTupleForward([In] ayr *_Arg)
+	internal static unsafe UIntMoveTuple *UIntMoveTupleForward([In] UIntMoveTuple *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ays *UIntRefTupleInit([In][Out] ays *a, [In] uint *_This_arg)
+	internal static unsafe UIntRefTuple *UIntRefTupleInit([In][Out] UIntRefTuple *a, [In] uint *_This_arg)
 	{
 		*(int*)a = (int)_This_arg;
 		return a;
 	}
 
-	internal static unsafe ays *UIntRefTupleForward([In] ays *_Arg)
+	internal static unsafe UIntRefTuple *UIntRefTupleForward([In] UIntRefTuple *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ayu *AssetStoreRefTupleInit([In][Out] ayu *a, [In] op *_This_arg)
+	internal static unsafe AssetStoreRefTuple *AssetStoreRefTupleInit([In][Out] AssetStoreRefTuple *a, [In] AssetStorePointer *_This_arg)
 	{
 		*(int*)a = (int)_This_arg;
 		return a;
 	}
 
-	internal static unsafe ayu *AssetStoreRefTupleForward([In] ayu *_Arg)
+	internal static unsafe AssetStoreRefTuple *AssetStoreRefTupleForward([In] AssetStoreRefTuple *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe jp *StringMapIteratorForward([In][Out] jp *_Arg)
+	internal static unsafe StringMapIterator *StringMapIteratorForward([In][Out] StringMapIterator *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe jr *FolderTypeMapIteratorForward([In][Out] jr *_Arg)
+	internal static unsafe FolderTypeMapIterator *FolderTypeMapIteratorForward([In][Out] FolderTypeMapIterator *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe abl *StoreMapIteratorForward([In] abl *_Arg)
+	internal static unsafe StoreMapIterator *StoreMapIteratorForward([In] StoreMapIterator *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe abl *StoreMapIteratorMove([In] abl *_Arg)
+	internal static unsafe StoreMapIterator *StoreMapIteratorMove([In] StoreMapIterator *_Arg)
 	{
 		return _Arg;
 	}
@@ -934,33 +934,33 @@ internal partial class Module1
 		return 8180U;
 	}
 
-	internal static unsafe atc *UIntMapEmplaceHintMoveKey([In][Out] atd *a, [In][Out] atc *b, [In] lu _Where, [In] piecewise_construct_t *c, [In] ayr *d, [In] ayq *e)
+	internal static unsafe UIntMapIterator *UIntMapEmplaceHintMoveKey([In][Out] UIntMapTree *a, [In][Out] UIntMapIterator *b, [In] UIntMapConstIterator _Where, [In] piecewise_construct_t *c, [In] UIntMoveTuple *d, [In] EmptyTuple *e)
 	{
-		auj *ptr = UIntMapBuyNodeMovedKey((aul*)a, c, d, e);
-		UIntMapInsertNodeHint(a, b, _Where, (atb*)((byte*)ptr + 16L), ptr);
+		UIntMapNode *ptr = UIntMapBuyNodeMovedKey((UIntMapBase*)a, c, d, e);
+		UIntMapInsertNodeHint(a, b, _Where, (UIntMapValue*)((byte*)ptr + 16L), ptr);
 		return b;
 	}
 
-	internal static unsafe atc *UIntMapEmplaceHintCopyKey([In][Out] atd *a, [In][Out] atc *b, [In] lu _Where, [In] piecewise_construct_t *c, [In] ays *d, [In] ayq *e)
+	internal static unsafe UIntMapIterator *UIntMapEmplaceHintCopyKey([In][Out] UIntMapTree *a, [In][Out] UIntMapIterator *b, [In] UIntMapConstIterator _Where, [In] piecewise_construct_t *c, [In] UIntRefTuple *d, [In] EmptyTuple *e)
 	{
-		auj *ptr = UIntMapBuyNodeCopiedKey((aul*)a, c, d, e);
-		UIntMapInsertNodeHint(a, b, _Where, (atb*)((byte*)ptr + 16L), ptr);
+		UIntMapNode *ptr = UIntMapBuyNodeCopiedKey((UIntMapBase*)a, c, d, e);
+		UIntMapInsertNodeHint(a, b, _Where, (UIntMapValue*)((byte*)ptr + 16L), ptr);
 		return b;
 	}
 
-	internal static unsafe ru *BthNodePointerForward([In][Out] ru *_Arg)
+	internal static unsafe BthNodePointer *BthNodePointerForward([In][Out] BthNodePointer *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ru *BthNodePointerMoveBackward([In][Out] ru *_First, [In][Out] ru *_Last, [In][Out] ru *_Dest, [In] _General_ptr_iterator_tag _Tag)
+	internal static unsafe BthNodePointer *BthNodePointerMoveBackward([In][Out] BthNodePointer *_First, [In][Out] BthNodePointer *_Last, [In][Out] BthNodePointer *_Dest, [In] _General_ptr_iterator_tag _Tag)
 	{
 		if (_First != _Last)
 		{
 			do
 			{
-				_Last = (ru*)((byte*)_Last - 8L);
-				_Dest = (ru*)((byte*)_Dest - 8L);
+				_Last = (BthNodePointer*)((byte*)_Last - 8L);
+				_Dest = (BthNodePointer*)((byte*)_Dest - 8L);
 				BthNodePointerMoveAssign(_Dest, _Last);
 			}
 			while (_Last != _First);
@@ -968,14 +968,14 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe aci *UShortUIntPairMoveBackward([In][Out] aci *_First, [In][Out] aci *_Last, [In][Out] aci *_Dest, [In] _General_ptr_iterator_tag _Tag)
+	internal static unsafe UShortUIntPair *UShortUIntPairMoveBackward([In][Out] UShortUIntPair *_First, [In][Out] UShortUIntPair *_Last, [In][Out] UShortUIntPair *_Dest, [In] _General_ptr_iterator_tag _Tag)
 	{
 		if (_First != _Last)
 		{
 			do
 			{
-				_Last = (aci*)((byte*)_Last - 8L);
-				_Dest = (aci*)((byte*)_Dest - 8L);
+				_Last = (UShortUIntPair*)((byte*)_Last - 8L);
+				_Dest = (UShortUIntPair*)((byte*)_Dest - 8L);
 				*(ushort*)_Dest = *(ushort*)_Last;
 				*(int*)((byte*)_Dest + 4L) = *(int*)((byte*)_Last + 4L);
 			}
@@ -984,12 +984,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe ack *EightByteElementUnchecked([In] ack *_Src)
+	internal static unsafe EightByteElement *EightByteElementUnchecked([In] EightByteElement *_Src)
 	{
 		return _Src;
 	}
 
-	internal static unsafe ack **EightByteElementRechecked([In] ack **_Dest, [In][Out] ack *_Src)
+	internal static unsafe EightByteElement **EightByteElementRechecked([In] EightByteElement **_Dest, [In][Out] EightByteElement *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
@@ -1000,26 +1000,26 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe uint *UIntUninitializedMoveTagged([In] uint *_First, [In] uint *_Last, [In][Out] uint *_Dest, [In] afa *_Al, [In] _Really_trivial_ptr_iterator_tag _Cat, [In] bu _Tag)
+	internal static unsafe uint *UIntUninitializedMoveTagged([In] uint *_First, [In] uint *_Last, [In][Out] uint *_Dest, [In] UIntAllocator *_Al, [In] _Really_trivial_ptr_iterator_tag _Cat, [In] TrueTypeTag _Tag)
 	{
 		uint num = (uint)((byte*)_Last - (byte*)_First);
 		memmove(_Dest, _First, num);
 		return (uint*)((byte*)_Dest + num);
 	}
 
-	internal static unsafe pu *PvPointerForward([In] pu *_Arg)
+	internal static unsafe PvPointer *PvPointerForward([In] PvPointer *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe pu *PvPointerMoveBackward([In][Out] pu *_First, [In][Out] pu *_Last, [In][Out] pu *_Dest, [In] _General_ptr_iterator_tag _Tag)
+	internal static unsafe PvPointer *PvPointerMoveBackward([In][Out] PvPointer *_First, [In][Out] PvPointer *_Last, [In][Out] PvPointer *_Dest, [In] _General_ptr_iterator_tag _Tag)
 	{
 		if (_First != _Last)
 		{
 			do
 			{
-				_Last = (pu*)((byte*)_Last - 8L);
-				_Dest = (pu*)((byte*)_Dest - 8L);
+				_Last = (PvPointer*)((byte*)_Last - 8L);
+				_Dest = (PvPointer*)((byte*)_Dest - 8L);
 				PvPointerMoveAssign(_Dest, _Last);
 			}
 			while (_Last != _First);
@@ -1027,19 +1027,19 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe ps *PwPointerForward([In] ps *_Arg)
+	internal static unsafe PwPointer *PwPointerForward([In] PwPointer *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe ps *PwPointerMoveBackward([In][Out] ps *_First, [In][Out] ps *_Last, [In][Out] ps *_Dest, [In] _General_ptr_iterator_tag _Tag)
+	internal static unsafe PwPointer *PwPointerMoveBackward([In][Out] PwPointer *_First, [In][Out] PwPointer *_Last, [In][Out] PwPointer *_Dest, [In] _General_ptr_iterator_tag _Tag)
 	{
 		if (_First != _Last)
 		{
 			do
 			{
-				_Last = (ps*)((byte*)_Last - 8L);
-				_Dest = (ps*)((byte*)_Dest - 8L);
+				_Last = (PwPointer*)((byte*)_Last - 8L);
+				_Dest = (PwPointer*)((byte*)_Dest - 8L);
 				PwPointerMoveAssign(_Dest, _Last);
 			}
 			while (_Last != _First);
@@ -1053,14 +1053,14 @@ internal partial class Module1
 		return (byte*)memmove((void*)(_Dest - (int)num), _First, num);
 	}
 
-	internal static unsafe void BthNodePointerConstruct([In] aun *_Al, [In] ru *_Ptr)
+	internal static unsafe void BthNodePointerConstruct([In] BthNodePointerAllocator *_Al, [In] BthNodePointer *_Ptr)
 	{
-		ru *ptr = _Ptr;
+		BthNodePointer *ptr = _Ptr;
 		*(int*)_Ptr = 0;
 		*(int*)((byte*)_Ptr + 4L) = 0;
 	}
 
-	internal static unsafe void BthNodePointerDestroy([In] aun *_Al, [In] ru *_Ptr)
+	internal static unsafe void BthNodePointerDestroy([In] BthNodePointerAllocator *_Al, [In] BthNodePointer *_Ptr)
 	{
 		uint num = (uint)(*(int*)((byte*)_Ptr + 4L));
 		if (num != 0U)
@@ -1069,12 +1069,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe axy *TrivialAllocatorMove([In][Out] axy *_Arg)
+	internal static unsafe TrivialAllocator *TrivialAllocatorMove([In][Out] TrivialAllocator *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe avt *TrivialVectorPairInitWithAllocator([In][Out] avt *a, [In] _One_then_variadic_args_t _Tag, [In] axy *_Val1)
+	internal static unsafe TrivialVectorPair *TrivialVectorPairInitWithAllocator([In][Out] TrivialVectorPair *a, [In] _One_then_variadic_args_t _Tag, [In] TrivialAllocator *_Val1)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -1087,7 +1087,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AssetStoreBasePointerOwnerBefore([In] tl *a, [In] tl *rhs)
+	internal static unsafe bool AssetStoreBasePointerOwnerBefore([In] AssetStoreBasePointer *a, [In] AssetStoreBasePointer *rhs)
 	{
 		return (uint)(*(int*)((byte*)a + 4L)) < (uint)(*(int*)((byte*)rhs + 4L));
 	}
@@ -1097,23 +1097,23 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe ru *BthNodePointerUnchecked([In] ru *_Src)
+	internal static unsafe BthNodePointer *BthNodePointerUnchecked([In] BthNodePointer *_Src)
 	{
 		return _Src;
 	}
 
-	internal static unsafe ru **BthNodePointerRechecked([In][Out] ru **_Dest, [In][Out] ru *_Src)
+	internal static unsafe BthNodePointer **BthNodePointerRechecked([In][Out] BthNodePointer **_Dest, [In][Out] BthNodePointer *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
 	}
 
-	internal static unsafe aut *PvPointerAllocatorForward([In] aut *_Arg)
+	internal static unsafe PvPointerAllocator *PvPointerAllocatorForward([In] PvPointerAllocator *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe anu *PvPointerVectorPairInit([In][Out] anu *a, [In] _One_then_variadic_args_t _Tag, [In] aut *_Val1)
+	internal static unsafe PvPointerVectorPair *PvPointerVectorPairInit([In][Out] PvPointerVectorPair *a, [In] _One_then_variadic_args_t _Tag, [In] PvPointerAllocator *_Val1)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -1121,12 +1121,12 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe aux *PwPointerAllocatorForward([In] aux *_Arg)
+	internal static unsafe PwPointerAllocator *PwPointerAllocatorForward([In] PwPointerAllocator *_Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe anw *PwPointerVectorPairInit([In][Out] anw *a, [In] _One_then_variadic_args_t _Tag, [In] aux *_Val1)
+	internal static unsafe PwPointerVectorPair *PwPointerVectorPairInit([In][Out] PwPointerVectorPair *a, [In] _One_then_variadic_args_t _Tag, [In] PwPointerAllocator *_Val1)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4L) = 0;
@@ -1134,7 +1134,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe atv **SharedObjectRawPointerForward([In][Out] atv **_Arg)
+	internal static unsafe SharedObject **SharedObjectRawPointerForward([In][Out] SharedObject **_Arg)
 	{
 		return _Arg;
 	}
@@ -1144,16 +1144,16 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void TrivialElementDestroyRangeTagged([In][Out] aub *_First, [In][Out] aub *_Last, [In] axy *_Al, [In] bu _Leave)
+	internal static unsafe void TrivialElementDestroyRangeTagged([In][Out] TrivialElement *_First, [In][Out] TrivialElement *_Last, [In] TrivialAllocator *_Al, [In] TrueTypeTag _Leave)
 	{
 	}
 
-	internal static unsafe aub *TrivialElementUnchecked([In] aub *_Src)
+	internal static unsafe TrivialElement *TrivialElementUnchecked([In] TrivialElement *_Src)
 	{
 		return _Src;
 	}
 
-	internal static unsafe aub **TrivialElementRechecked([In][Out] aub **_Dest, [In] aub *_Src)
+	internal static unsafe TrivialElement **TrivialElementRechecked([In][Out] TrivialElement **_Dest, [In] TrivialElement *_Src)
 	{
 		*(int*)_Dest = (int)_Src;
 		return _Dest;
@@ -1212,7 +1212,7 @@ internal partial class Module1
 
 	internal static unsafe void *CancelableDeletingDestructor([In] Cancelable *a, [In] uint _Flags)
 	{
-		CancelableBufferDestructor((da*)((byte*)a + 4L));
+		CancelableBufferDestructor((CancelableBuffer*)((byte*)a + 4L));
 		if ((_Flags & 1U) != 0U)
 		{
 			delete(a, 8U);

@@ -1,62 +1,62 @@
 internal partial class Module1
 {
-    internal static unsafe void PointerUIntPairVectorUmove(std.vj* a, std.adl* _First, std.adl* _Last, std.adl* _Dest, std.bu __unnamed003) {
-        PointerUIntPairUmove(_First, _Last, _Dest, (std.adj*)a);
+    internal static unsafe void PointerUIntPairVectorUmove(std.QqPairVector* a, std.QqPair* _First, std.QqPair* _Last, std.QqPair* _Dest, std.TrueTypeTag __unnamed003) {
+        PointerUIntPairUmove(_First, _Last, _Dest, (std.QqPairAllocator*)a);
     }
 
-    internal static unsafe void PointerUIntPairIteratorCompat(std.atm* a, std.atm* A_0) {
+    internal static unsafe void PointerUIntPairIteratorCompat(std.WwPairConstIterator* a, std.WwPairConstIterator* A_0) {
     }
 
-    internal static unsafe std.atm* PointerUIntPairIteratorInit(std.atm* a, std.akf* _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std.WwPairConstIterator* PointerUIntPairIteratorInit(std.WwPairConstIterator* a, std.WwPair* _Parg, std._Container_base0* _Pvector) {
         *(int*)a = (int)_Parg;
         return a;
     }
 
-    internal static unsafe uint PointerUIntPairAllocatorMaxSize(std.akg* A_0) {
+    internal static unsafe uint PointerUIntPairAllocatorMaxSize(std.WwPairAllocator* A_0) {
         // Largest element count whose 8-byte size still fits in 32 bits: 536870911 times 8 equals
         // 2^32 minus 8.
         return 536870911u;
     }
 
-    internal static unsafe std.akg* PointerUIntPairVectorAllocatorConst(std.ake* a) {
-        return (std.akg*)a;
+    internal static unsafe std.WwPairAllocator* PointerUIntPairVectorAllocatorConst(std.WwPairVectorBase* a) {
+        return (std.WwPairAllocator*)a;
     }
 
-    internal static unsafe void PointerUIntPairVectorUmove(std.vx* a, std.akf* _First, std.akf* _Last, std.akf* _Dest, std.bu __unnamed003) {
-        PointerUIntPairUmove(_First, _Last, _Dest, (std.akg*)a);
+    internal static unsafe void PointerUIntPairVectorUmove(std.WwPairVector* a, std.WwPair* _First, std.WwPair* _Last, std.WwPair* _Dest, std.TrueTypeTag __unnamed003) {
+        PointerUIntPairUmove(_First, _Last, _Dest, (std.WwPairAllocator*)a);
     }
 
-    internal static unsafe std.aut* PvPointerVectorAllocator(std.anu* a) {
-        return (std.aut*)a;
+    internal static unsafe std.PvPointerAllocator* PvPointerVectorAllocator(std.PvPointerVectorPair* a) {
+        return (std.PvPointerAllocator*)a;
     }
 
-    internal static unsafe std.aut* PvPointerVectorAllocatorConst(std.anu* a) {
-        return (std.aut*)a;
+    internal static unsafe std.PvPointerAllocator* PvPointerVectorAllocatorConst(std.PvPointerVectorPair* a) {
+        return (std.PvPointerAllocator*)a;
     }
 
-    internal static unsafe std.kj* PvPointerIteratorAdvance(std.kj* a, int _Off) {
+    internal static unsafe std.PvPointerIterator* PvPointerIteratorAdvance(std.PvPointerIterator* a, int _Off) {
         *(int*)a = *(int*)a + (_Off << 3);
         return a;
     }
 
-    internal static unsafe std.kj* PvPointerIteratorInit(std.kj* a, boost.pu* _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std.PvPointerIterator* PvPointerIteratorInit(std.PvPointerIterator* a, boost.PvPointer* _Parg, std._Container_base0* _Pvector) {
         *(int*)a = (int)_Parg;
         return a;
     }
 
-    internal static unsafe uint PvPointerAllocatorMaxSize(std.aut* A_0) {
+    internal static unsafe uint PvPointerAllocatorMaxSize(std.PvPointerAllocator* A_0) {
         return 536870911u;
     }
 
-    internal static unsafe boost.pu** PvPointerVectorEndPointer(std.aeu* a) {
-        return (boost.pu**)((int)a + 8);
+    internal static unsafe boost.PvPointer** PvPointerVectorEndPointer(std.PvPointerVectorBase* a) {
+        return (boost.PvPointer**)((int)a + 8);
     }
 
-    internal static unsafe boost.pu** PvPointerVectorEndPointerConst(std.aeu* a) {
-        return (boost.pu**)((int)a + 8);
+    internal static unsafe boost.PvPointer** PvPointerVectorEndPointerConst(std.PvPointerVectorBase* a) {
+        return (boost.PvPointer**)((int)a + 8);
     }
 
-    internal static unsafe void PvPointerVectorDestroy(std.aeu* a) {
+    internal static unsafe void PvPointerVectorDestroy(std.PvPointerVectorBase* a) {
     }
 
     internal static unsafe std.auv* TwentyFourByteVectorAllocator(std.anv* a) {
@@ -100,7 +100,7 @@ internal partial class Module1
     internal static unsafe void TwentyFourByteVectorDestroyRange(std.wt* a, std.wu* _First, std.wu* _Last) {
     }
 
-    internal static unsafe void TwentyFourByteVectorUmove(std.wt* a, std.wu* _First, std.wu* _Last, std.wu* _Dest, std.bu __unnamed003) {
+    internal static unsafe void TwentyFourByteVectorUmove(std.wt* a, std.wu* _First, std.wu* _Last, std.wu* _Dest, std.TrueTypeTag __unnamed003) {
         TwentyFourByteUmove(_First, _Last, _Dest, (std.auv*)a);
     }
 
@@ -116,58 +116,58 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.aux* PwPointerVectorAllocator(std.anw* a) {
-        return (std.aux*)a;
+    internal static unsafe std.PwPointerAllocator* PwPointerVectorAllocator(std.PwPointerVectorPair* a) {
+        return (std.PwPointerAllocator*)a;
     }
 
-    internal static unsafe std.aux* PwPointerVectorAllocatorConst(std.anw* a) {
-        return (std.aux*)a;
+    internal static unsafe std.PwPointerAllocator* PwPointerVectorAllocatorConst(std.PwPointerVectorPair* a) {
+        return (std.PwPointerAllocator*)a;
     }
 
-    internal static unsafe std.kh* PwPointerIteratorAdvance(std.kh* a, int _Off) {
+    internal static unsafe std.PwPointerVectorIterator* PwPointerIteratorAdvance(std.PwPointerVectorIterator* a, int _Off) {
         *(int*)a = *(int*)a + (_Off << 3);
         return a;
     }
 
-    internal static unsafe std.kh* PwPointerIteratorInit(std.kh* a, boost.ps* _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std.PwPointerVectorIterator* PwPointerIteratorInit(std.PwPointerVectorIterator* a, boost.PwPointer* _Parg, std._Container_base0* _Pvector) {
         *(int*)a = (int)_Parg;
         return a;
     }
 
-    internal static unsafe uint PwPointerAllocatorMaxSize(std.aux* A_0) {
+    internal static unsafe uint PwPointerAllocatorMaxSize(std.PwPointerAllocator* A_0) {
         return 536870911u;
     }
 
-    internal static unsafe boost.ps** PwPointerVectorEndPointer(std.aew* a) {
-        return (boost.ps**)((int)a + 8);
+    internal static unsafe boost.PwPointer** PwPointerVectorEndPointer(std.PwPointerVectorBase* a) {
+        return (boost.PwPointer**)((int)a + 8);
     }
 
-    internal static unsafe boost.ps** PwPointerVectorEndPointerConst(std.aew* a) {
-        return (boost.ps**)((int)a + 8);
+    internal static unsafe boost.PwPointer** PwPointerVectorEndPointerConst(std.PwPointerVectorBase* a) {
+        return (boost.PwPointer**)((int)a + 8);
     }
 
-    internal static unsafe void PwPointerVectorDestroy(std.aew* a) {
+    internal static unsafe void PwPointerVectorDestroy(std.PwPointerVectorBase* a) {
     }
 
-    internal static unsafe std.auz* TwentyFourByteVectorAllocator(std.anx* a) {
-        return (std.auz*)a;
+    internal static unsafe std.WzAllocator* TwentyFourByteVectorAllocator(std.anx* a) {
+        return (std.WzAllocator*)a;
     }
 
-    internal static unsafe std.auz* TwentyFourByteVectorAllocatorConst(std.anx* a) {
-        return (std.auz*)a;
+    internal static unsafe std.WzAllocator* TwentyFourByteVectorAllocatorConst(std.anx* a) {
+        return (std.WzAllocator*)a;
     }
 
-    internal static unsafe std.kg* WzIteratorAdvance(std.kg* a, int _Off) {
+    internal static unsafe std.WzIterator* WzIteratorAdvance(std.WzIterator* a, int _Off) {
         *(int*)a = *(int*)a + _Off * 24;
         return a;
     }
 
-    internal static unsafe std.kg* WzIteratorInit(std.kg* a, std.wz* _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std.WzIterator* WzIteratorInit(std.WzIterator* a, std.wz* _Parg, std._Container_base0* _Pvector) {
         *(int*)a = (int)_Parg;
         return a;
     }
 
-    internal static unsafe uint WzAllocatorMaxSize(std.auz* A_0) {
+    internal static unsafe uint WzAllocatorMaxSize(std.WzAllocator* A_0) {
         return 178956970u;
     }
 
@@ -188,8 +188,8 @@ internal partial class Module1
     internal static unsafe void TwentyFourByteVectorDestroyRange(std.wy* a, std.wz* _First, std.wz* _Last) {
     }
 
-    internal static unsafe void TwentyFourByteVectorUmove(std.wy* a, std.wz* _First, std.wz* _Last, std.wz* _Dest, std.bu __unnamed003) {
-        TwentyFourByteUmove(_First, _Last, _Dest, (std.auz*)a);
+    internal static unsafe void TwentyFourByteVectorUmove(std.wy* a, std.wz* _First, std.wz* _Last, std.wz* _Dest, std.TrueTypeTag __unnamed003) {
+        TwentyFourByteUmove(_First, _Last, _Dest, (std.WzAllocator*)a);
     }
 
     internal static unsafe uint TwentyFourByteVectorCapacity(std.wy* a) {
@@ -206,8 +206,8 @@ internal partial class Module1
     /// Releases the handle held in the second word of each 8-byte element, skipping zero handles.
     /// The elements themselves are not freed.
     /// </summary>
-    internal static unsafe void PvPointerVectorDestroyRange(std.xk* a, boost.pu* _First, boost.pu* _Last) {
-        boost.pu* _I = _First;
+    internal static unsafe void PvPointerVectorDestroyRange(std.PvPointerVector* a, boost.PvPointer* _First, boost.PvPointer* _Last) {
+        boost.PvPointer* _I = _First;
         if (_First != _Last)
         {
             do
@@ -218,23 +218,23 @@ internal partial class Module1
                 {
                     CountBlockRelease(num);
                 }
-                _I = (boost.pu*)((int)_I + 8);
+                _I = (boost.PvPointer*)((int)_I + 8);
             }
             while (_I != _Last);
         }
     }
 
-    internal static unsafe void PvPointerVectorUmove(std.xk* a, boost.pu* _First, boost.pu* _Last, boost.pu* _Dest, std.bu __unnamed003) {
-        PvPointerUmove(_First, _Last, _Dest, (std.aut*)a);
+    internal static unsafe void PvPointerVectorUmove(std.PvPointerVector* a, boost.PvPointer* _First, boost.PvPointer* _Last, boost.PvPointer* _Dest, std.TrueTypeTag __unnamed003) {
+        PvPointerUmove(_First, _Last, _Dest, (std.PvPointerAllocator*)a);
     }
 
-    internal static unsafe uint PvPointerVectorCapacity(std.xk* a) {
+    internal static unsafe uint PvPointerVectorCapacity(std.PvPointerVector* a) {
         // Count of 8-byte elements; the shift by 3 divides the byte span by 8.
         return (uint)(*(int*)((int)a + 8) - *(int*)a >> 3);
     }
 
-    internal static unsafe void PwPointerVectorDestroyRange(std.xl* a, boost.ps* _First, boost.ps* _Last) {
-        boost.ps* _I = _First;
+    internal static unsafe void PwPointerVectorDestroyRange(std.PwPointerVector* a, boost.PwPointer* _First, boost.PwPointer* _Last) {
+        boost.PwPointer* _I = _First;
         if (_First != _Last)
         {
             do
@@ -244,22 +244,22 @@ internal partial class Module1
                 {
                     CountBlockRelease(num);
                 }
-                _I = (boost.ps*)((int)_I + 8);
+                _I = (boost.PwPointer*)((int)_I + 8);
             }
             while (_I != _Last);
         }
     }
 
-    internal static unsafe void PwPointerVectorUmove(std.xl* a, boost.ps* _First, boost.ps* _Last, boost.ps* _Dest, std.bu __unnamed003) {
-        PwPointerUmove(_First, _Last, _Dest, (std.aux*)a);
+    internal static unsafe void PwPointerVectorUmove(std.PwPointerVector* a, boost.PwPointer* _First, boost.PwPointer* _Last, boost.PwPointer* _Dest, std.TrueTypeTag __unnamed003) {
+        PwPointerUmove(_First, _Last, _Dest, (std.PwPointerAllocator*)a);
     }
 
-    internal static unsafe uint PwPointerVectorCapacity(std.xl* a) {
+    internal static unsafe uint PwPointerVectorCapacity(std.PwPointerVector* a) {
         return (uint)(*(int*)((int)a + 8) - *(int*)a >> 3);
     }
 
-    internal static unsafe std.avr* AvdAsAvr(std.avd* a) {
-        return (std.avr*)a;
+    internal static unsafe std.TrivialVectorStorage* AvdAsAvr(std.TrivialVectorBase* a) {
+        return (std.TrivialVectorStorage*)a;
     }
 
     internal static unsafe std.avg* AveAsAvg(std.ave* a) {
@@ -282,31 +282,31 @@ internal partial class Module1
         return (std.aug*)a;
     }
 
-    internal static unsafe void UIntMapNodeDeallocate(std.avs* a, std.auj* _Ptr, uint _Count) {
+    internal static unsafe void UIntMapNodeDeallocate(std.UIntMapNodeAllocator* a, std.UIntMapNode* _Ptr, uint _Count) {
         RawDeallocate(_Ptr, _Count, 28U);
     }
 
-    internal static unsafe std.avs* UIntMapNodeList(std.aul* a) {
-        return (std.avs*)a;
+    internal static unsafe std.UIntMapNodeAllocator* UIntMapNodeList(std.UIntMapBase* a) {
+        return (std.UIntMapNodeAllocator*)a;
     }
 
-    internal static unsafe void UIntMapInitHead(std.aul* a) {
+    internal static unsafe void UIntMapInitHead(std.UIntMapBase* a) {
         *(int*)a = UIntMapBuyHead(a);
     }
 
-    internal static unsafe boost.ru** BthNodePointerVectorEndPointer(std.aiw* a) {
-        return (boost.ru**)((int)a + 8);
+    internal static unsafe boost.BthNodePointer** BthNodePointerVectorEndPointer(std.BthNodePointerVectorBase* a) {
+        return (boost.BthNodePointer**)((int)a + 8);
     }
 
-    internal static unsafe std.aun* BthNodePointerVectorAllocator(std.aiw* a) {
-        return (std.aun*)a;
+    internal static unsafe std.BthNodePointerAllocator* BthNodePointerVectorAllocator(std.BthNodePointerVectorBase* a) {
+        return (std.BthNodePointerAllocator*)a;
     }
 
-    internal static unsafe void BthNodePointerVectorDestroy(std.aiw* a) {
+    internal static unsafe void BthNodePointerVectorDestroy(std.BthNodePointerVectorBase* a) {
     }
 
-    internal static unsafe void BthNodePointerVectorDestroyRange(std.acg* a, boost.ru* _First, boost.ru* _Last) {
-        boost.ru* _I = _First;
+    internal static unsafe void BthNodePointerVectorDestroyRange(std.BthNodePointerVector* a, boost.BthNodePointer* _First, boost.BthNodePointer* _Last) {
+        boost.BthNodePointer* _I = _First;
         if (_First != _Last)
         {
             do
@@ -316,81 +316,81 @@ internal partial class Module1
                 {
                     CountBlockRelease(num);
                 }
-                _I = (boost.ru*)((int)_I + 8);
+                _I = (boost.BthNodePointer*)((int)_I + 8);
             }
             while (_I != _Last);
         }
     }
 
-    internal static unsafe uint BthNodePointerVectorCapacity(std.acg* a) {
+    internal static unsafe uint BthNodePointerVectorCapacity(std.BthNodePointerVector* a) {
         return (uint)(*(int*)((int)a + 8) - *(int*)a >> 3);
     }
 
-    internal static unsafe uint BthNodePointerVectorMaxSize(std.acg* a) {
+    internal static unsafe uint BthNodePointerVectorMaxSize(std.BthNodePointerVector* a) {
         return 536870911u;
     }
 
-    internal static unsafe boost.ru* BthNodePointerAllocate(std.aun* a, uint _Count) {
+    internal static unsafe boost.BthNodePointer* BthNodePointerAllocate(std.BthNodePointerAllocator* a, uint _Count) {
         // Allocates _Count elements of 8 bytes each. Its counterpart is BthNodePointerDeallocate, which must be given
         // the same count.
-        return (boost.ru*)RawAllocate(_Count, 8U, true);
+        return (boost.BthNodePointer*)RawAllocate(_Count, 8U, true);
     }
 
-    internal static unsafe void BthNodePointerDeallocate(std.aun* a, boost.ru* _Ptr, uint _Count) {
+    internal static unsafe void BthNodePointerDeallocate(std.BthNodePointerAllocator* a, boost.BthNodePointer* _Ptr, uint _Count) {
         RawDeallocate(_Ptr, _Count, 8U);
     }
 
-    internal static unsafe void UShortUIntPairVectorSwapAll(std.aix* a, std.aix* _Right) {
+    internal static unsafe void UShortUIntPairVectorSwapAll(std.UShortUIntPairVectorBase* a, std.UShortUIntPairVectorBase* _Right) {
     }
 
-    internal static unsafe uint EightByteAllocatorMaxSize(std.anm* A_0) {
+    internal static unsafe uint EightByteAllocatorMaxSize(std.EightByteAllocator* A_0) {
         return 536870911u;
     }
 
-    internal static unsafe void EightByteVectorSwapAll(std.aiy* a, std.aiy* _Right) {
+    internal static unsafe void EightByteVectorSwapAll(std.EightByteVectorBase* a, std.EightByteVectorBase* _Right) {
     }
 
-    internal static unsafe std.akg* PointerUIntPairVectorPairAllocatorConst(std.anr* a) {
-        return (std.akg*)a;
+    internal static unsafe std.WwPairAllocator* PointerUIntPairVectorPairAllocatorConst(std.WwPairVectorPair* a) {
+        return (std.WwPairAllocator*)a;
     }
 
-    internal static unsafe std.avr* AvtAsAvr(std.avt* a) {
-        return (std.avr*)a;
+    internal static unsafe std.TrivialVectorStorage* AvtAsAvr(std.TrivialVectorPair* a) {
+        return (std.TrivialVectorStorage*)a;
     }
 
-    internal static unsafe std.avs* UIntMapPairNodeList(std.avm* a) {
-        return (std.avs*)a;
+    internal static unsafe std.UIntMapNodeAllocator* UIntMapPairNodeList(std.UIntMapPair* a) {
+        return (std.UIntMapNodeAllocator*)a;
     }
 
-    internal static unsafe uint* UIntMapSizePointer(std.aul* a) {
+    internal static unsafe uint* UIntMapSizePointer(std.UIntMapBase* a) {
         return (uint*)((int)a + 4);
     }
 
-    internal static unsafe std.auj** UIntMapRoot(std.atd* a) {
-        return (std.auj**)(*(int*)a + 4);
+    internal static unsafe std.UIntMapNode** UIntMapRoot(std.UIntMapTree* a) {
+        return (std.UIntMapNode**)(*(int*)a + 4);
     }
 
-    internal static unsafe std.auj** UIntMapRightmost(std.atd* a) {
-        return (std.auj**)(*(int*)a + 8);
+    internal static unsafe std.UIntMapNode** UIntMapRightmost(std.UIntMapTree* a) {
+        return (std.UIntMapNode**)(*(int*)a + 8);
     }
 
     /// <summary>
     /// Frees a subtree of 28-byte nodes. A nonzero byte at offset 13 marks a sentinel node, and
     /// recursion and the loop both stop there, so a sentinel root frees nothing.
     /// </summary>
-    internal static unsafe void UIntMapErase(std.atd* a, std.auj* _Rootnode) {
-        std.auj* _P;
-        std.auj* _Ptr = _Rootnode;
+    internal static unsafe void UIntMapErase(std.UIntMapTree* a, std.UIntMapNode* _Rootnode) {
+        std.UIntMapNode* _P;
+        std.UIntMapNode* _Ptr = _Rootnode;
         if (*(sbyte*)((int)_Rootnode + 13) == 0)
         {
             do
             {
                 // Recurses into the link at offset 8 and then follows the link at offset 0
                 // iteratively. Recursion depth therefore grows only along the offset-8 side.
-                UIntMapErase(a, *(std.auj**)((int)_Ptr + 8));
+                UIntMapErase(a, *(std.UIntMapNode**)((int)_Ptr + 8));
                 // The next link is read before the node is released, because the node's memory
                 // can't be read after RawDeallocate.
-                _P = *(std.auj**)_Ptr;
+                _P = *(std.UIntMapNode**)_Ptr;
                 RawDeallocate(_Ptr, 1U, 28U);
                 _Ptr = _P;
             }
@@ -398,66 +398,66 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.aun* BthNodePointerVectorPairAllocator(std.aoh* a) {
-        return (std.aun*)a;
+    internal static unsafe std.BthNodePointerAllocator* BthNodePointerVectorPairAllocator(std.BthNodePointerVectorPair* a) {
+        return (std.BthNodePointerAllocator*)a;
     }
 
-    internal static unsafe uint BthNodePointerAllocatorMaxSize(std.aun* A_0) {
+    internal static unsafe uint BthNodePointerAllocatorMaxSize(std.BthNodePointerAllocator* A_0) {
         return 536870911u;
     }
 
-    internal static unsafe boost.ru** BthNodePointerVectorEndPointerConst(std.aiw* a) {
-        return (boost.ru**)((int)a + 8);
+    internal static unsafe boost.BthNodePointer** BthNodePointerVectorEndPointerConst(std.BthNodePointerVectorBase* a) {
+        return (boost.BthNodePointer**)((int)a + 8);
     }
 
-    internal static unsafe std.aun* BthNodePointerVectorAllocatorConst(std.aiw* a) {
-        return (std.aun*)a;
+    internal static unsafe std.BthNodePointerAllocator* BthNodePointerVectorAllocatorConst(std.BthNodePointerVectorBase* a) {
+        return (std.BthNodePointerAllocator*)a;
     }
 
-    internal static unsafe std.auj* UIntMapNodeAllocate(std.avs* a, uint _Count) {
+    internal static unsafe std.UIntMapNode* UIntMapNodeAllocate(std.UIntMapNodeAllocator* a, uint _Count) {
         // Allocates _Count tree nodes of 28 bytes; these are released by RawDeallocate with the same size,
         // as in UIntMapErase.
-        return (std.auj*)RawAllocate(_Count, 28U, true);
+        return (std.UIntMapNode*)RawAllocate(_Count, 28U, true);
     }
 
-    internal static unsafe std.aun* BthNodePointerVectorPairAllocatorConst(std.aoh* a) {
-        return (std.aun*)a;
+    internal static unsafe std.BthNodePointerAllocator* BthNodePointerVectorPairAllocatorConst(std.BthNodePointerVectorPair* a) {
+        return (std.BthNodePointerAllocator*)a;
     }
 
     internal static void kbe() {
     }
 
-    internal static unsafe std.awj* XaIntPairInit(std.awj* a, pstsdk.xa** _Val1, int* _Val2) {
+    internal static unsafe std.XaIntPair* XaIntPairInit(std.XaIntPair* a, pstsdk.xa** _Val1, int* _Val2) {
         *(int*)a = *(int*)_Val1;
         *(int*)((int)a + 4) = *_Val2;
         return a;
     }
 
-    internal static unsafe std.ash* XaPairFromIntPair(std.ash* a, std.awj* _Right) {
+    internal static unsafe std.XaPair* XaPairFromIntPair(std.XaPair* a, std.XaIntPair* _Right) {
         *(int*)a = *(int*)_Right;
         *(int*)((int)a + 4) = *(int*)((int)_Right + 4);
         return a;
     }
 
-    internal static unsafe std.ash* XaPairInit(std.ash* a, pstsdk.xa** _Val1, uint* _Val2) {
+    internal static unsafe std.XaPair* XaPairInit(std.XaPair* a, pstsdk.xa** _Val1, uint* _Val2) {
         *(int*)a = *(int*)_Val1;
         *(int*)((int)a + 4) = *(int*)_Val2;
         return a;
     }
 
-    internal static unsafe std.awk* WwIntPairInit(std.awk* a, pstsdk.ww** _Val1, int* _Val2) {
+    internal static unsafe std.WwIntPair* WwIntPairInit(std.WwIntPair* a, pstsdk.ww** _Val1, int* _Val2) {
         *(int*)a = *(int*)_Val1;
         *(int*)((int)a + 4) = *_Val2;
         return a;
     }
 
-    internal static unsafe std.akf* PointerUIntPairFromIntPair(std.akf* a, std.awk* _Right) {
+    internal static unsafe std.WwPair* PointerUIntPairFromIntPair(std.WwPair* a, std.WwIntPair* _Right) {
         *(int*)a = *(int*)_Right;
         *(int*)((int)a + 4) = *(int*)((int)_Right + 4);
         return a;
     }
 
-    internal static unsafe std.akf* PointerUIntPairInit(std.akf* a, pstsdk.ww** _Val1, uint* _Val2) {
+    internal static unsafe std.WwPair* PointerUIntPairInit(std.WwPair* a, pstsdk.ww** _Val1, uint* _Val2) {
         *(int*)a = *(int*)_Val1;
         *(int*)((int)a + 4) = *(int*)_Val2;
         return a;
@@ -467,7 +467,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.api* UIntPairForward(std.api* _Arg) {
+    internal static unsafe std.UIntPair* UIntPairForward(std.UIntPair* _Arg) {
         return _Arg;
     }
 
@@ -478,19 +478,19 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.awl* QqIntPairInit(std.awl* a, pstsdk.qq** _Val1, int* _Val2) {
+    internal static unsafe std.QqIntPair* QqIntPairInit(std.QqIntPair* a, pstsdk.qq** _Val1, int* _Val2) {
         *(int*)a = *(int*)_Val1;
         *(int*)((int)a + 4) = *_Val2;
         return a;
     }
 
-    internal static unsafe std.adl* PointerUIntPairFromIntPair(std.adl* a, std.awl* _Right) {
+    internal static unsafe std.QqPair* PointerUIntPairFromIntPair(std.QqPair* a, std.QqIntPair* _Right) {
         *(int*)a = *(int*)_Right;
         *(int*)((int)a + 4) = *(int*)((int)_Right + 4);
         return a;
     }
 
-    internal static unsafe std.adl* PointerUIntPairInit(std.adl* a, pstsdk.qq** _Val1, uint* _Val2) {
+    internal static unsafe std.QqPair* PointerUIntPairInit(std.QqPair* a, pstsdk.qq** _Val1, uint* _Val2) {
         *(int*)a = *(int*)_Val1;
         *(int*)((int)a + 4) = *(int*)_Val2;
         return a;
@@ -500,7 +500,7 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe void NonleafBlockEnableSharedFromThis(boost.pl* ppx, pstsdk.subnode_nonleaf_block* py, boost.vr* pe) {
+    internal static unsafe void NonleafBlockEnableSharedFromThis(boost.NonleafBlockPointer* ppx, pstsdk.subnode_nonleaf_block* py, boost.NonleafBlockSharedFromThis* pe) {
         // Runs the deleter only when one is supplied; a null deleter does nothing.
         if (pe != null)
         {
@@ -515,17 +515,17 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.qo* UIntULongPairConstruct(std.qo* a, uint* _Val1, ulong* _Val2) {
+    internal static unsafe std.UIntULongPair* UIntULongPairConstruct(std.UIntULongPair* a, uint* _Val1, ulong* _Val2) {
         *(int*)a = *(int*)_Val1;
         *(long*)((int)a + 8) = *(long*)_Val2;
         return a;
     }
 
-    internal static unsafe boost.ph* DbContextPointerSpForward(boost.ph* t) {
+    internal static unsafe boost.DbContextPointer* DbContextPointerSpForward(boost.DbContextPointer* t) {
         return t;
     }
 
-    internal static unsafe std.qm* UIntULongPairVectorSpForward(std.qm* t) {
+    internal static unsafe std.UIntULongPairVector* UIntULongPairVectorSpForward(std.UIntULongPairVector* t) {
         return t;
     }
 
@@ -533,11 +533,11 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe boost.pl* NonleafBlockPointerForward(boost.pl* _Arg) {
+    internal static unsafe boost.NonleafBlockPointer* NonleafBlockPointerForward(boost.NonleafBlockPointer* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe boost.pl* NonleafBlockPointerMove(boost.pl* _Arg) {
+    internal static unsafe boost.NonleafBlockPointer* NonleafBlockPointerMove(boost.NonleafBlockPointer* _Arg) {
         return _Arg;
     }
 
@@ -545,7 +545,7 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe void LeafBlockEnableSharedFromThis(boost.pk* ppx, pstsdk.subnode_leaf_block* py, boost.vo* pe) {
+    internal static unsafe void LeafBlockEnableSharedFromThis(boost.LeafBlockPointer* ppx, pstsdk.subnode_leaf_block* py, boost.LeafBlockSharedFromThis* pe) {
         if (pe != null)
         {
             SubnodeLeafBlockAcceptOwner(pe, ppx, py);
@@ -563,11 +563,11 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe boost.pk* LeafBlockPointerForward(boost.pk* _Arg) {
+    internal static unsafe boost.LeafBlockPointer* LeafBlockPointerForward(boost.LeafBlockPointer* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe boost.pk* LeafBlockPointerMove(boost.pk* _Arg) {
+    internal static unsafe boost.LeafBlockPointer* LeafBlockPointerMove(boost.LeafBlockPointer* _Arg) {
         return _Arg;
     }
 
@@ -591,7 +591,7 @@ internal partial class Module1
     /// Single-page form: the offset is used as it stands, with no page multiplier.
     /// </summary>
     internal static unsafe void NodeReadHeapFirstHeader(pstsdk.node_impl* a, pstsdk.disk.heap_first_header* obj, int offset) {
-        DbContextReadHeapFirstHeader(NodeImplDbContext(a), obj, offset, (boost.pc*)((int)a + 36));
+        DbContextReadHeapFirstHeader(NodeImplDbContext(a), obj, offset, (boost.DataBlockPointer*)((int)a + 36));
     }
 
     /// <summary>
@@ -599,11 +599,11 @@ internal partial class Module1
     /// For example, a page size of 4096 with page 2 and offset 8 reads at 8200.
     /// </summary>
     internal static unsafe void NodeReadHeapFirstHeader(pstsdk.node_impl* a, pstsdk.disk.heap_first_header* obj, uint page_num, int offset) {
-        DbContextReadHeapFirstHeader(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (boost.pc*)((int)a + 36));
+        DbContextReadHeapFirstHeader(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (boost.DataBlockPointer*)((int)a + 36));
     }
 
     internal static unsafe void NodeReadHeapPageFillHeader(pstsdk.node_impl* a, pstsdk.disk.heap_page_fill_header* obj, uint page_num, int offset) {
-        DbContextReadHeapPageFillHeader(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (boost.pc*)((int)a + 36));
+        DbContextReadHeapPageFillHeader(NodeImplDbContext(a), obj, (int)(NodeImplPageSize(a, 0U) * page_num) + offset, (boost.DataBlockPointer*)((int)a + 36));
     }
 
     /// <summary>
@@ -619,18 +619,18 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool BthNodePointerEqualsNull(boost.ru* p, void* __unnamed001) {
+    internal static unsafe bool BthNodePointerEqualsNull(boost.BthNodePointer* p, void* __unnamed001) {
         // True when the first word is zero; the second argument is ignored.
         return (sbyte)((*(int*)p == 0) ? 1u : 0u) != 0;
     }
 
-    internal static unsafe std.aci* UShortUIntPairInit(std.aci* a, ushort* _Val1, uint* _Val2) {
+    internal static unsafe std.UShortUIntPair* UShortUIntPairInit(std.UShortUIntPair* a, ushort* _Val1, uint* _Val2) {
         *(short*)a = (short) (*_Val1);
         *(int*)((int)a + 4) = *(int*)_Val2;
         return a;
     }
 
-    internal static unsafe std.aci* UShortUIntPairInitMove(std.aci* a, ushort* _Val1, uint* _Val2) {
+    internal static unsafe std.UShortUIntPair* UShortUIntPairInitMove(std.UShortUIntPair* a, ushort* _Val1, uint* _Val2) {
         *(short*)a = (short) (*_Val1);
         *(int*)((int)a + 4) = *(int*)_Val2;
         return a;
@@ -654,11 +654,11 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe byte* BitIteratorUnchecked(std.iu* _Iter) {
+    internal static unsafe byte* BitIteratorUnchecked(std.BitIterator* _Iter) {
         return (byte*)*(int*)_Iter;
     }
 
-    internal static unsafe char* WideStringIteratorUnchecked(std.fc* _Iter) {
+    internal static unsafe char* WideStringIteratorUnchecked(std.WideStringIterator* _Iter) {
         return (char*)*(int*)_Iter;
     }
 
@@ -682,12 +682,12 @@ internal partial class Module1
     internal static void kfq() {
     }
 
-    internal static unsafe std.lb* NodeTreeIteratorConvert(std.lb* a, std.iz* _Iter) {
+    internal static unsafe std.NodeTreeIterator* NodeTreeIteratorConvert(std.NodeTreeIterator* a, std.NodeTreeConstIterator* _Iter) {
         *(int*)a = *(int*)_Iter;
         return a;
     }
 
-    internal static unsafe boost.op* AssetStorePointerForwardArg(boost.op* _Arg) {
+    internal static unsafe boost.AssetStorePointer* AssetStorePointerForwardArg(boost.AssetStorePointer* _Arg) {
         return _Arg;
     }
 
@@ -700,22 +700,22 @@ internal partial class Module1
     internal static void kge() {
     }
 
-    internal static unsafe boost.os* StoreIteratorUnchecked(std.je* _Iter) {
-        return (boost.os*)*(int*)_Iter;
+    internal static unsafe boost.AssetStoreMutablePointer* StoreIteratorUnchecked(std.StorePointerVectorIterator* _Iter) {
+        return (boost.AssetStoreMutablePointer*)*(int*)_Iter;
     }
 
     /// <summary>
     /// Linear search over 8-byte elements, comparing only the first word with the first word of
     /// _Val. It returns the first match, or _Last when nothing matches or the range is empty.
     /// </summary>
-    internal static unsafe boost.os* StorePointerFindPstStore(boost.os* _First, boost.os* _Last, boost.tf* _Val) {
-        boost.os* objB = _First;
+    internal static unsafe boost.AssetStoreMutablePointer* StorePointerFindPstStore(boost.AssetStoreMutablePointer* _First, boost.AssetStoreMutablePointer* _Last, boost.PstAssetStorePointer* _Val) {
+        boost.AssetStoreMutablePointer* objB = _First;
         if (_First != _Last)
         {
             int num = *(int*)_Val;
             while (((sbyte)((*(int*)objB == num) ? 1u : 0u)) == 0)
             {
-                objB = (boost.os*)((int)objB + 8);
+                objB = (boost.AssetStoreMutablePointer*)((int)objB + 8);
                 if (objB == _Last)
                 {
                     break;
@@ -725,12 +725,12 @@ internal partial class Module1
         return objB;
     }
 
-    internal static unsafe std.je* StoreIteratorRecheck(std.je* _Iter, boost.os* _Right) {
+    internal static unsafe std.StorePointerVectorIterator* StoreIteratorRecheck(std.StorePointerVectorIterator* _Iter, boost.AssetStoreMutablePointer* _Right) {
         *(int*)_Iter = (int)_Right;
         return _Iter;
     }
 
-    internal static unsafe TallerexMIMEEngineCommon.AssetFolderType* FolderTypeIteratorUnchecked(std.jf* _Iter) {
+    internal static unsafe TallerexMIMEEngineCommon.AssetFolderType* FolderTypeIteratorUnchecked(std.FolderTypeIterator* _Iter) {
         return (TallerexMIMEEngineCommon.AssetFolderType*)*(int*)_Iter;
     }
 
@@ -755,7 +755,7 @@ internal partial class Module1
         return objB;
     }
 
-    internal static unsafe std.jf* FolderTypeIteratorRecheck(std.jf* _Iter, TallerexMIMEEngineCommon.AssetFolderType* _Right) {
+    internal static unsafe std.FolderTypeIterator* FolderTypeIteratorRecheck(std.FolderTypeIterator* _Iter, TallerexMIMEEngineCommon.AssetFolderType* _Right) {
         *(int*)_Iter = (int)_Right;
         return _Iter;
     }
@@ -766,14 +766,14 @@ internal partial class Module1
     internal static void kgp() {
     }
 
-    internal static unsafe boost.os* StorePointerFindMapiStore(boost.os* _First, boost.os* _Last, boost.zt* _Val) {
-        boost.os* objB = _First;
+    internal static unsafe boost.AssetStoreMutablePointer* StorePointerFindMapiStore(boost.AssetStoreMutablePointer* _First, boost.AssetStoreMutablePointer* _Last, boost.MapiAssetStorePointer* _Val) {
+        boost.AssetStoreMutablePointer* objB = _First;
         if (_First != _Last)
         {
             int num = *(int*)_Val;
             while (((sbyte)((*(int*)objB == num) ? 1u : 0u)) == 0)
             {
-                objB = (boost.os*)((int)objB + 8);
+                objB = (boost.AssetStoreMutablePointer*)((int)objB + 8);
                 if (objB == _Last)
                 {
                     break;
@@ -793,18 +793,18 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.abo* FolderTypeAllocatorForward(std.abo* _Arg) {
+    internal static unsafe std.FolderTypeAllocator* FolderTypeAllocatorForward(std.FolderTypeAllocator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.ail* FolderTypeVectorPairInit(std.ail* a, std._One_then_variadic_args_t __unnamed000, std.abo* _Val1) {
+    internal static unsafe std.FolderTypeVectorPair* FolderTypeVectorPairInit(std.FolderTypeVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.FolderTypeAllocator* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
         return a;
     }
 
-    internal static unsafe TallerexMIMEEngineCommon.AssetFolderType* FolderTypeUninitializedCopy(TallerexMIMEEngineCommon.AssetFolderType* _First, TallerexMIMEEngineCommon.AssetFolderType* _Last, TallerexMIMEEngineCommon.AssetFolderType* _Dest, std.abo* _Al) {
+    internal static unsafe TallerexMIMEEngineCommon.AssetFolderType* FolderTypeUninitializedCopy(TallerexMIMEEngineCommon.AssetFolderType* _First, TallerexMIMEEngineCommon.AssetFolderType* _Last, TallerexMIMEEngineCommon.AssetFolderType* _Dest, std.FolderTypeAllocator* _Al) {
         // Raw byte move that copes with overlap through memmove. It returns one past the last
         // destination byte, and an empty range moves nothing.
         uint length = (uint) ((byte*)_Last - (byte*)_First);
@@ -826,11 +826,11 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.adj* PointerUIntPairAllocatorForward(std.adj* _Arg) {
+    internal static unsafe std.QqPairAllocator* PointerUIntPairAllocatorForward(std.QqPairAllocator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.ajw* PointerUIntPairVectorPairInit(std.ajw* a, std._One_then_variadic_args_t __unnamed000, std.adj* _Val1) {
+    internal static unsafe std.QqPairVectorPair* PointerUIntPairVectorPairInit(std.QqPairVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.QqPairAllocator* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
@@ -861,7 +861,7 @@ internal partial class Module1
     internal static void khr() {
     }
 
-    internal static unsafe std.qo* UIntULongPairCopy(std.qo* _First, std.qo* _Last, std.qo* _Dest, std._General_ptr_iterator_tag __unnamed003) {
+    internal static unsafe std.UIntULongPair* UIntULongPairCopy(std.UIntULongPair* _First, std.UIntULongPair* _Last, std.UIntULongPair* _Dest, std._General_ptr_iterator_tag __unnamed003) {
         // Copies 16-byte elements front to back: the 4-byte head at offset 0 and the 8-byte value
         // at offset 8, leaving offsets 4 to 7 untouched. An empty range copies nothing and returns
         // _Dest unchanged.
@@ -871,21 +871,21 @@ internal partial class Module1
             {
                 *(int*)_Dest = *(int*)_First;
                 *(long*)((int)_Dest + 8) = *(long*)((int)_First + 8);
-                _Dest = (std.qo*)((int)_Dest + 16);
-                _First = (std.qo*)((int)_First + 16);
+                _Dest = (std.UIntULongPair*)((int)_Dest + 16);
+                _First = (std.UIntULongPair*)((int)_First + 16);
             }
             while (_First != _Last);
         }
         return _Dest;
     }
 
-    internal static unsafe std.qo* UIntULongPairForward(std.qo* _Arg) {
+    internal static unsafe std.UIntULongPair* UIntULongPairForward(std.UIntULongPair* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.qo* UIntULongPairCopyBackward(std.qo* _First, std.qo* _Last, std.qo* _Dest) {
-        std.qo* _Ptr = _Dest;
-        std.qo* _Ptr2 = _Last;
+    internal static unsafe std.UIntULongPair* UIntULongPairCopyBackward(std.UIntULongPair* _First, std.UIntULongPair* _Last, std.UIntULongPair* _Dest) {
+        std.UIntULongPair* _Ptr = _Dest;
+        std.UIntULongPair* _Ptr2 = _Last;
         if (_First != _Last)
         {
             // The second half of each element is read through the distance from _Dest to _Last
@@ -897,8 +897,8 @@ internal partial class Module1
                 // Walks both ranges backward from their ends, so an overlapping destination that
                 // lies after the source is read before it is overwritten. The result is the new
                 // start of the copied block.
-                _Ptr2 = (std.qo*)((int)_Ptr2 - 16);
-                _Ptr = (std.qo*)((int)_Ptr - 16);
+                _Ptr2 = (std.UIntULongPair*)((int)_Ptr2 - 16);
+                _Ptr = (std.UIntULongPair*)((int)_Ptr - 16);
                 *(int*)_Ptr = *(int*)_Ptr2;
                 *(long*)((int)_Ptr + 8) = *(long*)((int)_Ptr + num + 8);
             }
@@ -907,11 +907,11 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal static unsafe std.adv* UIntULongPairAllocatorForward(std.adv* _Arg) {
+    internal static unsafe std.UIntULongPairAllocator* UIntULongPairAllocatorForward(std.UIntULongPairAllocator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.aka* UIntULongPairVectorPairInit(std.aka* a, std._One_then_variadic_args_t __unnamed000, std.adv* _Val1) {
+    internal static unsafe std.UIntULongPairVectorPair* UIntULongPairVectorPairInit(std.UIntULongPairVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.UIntULongPairAllocator* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
@@ -927,39 +927,39 @@ internal partial class Module1
     internal static void kid() {
     }
 
-    internal static unsafe std.vu* DataBlockPointerAllocatorForward(std.vu* _Arg) {
+    internal static unsafe std.DataBlockPointerAllocator* DataBlockPointerAllocatorForward(std.DataBlockPointerAllocator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.akb* DataBlockPointerVectorPairInit(std.akb* a, std._One_then_variadic_args_t __unnamed000, std.vu* _Val1) {
+    internal static unsafe std.DataBlockPointerVectorPair* DataBlockPointerVectorPairInit(std.DataBlockPointerVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.DataBlockPointerAllocator* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
         return a;
     }
 
-    internal static unsafe std.vv* ULongAllocatorForward(std.vv* _Arg) {
+    internal static unsafe std.ULongAllocator* ULongAllocatorForward(std.ULongAllocator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.akd* ULongVectorPairInit(std.akd* a, std._One_then_variadic_args_t __unnamed000, std.vv* _Val1) {
+    internal static unsafe std.ULongVectorPair* ULongVectorPairInit(std.ULongVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.ULongAllocator* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
         return a;
     }
 
-    internal static unsafe ulong* ULongUninitializedCopy(ulong* _First, ulong* _Last, ulong* _Dest, std.vv* _Al) {
+    internal static unsafe ulong* ULongUninitializedCopy(ulong* _First, ulong* _Last, ulong* _Dest, std.ULongAllocator* _Al) {
         uint length = (uint) ((byte*)_Last - (byte*)_First);
         memmove(_Dest, _First, length);
         return (ulong*)((byte*)_Dest + length);
     }
 
-    internal static unsafe std.vv* ULongAllocatorMove(std.vv* _Arg) {
+    internal static unsafe std.ULongAllocator* ULongAllocatorMove(std.ULongAllocator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.akd* ULongVectorPairInitMove(std.akd* a, std._One_then_variadic_args_t __unnamed000, std.vv* _Val1) {
+    internal static unsafe std.ULongVectorPair* ULongVectorPairInitMove(std.ULongVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.ULongAllocator* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
@@ -969,18 +969,18 @@ internal partial class Module1
     internal static void kim() {
     }
 
-    internal static unsafe std.afa* UIntAllocatorForward(std.afa* _Arg) {
+    internal static unsafe std.UIntAllocator* UIntAllocatorForward(std.UIntAllocator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.akx* UIntVectorPairInit(std.akx* a, std._One_then_variadic_args_t __unnamed000, std.afa* _Val1) {
+    internal static unsafe std.UIntVectorPair* UIntVectorPairInit(std.UIntVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.UIntAllocator* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
         return a;
     }
 
-    internal static unsafe boost.pd* SubnodeBlockPointerMoveRange(boost.pd* _First, boost.pd* _Last, boost.pd* _Dest, std._General_ptr_iterator_tag __unnamed003) {
+    internal static unsafe boost.SubnodeBlockPointer* SubnodeBlockPointerMoveRange(boost.SubnodeBlockPointer* _First, boost.SubnodeBlockPointer* _Last, boost.SubnodeBlockPointer* _Dest, std._General_ptr_iterator_tag __unnamed003) {
         // Forward element-wise copy of 8-byte elements through SubnodeBlockPointerMoveAssign. The returned pointer is one
         // past the last written element, or _Dest itself for an empty range.
         if (_First != _Last)
@@ -988,21 +988,21 @@ internal partial class Module1
             do
             {
                 SubnodeBlockPointerMoveAssign(_Dest, _First);
-                _Dest = (boost.pd*)((int)_Dest + 8);
-                _First = (boost.pd*)((int)_First + 8);
+                _Dest = (boost.SubnodeBlockPointer*)((int)_Dest + 8);
+                _First = (boost.SubnodeBlockPointer*)((int)_First + 8);
             }
             while (_First != _Last);
         }
         return _Dest;
     }
 
-    internal static unsafe boost.pd* SubnodeBlockPointerForward(boost.pd* _Arg) {
+    internal static unsafe boost.SubnodeBlockPointer* SubnodeBlockPointerForward(boost.SubnodeBlockPointer* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe boost.pd* SubnodeBlockPointerMoveBackward(boost.pd* _First, boost.pd* _Last, boost.pd* _Dest) {
-        boost.pd* objIn = _Dest;
-        boost.pd* _My_data = _Last;
+    internal static unsafe boost.SubnodeBlockPointer* SubnodeBlockPointerMoveBackward(boost.SubnodeBlockPointer* _First, boost.SubnodeBlockPointer* _Last, boost.SubnodeBlockPointer* _Dest) {
+        boost.SubnodeBlockPointer* objIn = _Dest;
+        boost.SubnodeBlockPointer* _My_data = _Last;
         if (_First != _Last)
         {
             do
@@ -1010,8 +1010,8 @@ internal partial class Module1
                 // Steps both pointers back one 8-byte element before copying, so _Last and _Dest
                 // are one-past-the-end bounds. Copying from the back keeps a forward-overlapping
                 // move intact.
-                _My_data = (boost.pd*)((int)_My_data - 8);
-                objIn = (boost.pd*)((int)objIn - 8);
+                _My_data = (boost.SubnodeBlockPointer*)((int)_My_data - 8);
+                objIn = (boost.SubnodeBlockPointer*)((int)objIn - 8);
                 SubnodeBlockPointerMoveAssign(objIn, _My_data);
             }
             while (_My_data != _First);
@@ -1019,44 +1019,44 @@ internal partial class Module1
         return objIn;
     }
 
-    internal static unsafe std.xm* SubnodeBlockPointerAllocatorForward(std.xm* _Arg) {
+    internal static unsafe std.SubnodeBlockPointerAllocator* SubnodeBlockPointerAllocatorForward(std.SubnodeBlockPointerAllocator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.ajz* SubnodeBlockPointerVectorPairInit(std.ajz* a, std._One_then_variadic_args_t __unnamed000, std.xm* _Val1) {
+    internal static unsafe std.SubnodeBlockPointerVectorPair* SubnodeBlockPointerVectorPairInit(std.SubnodeBlockPointerVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.SubnodeBlockPointerAllocator* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
         return a;
     }
 
-    internal static unsafe std.xm* SubnodeBlockPointerAllocatorMove(std.xm* _Arg) {
+    internal static unsafe std.SubnodeBlockPointerAllocator* SubnodeBlockPointerAllocatorMove(std.SubnodeBlockPointerAllocator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.ajz* SubnodeBlockPointerVectorPairInitMove(std.ajz* a, std._One_then_variadic_args_t __unnamed000, std.xm* _Val1) {
+    internal static unsafe std.SubnodeBlockPointerVectorPair* SubnodeBlockPointerVectorPairInitMove(std.SubnodeBlockPointerVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.SubnodeBlockPointerAllocator* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
         return a;
     }
 
-    internal static unsafe std.afi* PathAllocatorForward(std.afi* _Arg) {
+    internal static unsafe std.PathAllocator* PathAllocatorForward(std.PathAllocator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.ald* PathVectorPairInit(std.ald* a, std._One_then_variadic_args_t __unnamed000, std.afi* _Val1) {
+    internal static unsafe std.PathVectorPair* PathVectorPairInit(std.PathVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.PathAllocator* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
         return a;
     }
 
-    internal static unsafe std.agw* MemCheckAllocatorForward(std.agw* _Arg) {
+    internal static unsafe std.MemCheckAllocator* MemCheckAllocatorForward(std.MemCheckAllocator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.amk* MemCheckVectorPairInit(std.amk* a, std._One_then_variadic_args_t __unnamed000, std.agw* _Val1) {
+    internal static unsafe std.MemCheckVectorPair* MemCheckVectorPairInit(std.MemCheckVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.MemCheckAllocator* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
@@ -1073,24 +1073,24 @@ internal partial class Module1
         return _Dest + length;
     }
 
-    internal static unsafe std.zj* CharAllocatorForward(std.zj* _Arg) {
+    internal static unsafe std.CharAllocator* CharAllocatorForward(std.CharAllocator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.amp* CharVectorPairInit(std.amp* a, std._One_then_variadic_args_t __unnamed000, std.zj* _Val1) {
+    internal static unsafe std.CharVectorPair* CharVectorPairInit(std.CharVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.CharAllocator* _Val1) {
         *(int*)a = 0;
         *(int*)((int)a + 4) = 0;
         *(int*)((int)a + 8) = 0;
         return a;
     }
 
-    internal static unsafe byte* CharUninitializedCopy(byte* _First, byte* _Last, byte* _Dest, std.zj* _Al) {
+    internal static unsafe byte* CharUninitializedCopy(byte* _First, byte* _Last, byte* _Dest, std.CharAllocator* _Al) {
         uint length = (uint) (_Last - _First);
         memmove(_Dest, _First, length);
         return _Dest + length;
     }
 
-    internal static unsafe std.zj* CharAllocatorMove(std.zj* _Arg) {
+    internal static unsafe std.CharAllocator* CharAllocatorMove(std.CharAllocator* _Arg) {
         return _Arg;
     }
 }

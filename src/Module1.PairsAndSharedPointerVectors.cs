@@ -5,7 +5,7 @@ internal partial class Module1
     /// <summary>
     /// Builds an 8-byte pair from a pointer word and an int.
     /// </summary>
-    internal static unsafe std.bfa* PointerIntPairInit(std.bfa* self, pstsdk.bcg** _Val1, int* _Val2)
+    internal static unsafe std.BcgIntPair* PointerIntPairInit(std.BcgIntPair* self, pstsdk.bcg** _Val1, int* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *_Val2;
@@ -15,14 +15,14 @@ internal partial class Module1
     /// <summary>
     /// Copies both words of the pair from right.
     /// </summary>
-    internal static unsafe std.bdz* PointerUIntPairFromIntPair(std.bdz* self, std.bfa* _Right)
+    internal static unsafe std.BcgPair* PointerUIntPairFromIntPair(std.BcgPair* self, std.BcgIntPair* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         return self;
     }
 
-    internal static unsafe std.bdz* PointerUIntPairInit(std.bdz* self, pstsdk.bcg** _Val1, uint* _Val2)
+    internal static unsafe std.BcgPair* PointerUIntPairInit(std.BcgPair* self, pstsdk.bcg** _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
@@ -38,42 +38,42 @@ internal partial class Module1
         return *(int*)_X == 0;
     }
 
-    internal static unsafe std.api* UIntPairInitFromValues(std.api* self, uint* _Val1, uint* _Val2)
+    internal static unsafe std.UIntPair* UIntPairInitFromValues(std.UIntPair* self, uint* _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
         return self;
     }
 
-    internal static unsafe std.api* UIntPairInitFromValues2(std.api* self, uint* _Val1, uint* _Val2)
+    internal static unsafe std.UIntPair* UIntPairInitFromValues2(std.UIntPair* self, uint* _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
         return self;
     }
 
-    internal static unsafe std.api* UIntPairInitFromValues3(std.api* self, uint* _Val1, uint* _Val2)
+    internal static unsafe std.UIntPair* UIntPairInitFromValues3(std.UIntPair* self, uint* _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
         return self;
     }
 
-    internal static unsafe std.bfb* PointerIntPairInit(std.bfb* self, pstsdk.bcd** _Val1, int* _Val2)
+    internal static unsafe std.BcdIntPair* PointerIntPairInit(std.BcdIntPair* self, pstsdk.bcd** _Val1, int* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *_Val2;
         return self;
     }
 
-    internal static unsafe std.bdv* PointerUIntPairFromIntPair(std.bdv* self, std.bfb* _Right)
+    internal static unsafe std.BcdPair* PointerUIntPairFromIntPair(std.BcdPair* self, std.BcdIntPair* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         return self;
     }
 
-    internal static unsafe std.bdv* PointerUIntPairInit(std.bdv* self, pstsdk.bcd** _Val1, uint* _Val2)
+    internal static unsafe std.BcdPair* PointerUIntPairInit(std.BcdPair* self, pstsdk.bcd** _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
@@ -93,7 +93,7 @@ internal partial class Module1
     /// Stores a 4-byte value followed by a 2-byte value. The remaining bytes of the 8-byte entry
     /// are left untouched.
     /// </summary>
-    internal static unsafe std.bck* UIntShortPairInit(std.bck* self, uint* _Val1, ushort* _Val2)
+    internal static unsafe std.UIntUShortPair* UIntShortPairInit(std.UIntUShortPair* self, uint* _Val1, ushort* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(ushort*)((byte*)self + 4) = *_Val2;
@@ -120,9 +120,9 @@ internal partial class Module1
     /// Copies the pointer word from r, then builds a weak count at offset 4 from the shared count
     /// in r. After this, self observes the same object without owning a strong reference.
     /// </summary>
-    internal static unsafe boost.ayb* WeakPointerFromShared(boost.ayb* self, boost.app* r)
+    internal static unsafe boost.SharedObjectWeakPointer* WeakPointerFromShared(boost.SharedObjectWeakPointer* self, boost.SharedObjectPointer* r)
     {
-        boost.ayb* result = self;
+        boost.SharedObjectWeakPointer* result = self;
         *(int*)self = *(int*)r;
         boost.detail.weak_count* pn = (boost.detail.weak_count*)((byte*)self + 4);
         boost.detail.shared_count* pn2 = (boost.detail.shared_count*)((byte*)r + 4);
@@ -133,9 +133,9 @@ internal partial class Module1
     /// <summary>
     /// Builds a weak reference from a shared one in the same way as WeakPointerFromShared.
     /// </summary>
-    internal static unsafe boost.ava* WeakPointerFromShared(boost.ava* self, boost.aru* r)
+    internal static unsafe boost.BthNonleafWeakPointer* WeakPointerFromShared(boost.BthNonleafWeakPointer* self, boost.BthNonleafPointer* r)
     {
-        boost.ava* result = self;
+        boost.BthNonleafWeakPointer* result = self;
         *(int*)self = *(int*)r;
         boost.detail.weak_count* pn = (boost.detail.weak_count*)((byte*)self + 4);
         boost.detail.shared_count* pn2 = (boost.detail.shared_count*)((byte*)r + 4);
@@ -146,9 +146,9 @@ internal partial class Module1
     /// <summary>
     /// Copies the pointer and builds a weak count from the shared count of r.
     /// </summary>
-    internal static unsafe boost.ahf* WeakPointerFromShared(boost.ahf* self, boost.arv* r)
+    internal static unsafe boost.BthLeafWeakPointer* WeakPointerFromShared(boost.BthLeafWeakPointer* self, boost.BthLeafPointer* r)
     {
-        boost.ahf* result = self;
+        boost.BthLeafWeakPointer* result = self;
         *(int*)self = *(int*)r;
         boost.detail.weak_count* pn = (boost.detail.weak_count*)((byte*)self + 4);
         boost.detail.shared_count* pn2 = (boost.detail.shared_count*)((byte*)r + 4);
@@ -180,9 +180,9 @@ internal partial class Module1
     /// <summary>
     /// Copies the pointer, then builds a weak count from the shared count.
     /// </summary>
-    internal static unsafe boost.beh* AssetStoreBaseWeakPointerFromShared(boost.beh* self, boost.tl* r)
+    internal static unsafe boost.AssetStoreBaseWeakPointer* AssetStoreBaseWeakPointerFromShared(boost.AssetStoreBaseWeakPointer* self, boost.AssetStoreBasePointer* r)
     {
-        boost.beh* result = self;
+        boost.AssetStoreBaseWeakPointer* result = self;
         *(int*)self = *(int*)r;
         boost.detail.weak_count* pn = (boost.detail.weak_count*)((byte*)self + 4);
         boost.detail.shared_count* pn2 = (boost.detail.shared_count*)((byte*)r + 4);
@@ -190,7 +190,7 @@ internal partial class Module1
         return result;
     }
 
-        internal static unsafe std.ayq* EmptyTupleInit(std.ayq* self, std._Exact_args_t tag) { return self; }
+        internal static unsafe std.EmptyTuple* EmptyTupleInit(std.EmptyTuple* self, std._Exact_args_t tag) { return self; }
 
     /// <summary>
     /// Stores the address itself, not the value it points at.
@@ -213,51 +213,51 @@ internal partial class Module1
     /// <summary>
     /// Stores the argument pointer as the first word.
     /// </summary>
-    internal static unsafe std.bfi* AssetStoreReferenceHolderInit(std.bfi* self, boost.op* _Arg)
+    internal static unsafe std.AssetStoreReferenceHolder* AssetStoreReferenceHolderInit(std.AssetStoreReferenceHolder* self, boost.AssetStorePointer* _Arg)
     {
         *(int*)self = (int)_Arg;
         return self;
     }
 
-    internal static unsafe std.ahp* StringMapNodeForward(std.aaz* self, std.ahp* _Node, std.aay* tag) { return _Node; }
+    internal static unsafe std.StringMapNode* StringMapNodeForward(std.StringMap* self, std.StringMapNode* _Node, std.StringPair* tag) { return _Node; }
 
-    internal static unsafe std.ahu* FolderTypeMapNodeForward(std.abb* self, std.ahu* _Node, std.aba* tag) { return _Node; }
+    internal static unsafe std.FolderTypeMapNode* FolderTypeMapNodeForward(std.FolderTypeMap* self, std.FolderTypeMapNode* _Node, std.FolderTypePair* tag) { return _Node; }
 
-    internal static unsafe std.aih* StoreMapNodeForward(std.abk* self, std.aih* _Node, std.aii* tag) { return _Node; }
+    internal static unsafe std.StoreMapNode* StoreMapNodeForward(std.StoreMap* self, std.StoreMapNode* _Node, std.StoreMapValue* tag) { return _Node; }
 
-    internal static unsafe std.atb* UIntMapValueForward(std.atb* _Arg) { return _Arg; }
+    internal static unsafe std.UIntMapValue* UIntMapValueForward(std.UIntMapValue* _Arg) { return _Arg; }
 
-    internal static unsafe std.aci* UShortUIntPairForward(std.aci* _Arg) { return _Arg; }
+    internal static unsafe std.UShortUIntPair* UShortUIntPairForward(std.UShortUIntPair* _Arg) { return _Arg; }
 
-    internal static unsafe std.ack* EightByteEntryForward(std.ack* _Arg) { return _Arg; }
+    internal static unsafe std.EightByteElement* EightByteEntryForward(std.EightByteElement* _Arg) { return _Arg; }
 
     internal static unsafe std.wu* TwentyFourByteForward(std.wu* _Arg) { return _Arg; }
 
     internal static unsafe std.wz* TwentyFourByteForward(std.wz* _Arg) { return _Arg; }
 
-    internal static unsafe void UIntShortPairDestroyRangeTagged(std.bck* first, std.bck* last, std.bcw* allocator, std.bu tag) { }
+    internal static unsafe void UIntShortPairDestroyRangeTagged(std.UIntUShortPair* first, std.UIntUShortPair* last, std.UIntUShortPairAllocator* allocator, std.TrueTypeTag tag) { }
 
-    internal static unsafe void UIntPairDestroyRangeTagged(std.api* first, std.api* last, std.bcz* allocator, std.bu tag) { }
+    internal static unsafe void UIntPairDestroyRangeTagged(std.UIntPair* first, std.UIntPair* last, std.UIntPairAllocator* allocator, std.TrueTypeTag tag) { }
 
     internal static unsafe std.bej* VectorDataForward(std.bej* _Val) { return _Val; }
 
-    internal static unsafe std.bdv* PointerUIntPairUnfancy(std.bdv* _Ptr) { return _Ptr; }
+    internal static unsafe std.BcdPair* PointerUIntPairUnfancy(std.BcdPair* _Ptr) { return _Ptr; }
 
-    internal static unsafe void PointerUIntPairAllocatorDestroy(std.bek* allocator, std.bdv* _Ptr) { }
+    internal static unsafe void PointerUIntPairAllocatorDestroy(std.BcdPairAllocator* allocator, std.BcdPair* _Ptr) { }
 
-    internal static unsafe std.bdv* PointerUIntPairForward(std.bdv* _Arg) { return _Arg; }
+    internal static unsafe std.BcdPair* PointerUIntPairForward(std.BcdPair* _Arg) { return _Arg; }
 
-    internal static unsafe std.bdv* PointerUIntPairMove(std.bdv* _Arg) { return _Arg; }
+    internal static unsafe std.BcdPair* PointerUIntPairMove(std.BcdPair* _Arg) { return _Arg; }
 
     internal static unsafe std.bem* VectorDataForward(std.bem* _Val) { return _Val; }
 
-    internal static unsafe std.bdz* PointerUIntPairUnfancy(std.bdz* _Ptr) { return _Ptr; }
+    internal static unsafe std.BcgPair* PointerUIntPairUnfancy(std.BcgPair* _Ptr) { return _Ptr; }
 
-    internal static unsafe void PointerUIntPairAllocatorDestroy(std.ben* allocator, std.bdz* _Ptr) { }
+    internal static unsafe void PointerUIntPairAllocatorDestroy(std.BcgPairAllocator* allocator, std.BcgPair* _Ptr) { }
 
-    internal static unsafe std.bdz* PointerUIntPairForward(std.bdz* _Arg) { return _Arg; }
+    internal static unsafe std.BcgPair* PointerUIntPairForward(std.BcgPair* _Arg) { return _Arg; }
 
-    internal static unsafe std.bdz* PointerUIntPairMove(std.bdz* _Arg) { return _Arg; }
+    internal static unsafe std.BcgPair* PointerUIntPairMove(std.BcgPair* _Arg) { return _Arg; }
 
     internal static unsafe std.bcu* VectorDataForward(std.bcu* _Val) { return _Val; }
 
@@ -268,10 +268,10 @@ internal partial class Module1
     /// distance from dest back to source, so dest plus offset points at the matching source entry.
     /// It returns the end of what was written and returns dest unchanged when the range is empty.
     /// </summary>
-    internal static unsafe std.bck* UIntShortPairCopyRange(std.bck* _First, std.bck* _Last, std.bck* _Dest)
+    internal static unsafe std.UIntUShortPair* UIntShortPairCopyRange(std.UIntUShortPair* _First, std.UIntUShortPair* _Last, std.UIntUShortPair* _Dest)
     {
-        std.bck* dest = _Dest;
-        std.bck* source = _First;
+        std.UIntUShortPair* dest = _Dest;
+        std.UIntUShortPair* source = _First;
         if (_First != _Last)
         {
             int offset = (int)((byte*)_First - (byte*)_Dest);
@@ -279,29 +279,29 @@ internal partial class Module1
             {
                 *(int*)dest = *(int*)source;
                 *(ushort*)((byte*)dest + 4) = *(ushort*)((byte*)dest + offset + 4);
-                dest = (std.bck*)((byte*)dest + 8);
-                source = (std.bck*)((byte*)source + 8);
+                dest = (std.UIntUShortPair*)((byte*)dest + 8);
+                source = (std.UIntUShortPair*)((byte*)source + 8);
             }
             while (source != _Last);
         }
         return dest;
     }
 
-    internal static unsafe std.bck* UIntShortPairUnfancy(std.bck* _Ptr) { return _Ptr; }
+    internal static unsafe std.UIntUShortPair* UIntShortPairUnfancy(std.UIntUShortPair* _Ptr) { return _Ptr; }
 
-    internal static unsafe void UIntShortPairAllocatorDestroy(std.bcw* allocator, std.bck* _Ptr) { }
+    internal static unsafe void UIntShortPairAllocatorDestroy(std.UIntUShortPairAllocator* allocator, std.UIntUShortPair* _Ptr) { }
 
-    internal static unsafe std.bck* UIntShortPairForward(std.bck* _Arg) { return _Arg; }
+    internal static unsafe std.UIntUShortPair* UIntShortPairForward(std.UIntUShortPair* _Arg) { return _Arg; }
 
-    internal static unsafe std.bck* UIntShortPairMove(std.bck* _Arg) { return _Arg; }
+    internal static unsafe std.UIntUShortPair* UIntShortPairMove(std.UIntUShortPair* _Arg) { return _Arg; }
 
-    internal static unsafe std.bcw* UIntShortPairAllocatorForward(std.bcw* _Arg) { return _Arg; }
+    internal static unsafe std.UIntUShortPairAllocator* UIntShortPairAllocatorForward(std.UIntUShortPairAllocator* _Arg) { return _Arg; }
 
     /// <summary>
     /// Zeroes all three words (start, end and capacity-end), so the list starts empty and owns no
     /// block. The allocator argument is not stored.
     /// </summary>
-    internal static unsafe std.bcr* UIntShortPairVectorFromAllocator(std.bcr* self, std.bcw* _Al)
+    internal static unsafe std.UIntUShortPairVectorBase* UIntShortPairVectorFromAllocator(std.UIntUShortPairVectorBase* self, std.UIntUShortPairAllocator* _Al)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -309,14 +309,14 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.bcj* UIntShortPairVectorForward(std.bcj* _Arg) { return _Arg; }
+    internal static unsafe std.UIntUShortPairVector* UIntShortPairVectorForward(std.UIntUShortPairVector* _Arg) { return _Arg; }
 
     /// <summary>
     /// Forwards to UIntUShortPairUmove, using self as the allocator.
     /// </summary>
-    internal static unsafe std.bck* UIntShortPairVectorUcopy(std.bcj* self, std.bck* _First, std.bck* _Last, std.bck* _Dest)
+    internal static unsafe std.UIntUShortPair* UIntShortPairVectorUcopy(std.UIntUShortPairVector* self, std.UIntUShortPair* _First, std.UIntUShortPair* _Last, std.UIntUShortPair* _Dest)
     {
-        return UIntUShortPairUmove(_First, _Last, _Dest, (std.bcw*)self);
+        return UIntUShortPairUmove(_First, _Last, _Dest, (std.UIntUShortPairAllocator*)self);
     }
 
     internal static unsafe std.bcx* VectorDataForward(std.bcx* _Val) { return _Val; }
@@ -327,10 +327,10 @@ internal partial class Module1
     /// Copies two-word entries forward. The second word is reached through the fixed source-to-dest
     /// offset.
     /// </summary>
-    internal static unsafe std.api* UIntPairCopyRange(std.api* _First, std.api* _Last, std.api* _Dest)
+    internal static unsafe std.UIntPair* UIntPairCopyRange(std.UIntPair* _First, std.UIntPair* _Last, std.UIntPair* _Dest)
     {
-        std.api* dest = _Dest;
-        std.api* source = _First;
+        std.UIntPair* dest = _Dest;
+        std.UIntPair* source = _First;
         if (_First != _Last)
         {
             int offset = (int)((byte*)_First - (byte*)_Dest);
@@ -338,26 +338,26 @@ internal partial class Module1
             {
                 *(int*)dest = *(int*)source;
                 *(int*)((byte*)dest + 4) = *(int*)((byte*)dest + offset + 4);
-                dest = (std.api*)((byte*)dest + 8);
-                source = (std.api*)((byte*)source + 8);
+                dest = (std.UIntPair*)((byte*)dest + 8);
+                source = (std.UIntPair*)((byte*)source + 8);
             }
             while (source != _Last);
         }
         return dest;
     }
 
-    internal static unsafe std.api* UIntPairUnfancy(std.api* _Ptr) { return _Ptr; }
+    internal static unsafe std.UIntPair* UIntPairUnfancy(std.UIntPair* _Ptr) { return _Ptr; }
 
-    internal static unsafe void UIntPairAllocatorDestroy(std.bcz* allocator, std.api* _Ptr) { }
+    internal static unsafe void UIntPairAllocatorDestroy(std.UIntPairAllocator* allocator, std.UIntPair* _Ptr) { }
 
-    internal static unsafe std.api* UIntPairMove(std.api* _Arg) { return _Arg; }
+    internal static unsafe std.UIntPair* UIntPairMove(std.UIntPair* _Arg) { return _Arg; }
 
-    internal static unsafe std.bcz* UIntPairAllocatorForward(std.bcz* _Arg) { return _Arg; }
+    internal static unsafe std.UIntPairAllocator* UIntPairAllocatorForward(std.UIntPairAllocator* _Arg) { return _Arg; }
 
     /// <summary>
     /// Leaves the list empty with three null words.
     /// </summary>
-    internal static unsafe std.bct* UIntPairVectorFromAllocator(std.bct* self, std.bcz* _Al)
+    internal static unsafe std.UIntPairVectorBase* UIntPairVectorFromAllocator(std.UIntPairVectorBase* self, std.UIntPairAllocator* _Al)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -365,14 +365,14 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.bcn* UIntPairVectorForward(std.bcn* _Arg) { return _Arg; }
+    internal static unsafe std.UIntPairVector* UIntPairVectorForward(std.UIntPairVector* _Arg) { return _Arg; }
 
     /// <summary>
     /// Forwards to UIntPairUmove, using self as the allocator.
     /// </summary>
-    internal static unsafe std.api* UIntPairVectorUcopy(std.bcn* self, std.api* _First, std.api* _Last, std.api* _Dest)
+    internal static unsafe std.UIntPair* UIntPairVectorUcopy(std.UIntPairVector* self, std.UIntPair* _First, std.UIntPair* _Last, std.UIntPair* _Dest)
     {
-        return UIntPairUmove(_First, _Last, _Dest, (std.bcz*)self);
+        return UIntPairUmove(_First, _Last, _Dest, (std.UIntPairAllocator*)self);
     }
 
     internal static unsafe std.bcq* SharedPointerVectorFromAllocator(std.bcq* self, std.beo* _Al)
@@ -386,7 +386,7 @@ internal partial class Module1
     /// <summary>
     /// Produces an empty three-word list.
     /// </summary>
-    internal static unsafe std.bdb* UIntShortPairVectorPairInit(std.bdb* self, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std.UIntUShortPairVectorPair* UIntShortPairVectorPairInit(std.UIntUShortPairVectorPair* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -402,7 +402,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.bdd* UIntPairVectorPairInit(std.bdd* self, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std.UIntPairVectorPair* UIntPairVectorPairInit(std.UIntPairVectorPair* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -410,16 +410,16 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void PointerUIntPairDestroyRange(std.bdv* _First, std.bdv* _Last, std.bek* _Al) { }
+    internal static unsafe void PointerUIntPairDestroyRange(std.BcdPair* _First, std.BcdPair* _Last, std.BcdPairAllocator* _Al) { }
 
-    internal static unsafe void PointerUIntPairDestroyRange(std.bdz* _First, std.bdz* _Last, std.ben* _Al) { }
+    internal static unsafe void PointerUIntPairDestroyRange(std.BcgPair* _First, std.BcgPair* _Last, std.BcgPairAllocator* _Al) { }
 
     /// <summary>
     /// Forwards to SharedPointerValueConstructN with a default tag.
     /// </summary>
     internal static unsafe boost.abz* SharedPointerValueConstructN(boost.abz* _First, uint _Count, std.beo* _Al)
     {
-        return SharedPointerValueConstructN(_First, _Count, _Al, default(std.cn));
+        return SharedPointerValueConstructN(_First, _Count, _Al, default(std.FalseTypeTag));
     }
 
     /// <summary>
@@ -427,7 +427,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe boost.acb* SharedPointerValueConstructN(boost.acb* _First, uint _Count, std.beq* _Al)
     {
-        return SharedPointerValueConstructN(_First, _Count, _Al, default(std.cn));
+        return SharedPointerValueConstructN(_First, _Count, _Al, default(std.FalseTypeTag));
     }
 
     /// <summary>
@@ -491,9 +491,9 @@ internal partial class Module1
         return _X;
     }
 
-    internal static unsafe void PointerUIntPairVectorDestroy(std.bdw* self, std.bdv* first, std.bdv* last) { }
+    internal static unsafe void PointerUIntPairVectorDestroy(std.BcdPairVector* self, std.BcdPair* first, std.BcdPair* last) { }
 
-    internal static unsafe void PointerUIntPairVectorDestroy(std.bea* self, std.bdz* first, std.bdz* last) { }
+    internal static unsafe void PointerUIntPairVectorDestroy(std.BcgPairVector* self, std.BcgPair* first, std.BcgPair* last) { }
 
     internal static unsafe void SharedPointerVectorDestroy(std.bci* self, boost.abz* first, boost.abz* last) { }
 
@@ -599,22 +599,22 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void UIntShortPairVectorDestroy(std.bcj* self, std.bck* first, std.bck* last) { }
+    internal static unsafe void UIntShortPairVectorDestroy(std.UIntUShortPairVector* self, std.UIntUShortPair* first, std.UIntUShortPair* last) { }
 
     /// <summary>
     /// Forwards to UIntUShortPairUcopy with self as the allocator.
     /// </summary>
-    internal static unsafe std.bck* UIntShortPairVectorUmove(std.bcj* self, std.bck* _First, std.bck* _Last, std.bck* _Dest)
+    internal static unsafe std.UIntUShortPair* UIntShortPairVectorUmove(std.UIntUShortPairVector* self, std.UIntUShortPair* _First, std.UIntUShortPair* _Last, std.UIntUShortPair* _Dest)
     {
-        return UIntUShortPairUcopy(_First, _Last, _Dest, (std.bcw*)self);
+        return UIntUShortPairUcopy(_First, _Last, _Dest, (std.UIntUShortPairAllocator*)self);
     }
 
-    internal static unsafe std.bcw* UIntShortPairAllocatorInit(std.bcw* self) { return self; }
+    internal static unsafe std.UIntUShortPairAllocator* UIntShortPairAllocatorInit(std.UIntUShortPairAllocator* self) { return self; }
 
     /// <summary>
     /// Copies the int and the ushort from right.
     /// </summary>
-    internal static unsafe std.bck* UIntShortPairCopy(std.bck* self, std.bck* _Right)
+    internal static unsafe std.UIntUShortPair* UIntShortPairCopy(std.UIntUShortPair* self, std.UIntUShortPair* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(ushort*)((byte*)self + 4) = *(ushort*)((byte*)_Right + 4);
@@ -714,28 +714,28 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void UIntPairVectorDestroy(std.bcn* self, std.api* first, std.api* last) { }
+    internal static unsafe void UIntPairVectorDestroy(std.UIntPairVector* self, std.UIntPair* first, std.UIntPair* last) { }
 
     /// <summary>
     /// Forwards to UIntPairUcopy with self as the allocator.
     /// </summary>
-    internal static unsafe std.api* UIntPairVectorUmove(std.bcn* self, std.api* _First, std.api* _Last, std.api* _Dest)
+    internal static unsafe std.UIntPair* UIntPairVectorUmove(std.UIntPairVector* self, std.UIntPair* _First, std.UIntPair* _Last, std.UIntPair* _Dest)
     {
-        return UIntPairUcopy(_First, _Last, _Dest, (std.bcz*)self);
+        return UIntPairUcopy(_First, _Last, _Dest, (std.UIntPairAllocator*)self);
     }
 
-    internal static unsafe std.bcz* UIntPairAllocatorInit(std.bcz* self) { return self; }
+    internal static unsafe std.UIntPairAllocator* UIntPairAllocatorInit(std.UIntPairAllocator* self) { return self; }
 
     /// <summary>
     /// Initializes the object through UIntMapUncheckedIteratorDecrement, treating it as aui, and returns it.
     /// </summary>
-    internal static unsafe std.atc* UIntMapConstIteratorDecrement(std.atc* self)
+    internal static unsafe std.UIntMapIterator* UIntMapConstIteratorDecrement(std.UIntMapIterator* self)
     {
-        UIntMapUncheckedIteratorDecrement((std.aui*)self);
+        UIntMapUncheckedIteratorDecrement((std.UIntMapUncheckedIterator*)self);
         return self;
     }
 
-    internal static unsafe uint UIntMapMaxSize(std.atd* self)
+    internal static unsafe uint UIntMapMaxSize(std.UIntMapTree* self)
     {
         return 153391689U;
     }
@@ -743,7 +743,7 @@ internal partial class Module1
     /// <summary>
     /// Copies both words.
     /// </summary>
-    internal static unsafe std.api* UIntPairCopy(std.api* self, std.api* _Right)
+    internal static unsafe std.UIntPair* UIntPairCopy(std.UIntPair* self, std.UIntPair* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -753,7 +753,7 @@ internal partial class Module1
     /// <summary>
     /// Uses the tagged form of the same move through SharedPointerUmove.
     /// </summary>
-    internal static unsafe void SharedPointerVectorUmoveIfNoexceptTagged(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest, std.bu tag)
+    internal static unsafe void SharedPointerVectorUmoveIfNoexceptTagged(std.bci* self, boost.abz* _First, boost.abz* _Last, boost.abz* _Dest, std.TrueTypeTag tag)
     {
         SharedPointerUmove(_First, _Last, _Dest, (std.beo*)self);
     }
@@ -761,35 +761,35 @@ internal partial class Module1
     /// <summary>
     /// Uses the tagged form of the same move through SharedPointerUmove.
     /// </summary>
-    internal static unsafe void SharedPointerVectorUmoveIfNoexceptTagged(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest, std.bu tag)
+    internal static unsafe void SharedPointerVectorUmoveIfNoexceptTagged(std.bcm* self, boost.acb* _First, boost.acb* _Last, boost.acb* _Dest, std.TrueTypeTag tag)
     {
         SharedPointerUmove(_First, _Last, _Dest, (std.beq*)self);
     }
 
-    internal static unsafe uint UIntMapNodeAllocatorMaxSize(std.avs* self)
+    internal static unsafe uint UIntMapNodeAllocatorMaxSize(std.UIntMapNodeAllocator* self)
     {
         return 153391689U;
     }
 
-    internal static unsafe std.avs* UIntMapNodeAllocatorConst(std.aul* self) { return (std.avs*)self; }
+    internal static unsafe std.UIntMapNodeAllocator* UIntMapNodeAllocatorConst(std.UIntMapBase* self) { return (std.UIntMapNodeAllocator*)self; }
 
-    internal static unsafe std.avs* UIntMapValueNodeAllocatorConst(std.avm* self) { return (std.avs*)self; }
+    internal static unsafe std.UIntMapNodeAllocator* UIntMapValueNodeAllocatorConst(std.UIntMapPair* self) { return (std.UIntMapNodeAllocator*)self; }
 
-    internal static unsafe std.api* UIntPairInitFromValues4(std.api* self, uint* _Val1, uint* _Val2)
+    internal static unsafe std.UIntPair* UIntPairInitFromValues4(std.UIntPair* self, uint* _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
         return self;
     }
 
-    internal static unsafe std.bck* UIntShortPairInit2(std.bck* self, uint* _Val1, ushort* _Val2)
+    internal static unsafe std.UIntUShortPair* UIntShortPairInit2(std.UIntUShortPair* self, uint* _Val1, ushort* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(ushort*)((byte*)self + 4) = *_Val2;
         return self;
     }
 
-    internal static unsafe std.bck* UIntShortPairInit3(std.bck* self, uint* _Val1, ushort* _Val2)
+    internal static unsafe std.UIntUShortPair* UIntShortPairInit3(std.UIntUShortPair* self, uint* _Val1, ushort* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(ushort*)((byte*)self + 4) = *_Val2;
@@ -798,21 +798,21 @@ internal partial class Module1
 
     internal static unsafe pstsdk.bcg** ObjectPointerForward(pstsdk.bcg** _Arg) { return _Arg; }
 
-    internal static unsafe std.bfa* PointerIntPairInit2(std.bfa* self, pstsdk.bcg** _Val1, int* _Val2)
+    internal static unsafe std.BcgIntPair* PointerIntPairInit2(std.BcgIntPair* self, pstsdk.bcg** _Val1, int* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *_Val2;
         return self;
     }
 
-    internal static unsafe std.bdz* PointerUIntPairInit2(std.bdz* self, pstsdk.bcg** _Val1, uint* _Val2)
+    internal static unsafe std.BcgPair* PointerUIntPairInit2(std.BcgPair* self, pstsdk.bcg** _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
         return self;
     }
 
-    internal static unsafe std.api* UIntPairInitFromValues5(std.api* self, uint* _Val1, uint* _Val2)
+    internal static unsafe std.UIntPair* UIntPairInitFromValues5(std.UIntPair* self, uint* _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
@@ -821,14 +821,14 @@ internal partial class Module1
 
     internal static unsafe pstsdk.bcd** ObjectPointerForward(pstsdk.bcd** _Arg) { return _Arg; }
 
-    internal static unsafe std.bfb* PointerIntPairInit2(std.bfb* self, pstsdk.bcd** _Val1, int* _Val2)
+    internal static unsafe std.BcdIntPair* PointerIntPairInit2(std.BcdIntPair* self, pstsdk.bcd** _Val1, int* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *_Val2;
         return self;
     }
 
-    internal static unsafe std.bdv* PointerUIntPairInit2(std.bdv* self, pstsdk.bcd** _Val1, uint* _Val2)
+    internal static unsafe std.BcdPair* PointerUIntPairInit2(std.BcdPair* self, pstsdk.bcd** _Val1, uint* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
@@ -839,9 +839,9 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.auj* UIntMapNodeForward(std.atd* self, std.auj* _Node, std.atb* tag) { return _Node; }
+    internal static unsafe std.UIntMapNode* UIntMapNodeForward(std.UIntMapTree* self, std.UIntMapNode* _Node, std.UIntMapValue* tag) { return _Node; }
 
-    internal static unsafe std.aub* TrivialElementForwardArg(std.aub* _Arg) { return _Arg; }
+    internal static unsafe std.TrivialElement* TrivialElementForwardArg(std.TrivialElement* _Arg) { return _Arg; }
 
     internal static void nje()
     {
@@ -882,7 +882,7 @@ internal partial class Module1
     /// <summary>
     /// Does a plain forward copy with no offset trick. Dest advances alongside first.
     /// </summary>
-    internal static unsafe std.bck* UIntShortPairCopyElementwise(std.bck* _First, std.bck* _Last, std.bck* _Dest, std._General_ptr_iterator_tag tag)
+    internal static unsafe std.UIntUShortPair* UIntShortPairCopyElementwise(std.UIntUShortPair* _First, std.UIntUShortPair* _Last, std.UIntUShortPair* _Dest, std._General_ptr_iterator_tag tag)
     {
         if (_First != _Last)
         {
@@ -890,8 +890,8 @@ internal partial class Module1
             {
                 *(int*)_Dest = *(int*)_First;
                 *(ushort*)((byte*)_Dest + 4) = *(ushort*)((byte*)_First + 4);
-                _Dest = (std.bck*)((byte*)_Dest + 8);
-                _First = (std.bck*)((byte*)_First + 8);
+                _Dest = (std.UIntUShortPair*)((byte*)_Dest + 8);
+                _First = (std.UIntUShortPair*)((byte*)_First + 8);
             }
             while (_First != _Last);
         }
@@ -902,10 +902,10 @@ internal partial class Module1
     /// Copies backward from last down to first and returns the new start of the destination. Going
     /// backward is what allows the destination to overlap the tail of the source.
     /// </summary>
-    internal static unsafe std.bck* UIntShortPairCopyBackward(std.bck* _First, std.bck* _Last, std.bck* _Dest)
+    internal static unsafe std.UIntUShortPair* UIntShortPairCopyBackward(std.UIntUShortPair* _First, std.UIntUShortPair* _Last, std.UIntUShortPair* _Dest)
     {
-        std.bck* dest = _Dest;
-        std.bck* source = _Last;
+        std.UIntUShortPair* dest = _Dest;
+        std.UIntUShortPair* source = _Last;
         if (_First != _Last)
         {
             // The offset is measured from last. Both pointers step down together, so dest plus
@@ -913,8 +913,8 @@ internal partial class Module1
             int offset = (int)((byte*)_Last - (byte*)_Dest);
             do
             {
-                source = (std.bck*)((byte*)source - 8);
-                dest = (std.bck*)((byte*)dest - 8);
+                source = (std.UIntUShortPair*)((byte*)source - 8);
+                dest = (std.UIntUShortPair*)((byte*)dest - 8);
                 *(int*)dest = *(int*)source;
                 *(ushort*)((byte*)dest + 4) = *(ushort*)((byte*)dest + offset + 4);
             }
@@ -923,12 +923,12 @@ internal partial class Module1
         return dest;
     }
 
-    internal static unsafe std.bcw* UIntShortPairAllocatorMove(std.bcw* _Arg) { return _Arg; }
+    internal static unsafe std.UIntUShortPairAllocator* UIntShortPairAllocatorMove(std.UIntUShortPairAllocator* _Arg) { return _Arg; }
 
     /// <summary>
     /// Gives an empty list. The allocator argument is ignored.
     /// </summary>
-    internal static unsafe std.bdb* UIntShortPairVectorPairFromAllocator(std.bdb* self, std._One_then_variadic_args_t tag, std.bcw* _Val1)
+    internal static unsafe std.UIntUShortPairVectorPair* UIntShortPairVectorPairFromAllocator(std.UIntUShortPairVectorPair* self, std._One_then_variadic_args_t tag, std.UIntUShortPairAllocator* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -970,7 +970,7 @@ internal partial class Module1
     /// <summary>
     /// Copies two words forward for each 8-byte entry.
     /// </summary>
-    internal static unsafe std.api* UIntPairCopyElementwise(std.api* _First, std.api* _Last, std.api* _Dest, std._General_ptr_iterator_tag tag)
+    internal static unsafe std.UIntPair* UIntPairCopyElementwise(std.UIntPair* _First, std.UIntPair* _Last, std.UIntPair* _Dest, std._General_ptr_iterator_tag tag)
     {
         if (_First != _Last)
         {
@@ -978,8 +978,8 @@ internal partial class Module1
             {
                 *(int*)_Dest = *(int*)_First;
                 *(int*)((byte*)_Dest + 4) = *(int*)((byte*)_First + 4);
-                _Dest = (std.api*)((byte*)_Dest + 8);
-                _First = (std.api*)((byte*)_First + 8);
+                _Dest = (std.UIntPair*)((byte*)_Dest + 8);
+                _First = (std.UIntPair*)((byte*)_First + 8);
             }
             while (_First != _Last);
         }
@@ -990,17 +990,17 @@ internal partial class Module1
     /// Does a backward copy of two-word entries, so a source and destination that overlap toward
     /// higher addresses are still copied correctly.
     /// </summary>
-    internal static unsafe std.api* UIntPairCopyBackward(std.api* _First, std.api* _Last, std.api* _Dest)
+    internal static unsafe std.UIntPair* UIntPairCopyBackward(std.UIntPair* _First, std.UIntPair* _Last, std.UIntPair* _Dest)
     {
-        std.api* dest = _Dest;
-        std.api* source = _Last;
+        std.UIntPair* dest = _Dest;
+        std.UIntPair* source = _Last;
         if (_First != _Last)
         {
             int offset = (int)((byte*)_Last - (byte*)_Dest);
             do
             {
-                source = (std.api*)((byte*)source - 8);
-                dest = (std.api*)((byte*)dest - 8);
+                source = (std.UIntPair*)((byte*)source - 8);
+                dest = (std.UIntPair*)((byte*)dest - 8);
                 *(int*)dest = *(int*)source;
                 *(int*)((byte*)dest + 4) = *(int*)((byte*)dest + offset + 4);
             }
@@ -1009,12 +1009,12 @@ internal partial class Module1
         return dest;
     }
 
-    internal static unsafe std.bcz* UIntPairAllocatorMove(std.bcz* _Arg) { return _Arg; }
+    internal static unsafe std.UIntPairAllocator* UIntPairAllocatorMove(std.UIntPairAllocator* _Arg) { return _Arg; }
 
     /// <summary>
     /// Zeroes all three words and does not keep the allocator.
     /// </summary>
-    internal static unsafe std.bdd* UIntPairVectorPairFromAllocator(std.bdd* self, std._One_then_variadic_args_t tag, std.bcz* _Val1)
+    internal static unsafe std.UIntPairVectorPair* UIntPairVectorPairFromAllocator(std.UIntPairVectorPair* self, std._One_then_variadic_args_t tag, std.UIntPairAllocator* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -1052,40 +1052,40 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void PointerUIntPairDestroyRangeTagged(std.bdv* first, std.bdv* last, std.bek* allocator, std.bu tag) { }
+    internal static unsafe void PointerUIntPairDestroyRangeTagged(std.BcdPair* first, std.BcdPair* last, std.BcdPairAllocator* allocator, std.TrueTypeTag tag) { }
 
-    internal static unsafe std.bdv* PointerUIntPairUnchecked(std.bdv* _Src) { return _Src; }
+    internal static unsafe std.BcdPair* PointerUIntPairUnchecked(std.BcdPair* _Src) { return _Src; }
 
     /// <summary>
     /// Writes the source pointer into the slot at dest.
     /// </summary>
-    internal static unsafe std.bdv** PointerUIntPairRechecked(std.bdv** _Dest, std.bdv* _Src)
+    internal static unsafe std.BcdPair** PointerUIntPairRechecked(std.BcdPair** _Dest, std.BcdPair* _Src)
     {
         *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
-    internal static unsafe void PointerUIntPairDestroyRangeTagged(std.bdz* first, std.bdz* last, std.ben* allocator, std.bu tag) { }
+    internal static unsafe void PointerUIntPairDestroyRangeTagged(std.BcgPair* first, std.BcgPair* last, std.BcgPairAllocator* allocator, std.TrueTypeTag tag) { }
 
-    internal static unsafe std.bdz* PointerUIntPairUnchecked(std.bdz* _Src) { return _Src; }
+    internal static unsafe std.BcgPair* PointerUIntPairUnchecked(std.BcgPair* _Src) { return _Src; }
 
-    internal static unsafe std.bdz** PointerUIntPairRechecked(std.bdz** _Dest, std.bdz* _Src)
+    internal static unsafe std.BcgPair** PointerUIntPairRechecked(std.BcgPair** _Dest, std.BcgPair* _Src)
     {
         *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
-    internal static unsafe std.bck* UIntShortPairUnchecked(std.bck* _Src) { return _Src; }
+    internal static unsafe std.UIntUShortPair* UIntShortPairUnchecked(std.UIntUShortPair* _Src) { return _Src; }
 
-    internal static unsafe std.bck** UIntShortPairRechecked(std.bck** _Dest, std.bck* _Src)
+    internal static unsafe std.UIntUShortPair** UIntShortPairRechecked(std.UIntUShortPair** _Dest, std.UIntUShortPair* _Src)
     {
         *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
-    internal static unsafe std.api* UIntPairUnchecked(std.api* _Src) { return _Src; }
+    internal static unsafe std.UIntPair* UIntPairUnchecked(std.UIntPair* _Src) { return _Src; }
 
-    internal static unsafe std.api** UIntPairRechecked(std.api** _Dest, std.api* _Src)
+    internal static unsafe std.UIntPair** UIntPairRechecked(std.UIntPair** _Dest, std.UIntPair* _Src)
     {
         *(int*)_Dest = (int)_Src;
         return _Dest;
@@ -1094,7 +1094,7 @@ internal partial class Module1
     /// <summary>
     /// Does the same release walk as SharedPointerDestroyRange. An empty range does nothing.
     /// </summary>
-    internal static unsafe void SharedPointerDestroyRangeTagged(boost.abz* _First, boost.abz* _Last, std.beo* _Al, std.cn tag)
+    internal static unsafe void SharedPointerDestroyRangeTagged(boost.abz* _First, boost.abz* _Last, std.beo* _Al, std.FalseTypeTag tag)
     {
         if (_First != _Last)
         {
@@ -1114,7 +1114,7 @@ internal partial class Module1
     /// <summary>
     /// Releases each nonzero handle in the range, stepping 8 bytes per entry.
     /// </summary>
-    internal static unsafe void SharedPointerDestroyRangeTagged(boost.acb* _First, boost.acb* _Last, std.beq* _Al, std.cn tag)
+    internal static unsafe void SharedPointerDestroyRangeTagged(boost.acb* _First, boost.acb* _Last, std.beq* _Al, std.FalseTypeTag tag)
     {
         if (_First != _Last)
         {
@@ -1197,12 +1197,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.ayr* UIntKeyTupleForward(std.ayr* _Arg) { return _Arg; }
+    internal static unsafe std.UIntMoveTuple* UIntKeyTupleForward(std.UIntMoveTuple* _Arg) { return _Arg; }
 
     /// <summary>
     /// Returns the first word of the tuple read as a uint pointer.
     /// </summary>
-    internal static unsafe uint* UIntKeyTupleGet(std.ayr* _Tuple) { return (uint*)(*(int*)_Tuple); }
+    internal static unsafe uint* UIntKeyTupleGet(std.UIntMoveTuple* _Tuple) { return (uint*)(*(int*)_Tuple); }
 
-    internal static unsafe std.ays* UIntConstKeyTupleForward(std.ays* _Arg) { return _Arg; }
+    internal static unsafe std.UIntRefTuple* UIntConstKeyTupleForward(std.UIntRefTuple* _Arg) { return _Arg; }
 }

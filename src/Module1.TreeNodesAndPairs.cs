@@ -2,17 +2,17 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal static unsafe std.ams* AssetStoreVectorDataConst(std.ahm* a)
+    internal static unsafe std.AssetStorePointerVectorStorage* AssetStoreVectorDataConst(std.AssetStorePointerVectorBase* a)
     {
-        return (std.ams*)a;
+        return (std.AssetStorePointerVectorStorage*)a;
     }
 
-    internal static unsafe std.ahn* AssetStoreVectorAllocatorConst(std.ahm* a)
+    internal static unsafe std.AssetStorePointerAllocator* AssetStoreVectorAllocatorConst(std.AssetStorePointerVectorBase* a)
     {
-        return (std.ahn*)a;
+        return (std.AssetStorePointerAllocator*)a;
     }
 
-    internal static unsafe void AssetStoreVectorOrphanAll(std.ahm* a)
+    internal static unsafe void AssetStoreVectorOrphanAll(std.AssetStorePointerVectorBase* a)
     {
     }
 
@@ -21,9 +21,9 @@ internal partial class Module1
     /// with CountBlockRelease. Equal bounds mean an empty range and no calls; _Last must be reachable from _First
     /// in steps of 8 or the loop never ends.
     /// </summary>
-    internal static unsafe void AssetStoreVectorDestroy(std.aax* a, boost.op* _First, boost.op* _Last)
+    internal static unsafe void AssetStoreVectorDestroy(std.AssetStorePointerVector* a, boost.AssetStorePointer* _First, boost.AssetStorePointer* _Last)
     {
-        boost.op* ptr = _First;
+        boost.AssetStorePointer* ptr = _First;
         if (((int)_First) != ((int)_Last))
         {
             do
@@ -34,74 +34,74 @@ internal partial class Module1
                     CountBlockRelease(value);
                 }
             }
-            while (((int)(ptr = (boost.op*)(((int)ptr) + 8))) != ((int)_Last));
+            while (((int)(ptr = (boost.AssetStorePointer*)(((int)ptr) + 8))) != ((int)_Last));
         }
     }
 
-    internal static unsafe void AssetStoreVectorUmoveIfNoexcept(std.aax* a, boost.op* _First, boost.op* _Last, boost.op* _Dest, std.bu __unnamed003)
+    internal static unsafe void AssetStoreVectorUmoveIfNoexcept(std.AssetStorePointerVector* a, boost.AssetStorePointer* _First, boost.AssetStorePointer* _Last, boost.AssetStorePointer* _Dest, std.TrueTypeTag __unnamed003)
     {
-        AssetStoreUmove(_First, _Last, _Dest, (std.ahn*)a);
+        AssetStoreUmove(_First, _Last, _Dest, (std.AssetStorePointerAllocator*)a);
     }
 
     /// <summary>
     /// Element count from the start pointer at +0 and the pointer at +8, with 8-byte elements: a
     /// span of 24 bytes gives 3. The field at +8 is read here, not the one at +4.
     /// </summary>
-    internal static unsafe uint AssetStoreVectorCapacity(std.aax* a)
+    internal static unsafe uint AssetStoreVectorCapacity(std.AssetStorePointerVector* a)
     {
         return (uint)((*((int*)(((int)a) + 8)) - *((int*)a)) >> 3);
     }
 
-    internal static unsafe std.amu* StringMapPairNodePair(std.amt* a)
+    internal static unsafe std.StringMapNodePair* StringMapPairNodePair(std.StringMapComparerPair* a)
     {
-        return (std.amu*)a;
+        return (std.StringMapNodePair*)a;
     }
 
-    internal static unsafe std.abd* StringMapPairComparer(std.amt* a)
+    internal static unsafe std.AssetStorePointerLess* StringMapPairComparer(std.StringMapComparerPair* a)
     {
-        return (std.abd*)a;
+        return (std.AssetStorePointerLess*)a;
     }
 
-    internal static unsafe std.ahq* StringMapNodePairNodeList(std.amu* a)
+    internal static unsafe std.StringMapData* StringMapNodePairNodeList(std.StringMapNodePair* a)
     {
-        return (std.ahq*)a;
+        return (std.StringMapData*)a;
     }
 
     /// <summary>
     /// The value sits 0x10 bytes into the node the iterator's first word points to.
     /// </summary>
-    internal static unsafe std.aay* StringMapConstIteratorValue(std.jq* a)
+    internal static unsafe std.StringPair* StringMapConstIteratorValue(std.StringMapConstIterator* a)
     {
-        return (std.aay*)(*((int*)a) + 0x10);
+        return (std.StringPair*)(*((int*)a) + 0x10);
     }
 
-    internal static unsafe std.jq* StringMapConstIteratorInit(std.jq* a, std.ahp* _Pnode, std.ahq* _Plist)
+    internal static unsafe std.StringMapConstIterator* StringMapConstIteratorInit(std.StringMapConstIterator* a, std.StringMapNode* _Pnode, std.StringMapData* _Plist)
     {
         *((int*)a) = (int)_Pnode;
         return a;
     }
 
-    internal static unsafe void StringMapNodeDeallocate(std.amv* a, std.ahp* _Ptr, uint _Count)
+    internal static unsafe void StringMapNodeDeallocate(std.StringMapAllocator* a, std.StringMapNode* _Ptr, uint _Count)
     {
         RawDeallocate(_Ptr, _Count, 32u);
     }
 
-    internal static unsafe std.ahp** StringMapHeadPointerConst(std.ahr* a)
+    internal static unsafe std.StringMapNode** StringMapHeadPointerConst(std.StringMapBase* a)
     {
-        return (std.ahp**)a;
+        return (std.StringMapNode**)a;
     }
 
-    internal static unsafe std.ahq* StringMapNodeListConst(std.ahr* a)
+    internal static unsafe std.StringMapData* StringMapNodeListConst(std.StringMapBase* a)
     {
-        return (std.ahq*)a;
+        return (std.StringMapData*)a;
     }
 
-    internal static unsafe std.amv* StringMapNodeAllocator(std.ahr* a)
+    internal static unsafe std.StringMapAllocator* StringMapNodeAllocator(std.StringMapBase* a)
     {
-        return (std.amv*)a;
+        return (std.StringMapAllocator*)a;
     }
 
-    internal static unsafe void StringMapFreeNode(std.ahr* a, std.ahp* _Pnode)
+    internal static unsafe void StringMapFreeNode(std.StringMapBase* a, std.StringMapNode* _Pnode)
     {
         RawDeallocate(_Pnode, 1u, 32u);
     }
@@ -110,7 +110,7 @@ internal partial class Module1
     /// The two words are cleared before StringMapBuyHead runs, so StringMapBuyHead always sees a zeroed object and its result
     /// becomes the first word.
     /// </summary>
-    internal static unsafe std.ahr* StringMapBaseInit(std.ahr* a, std.abd* _Parg)
+    internal static unsafe std.StringMapBase* StringMapBaseInit(std.StringMapBase* a, std.AssetStorePointerLess* _Parg)
     {
         *((int*)a) = 0;
         *((int*)(((int)a) + 4)) = 0;
@@ -118,58 +118,58 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe boost.op* StringMapValueKey(std.aaz* a, std.aay* _Val)
+    internal static unsafe boost.AssetStorePointer* StringMapValueKey(std.StringMap* a, std.StringPair* _Val)
     {
-        return (boost.op*)_Val;
+        return (boost.AssetStorePointer*)_Val;
     }
 
-    internal static unsafe std.amx* FolderTypeMapPairNodePair(std.amw* a)
+    internal static unsafe std.FolderTypeMapNodePair* FolderTypeMapPairNodePair(std.FolderTypeMapComparerPair* a)
     {
-        return (std.amx*)a;
+        return (std.FolderTypeMapNodePair*)a;
     }
 
-    internal static unsafe std.abd* FolderTypeMapPairComparer(std.amw* a)
+    internal static unsafe std.AssetStorePointerLess* FolderTypeMapPairComparer(std.FolderTypeMapComparerPair* a)
     {
-        return (std.abd*)a;
+        return (std.AssetStorePointerLess*)a;
     }
 
-    internal static unsafe std.ahv* FolderTypeMapNodePairNodeList(std.amx* a)
+    internal static unsafe std.FolderTypeMapData* FolderTypeMapNodePairNodeList(std.FolderTypeMapNodePair* a)
     {
-        return (std.ahv*)a;
+        return (std.FolderTypeMapData*)a;
     }
 
-    internal static unsafe std.aba* FolderTypeMapConstIteratorValue(std.js* a)
+    internal static unsafe std.FolderTypePair* FolderTypeMapConstIteratorValue(std.FolderTypeMapConstIterator* a)
     {
-        return (std.aba*)(*((int*)a) + 0x10);
+        return (std.FolderTypePair*)(*((int*)a) + 0x10);
     }
 
-    internal static unsafe std.js* FolderTypeMapConstIteratorInit(std.js* a, std.ahu* _Pnode, std.ahv* _Plist)
+    internal static unsafe std.FolderTypeMapConstIterator* FolderTypeMapConstIteratorInit(std.FolderTypeMapConstIterator* a, std.FolderTypeMapNode* _Pnode, std.FolderTypeMapData* _Plist)
     {
         *((int*)a) = (int)_Pnode;
         return a;
     }
 
-    internal static unsafe void FolderTypeMapNodeDeallocate(std.amy* a, std.ahu* _Ptr, uint _Count)
+    internal static unsafe void FolderTypeMapNodeDeallocate(std.FolderTypeMapAllocator* a, std.FolderTypeMapNode* _Ptr, uint _Count)
     {
         RawDeallocate(_Ptr, _Count, 32u);
     }
 
-    internal static unsafe std.ahu** FolderTypeMapHeadPointerConst(std.ahw* a)
+    internal static unsafe std.FolderTypeMapNode** FolderTypeMapHeadPointerConst(std.FolderTypeMapBase* a)
     {
-        return (std.ahu**)a;
+        return (std.FolderTypeMapNode**)a;
     }
 
-    internal static unsafe std.ahv* FolderTypeMapNodeListConst(std.ahw* a)
+    internal static unsafe std.FolderTypeMapData* FolderTypeMapNodeListConst(std.FolderTypeMapBase* a)
     {
-        return (std.ahv*)a;
+        return (std.FolderTypeMapData*)a;
     }
 
-    internal static unsafe std.amy* FolderTypeMapNodeAllocator(std.ahw* a)
+    internal static unsafe std.FolderTypeMapAllocator* FolderTypeMapNodeAllocator(std.FolderTypeMapBase* a)
     {
-        return (std.amy*)a;
+        return (std.FolderTypeMapAllocator*)a;
     }
 
-    internal static unsafe void FolderTypeMapFreeNode(std.ahw* a, std.ahu* _Pnode)
+    internal static unsafe void FolderTypeMapFreeNode(std.FolderTypeMapBase* a, std.FolderTypeMapNode* _Pnode)
     {
         RawDeallocate(_Pnode, 1u, 32u);
     }
@@ -177,7 +177,7 @@ internal partial class Module1
     /// <summary>
     /// Same order as StringMapBaseInit: both words are cleared, then the first word is set from FolderTypeMapBuyHead.
     /// </summary>
-    internal static unsafe std.ahw* FolderTypeMapBaseInit(std.ahw* a, std.abd* _Parg)
+    internal static unsafe std.FolderTypeMapBase* FolderTypeMapBaseInit(std.FolderTypeMapBase* a, std.AssetStorePointerLess* _Parg)
     {
         *((int*)a) = 0;
         *((int*)(((int)a) + 4)) = 0;
@@ -185,40 +185,40 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe boost.op* FolderTypeMapValueKey(std.abb* a, std.aba* _Val)
+    internal static unsafe boost.AssetStorePointer* FolderTypeMapValueKey(std.FolderTypeMap* a, std.FolderTypePair* _Val)
     {
-        return (boost.op*)_Val;
+        return (boost.AssetStorePointer*)_Val;
     }
 
-    internal static unsafe std.ana* CountMapPairNodePair(std.amz* a)
+    internal static unsafe std.CountMapNodePair* CountMapPairNodePair(std.CountMapPair* a)
     {
-        return (std.ana*)a;
+        return (std.CountMapNodePair*)a;
     }
 
-    internal static unsafe std.ahz* CountMapNodePairNodeList(std.ana* a)
+    internal static unsafe std.CountMapData* CountMapNodePairNodeList(std.CountMapNodePair* a)
     {
-        return (std.ahz*)a;
+        return (std.CountMapData*)a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool CountMapIteratorNotEquals(std.jt* a, std.jt* _Right)
+    internal static unsafe bool CountMapIteratorNotEquals(std.CountMapIterator* a, std.CountMapIterator* _Right)
     {
         return (*((int*)a) != *((int*)_Right)) ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool CountMapIteratorEquals(std.jt* a, std.jt* _Right)
+    internal static unsafe bool CountMapIteratorEquals(std.CountMapIterator* a, std.CountMapIterator* _Right)
     {
         return (*((int*)a) == *((int*)_Right)) ? true : false;
     }
 
-    internal static unsafe std.jt* CountMapIteratorInit(std.jt* a, std.ahy* _Pnode, std.ahz* _Plist)
+    internal static unsafe std.CountMapIterator* CountMapIteratorInit(std.CountMapIterator* a, std.CountMapNode* _Pnode, std.CountMapData* _Plist)
     {
         *((int*)a) = (int)_Pnode;
         return a;
     }
 
-    internal static unsafe void CountMapNodeDeallocate(std.anb* a, std.ahy* _Ptr, uint _Count)
+    internal static unsafe void CountMapNodeDeallocate(std.CountMapAllocator* a, std.CountMapNode* _Ptr, uint _Count)
     {
         RawDeallocate(_Ptr, _Count, 24u);
     }
@@ -227,124 +227,124 @@ internal partial class Module1
     /// Returns a fixed upper bound whatever the argument is: 536870911, which is 0xFFFFFFFF / 8, a
     /// limit for 8-byte elements.
     /// </summary>
-    internal static unsafe uint AssetStoreAllocatorMaxSize(std.ahn* A_0)
+    internal static unsafe uint AssetStoreAllocatorMaxSize(std.AssetStorePointerAllocator* A_0)
     {
         return 536870911u;
     }
 
-    internal static unsafe std.ahz* CountMapNodeListConst(std.abc* a)
+    internal static unsafe std.CountMapData* CountMapNodeListConst(std.CountMapBase* a)
     {
-        return (std.ahz*)a;
+        return (std.CountMapData*)a;
     }
 
-    internal static unsafe std.anb* CountMapNodeAllocator(std.abc* a)
+    internal static unsafe std.CountMapAllocator* CountMapNodeAllocator(std.CountMapBase* a)
     {
-        return (std.anb*)a;
+        return (std.CountMapAllocator*)a;
     }
 
-    internal static unsafe void CountMapCreateHead(std.abc* a)
+    internal static unsafe void CountMapCreateHead(std.CountMapBase* a)
     {
         *((int*)a) = CountMapBuyHead(a);
     }
 
-    internal static unsafe std.ahy** CountMapLeftmost(std.tz* a)
+    internal static unsafe std.CountMapNode** CountMapLeftmost(std.CountMapTree* a)
     {
-        return (std.ahy**)(*((int*)a));
+        return (std.CountMapNode**)(*((int*)a));
     }
 
-    internal static unsafe std.abf* NodeTreeNodeList(std.abi* a)
+    internal static unsafe std.NodeTreeData* NodeTreeNodeList(std.NodeTreeBase* a)
     {
-        return (std.abf*)a;
+        return (std.NodeTreeData*)a;
     }
 
-    internal static unsafe void NodeTreeCreateHead(std.abi* a)
+    internal static unsafe void NodeTreeCreateHead(std.NodeTreeBase* a)
     {
         *((int*)a) = NodeTreeBuyHead(a);
     }
 
-    internal static unsafe std.aif* StorePointerVectorPairData(std.ane* a)
+    internal static unsafe std.StorePointerVectorStorage* StorePointerVectorPairData(std.StorePointerVectorPair* a)
     {
-        return (std.aif*)a;
+        return (std.StorePointerVectorStorage*)a;
     }
 
-    internal static unsafe std.aid* StorePointerVectorPairAllocator(std.ane* a)
+    internal static unsafe std.StorePointerAllocator* StorePointerVectorPairAllocator(std.StorePointerVectorPair* a)
     {
-        return (std.aid*)a;
+        return (std.StorePointerAllocator*)a;
     }
 
-    internal static unsafe std.aid* StorePointerVectorPairAllocatorConst(std.ane* a)
+    internal static unsafe std.StorePointerAllocator* StorePointerVectorPairAllocatorConst(std.StorePointerVectorPair* a)
     {
-        return (std.aid*)a;
+        return (std.StorePointerAllocator*)a;
     }
 
-    internal static unsafe std.jd* StoreConstIteratorInit(std.jd* a, boost.os* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.StorePointerVectorConstIterator* StoreConstIteratorInit(std.StorePointerVectorConstIterator* a, boost.AssetStoreMutablePointer* _Parg, std._Container_base0* _Pvector)
     {
         *((int*)a) = (int)_Parg;
         return a;
     }
 
-    internal static unsafe uint StorePointerAllocatorMaxSize(std.aid* A_0)
+    internal static unsafe uint StorePointerAllocatorMaxSize(std.StorePointerAllocator* A_0)
     {
         return 536870911u;
     }
 
-    internal static unsafe boost.os** StorePointerVectorEndPointer(std.aie* a)
+    internal static unsafe boost.AssetStoreMutablePointer** StorePointerVectorEndPointer(std.StorePointerVectorBase* a)
     {
-        return (boost.os**)(((int)a) + 8);
+        return (boost.AssetStoreMutablePointer**)(((int)a) + 8);
     }
 
-    internal static unsafe boost.os** StorePointerVectorEndPointerConst(std.aie* a)
+    internal static unsafe boost.AssetStoreMutablePointer** StorePointerVectorEndPointerConst(std.StorePointerVectorBase* a)
     {
-        return (boost.os**)(((int)a) + 8);
+        return (boost.AssetStoreMutablePointer**)(((int)a) + 8);
     }
 
-    internal static unsafe std.aif* StorePointerVectorDataConst(std.aie* a)
+    internal static unsafe std.StorePointerVectorStorage* StorePointerVectorDataConst(std.StorePointerVectorBase* a)
     {
-        return (std.aif*)a;
+        return (std.StorePointerVectorStorage*)a;
     }
 
-    internal static unsafe std.ang* StoreMapPairNodePair(std.anf* a)
+    internal static unsafe std.StoreMapNodePair* StoreMapPairNodePair(std.StoreMapPair* a)
     {
-        return (std.ang*)a;
+        return (std.StoreMapNodePair*)a;
     }
 
-    internal static unsafe std.abd* StoreMapPairComparer(std.anf* a)
+    internal static unsafe std.AssetStorePointerLess* StoreMapPairComparer(std.StoreMapPair* a)
     {
-        return (std.abd*)a;
+        return (std.AssetStorePointerLess*)a;
     }
 
-    internal static unsafe std.aij* StoreMapNodePairNodeList(std.ang* a)
+    internal static unsafe std.StoreMapData* StoreMapNodePairNodeList(std.StoreMapNodePair* a)
     {
-        return (std.aij*)a;
+        return (std.StoreMapData*)a;
     }
 
-    internal static unsafe std.kb* StoreMapConstIteratorInit(std.kb* a, std.aih* _Pnode, std.aij* _Plist)
+    internal static unsafe std.StoreMapConstIterator* StoreMapConstIteratorInit(std.StoreMapConstIterator* a, std.StoreMapNode* _Pnode, std.StoreMapData* _Plist)
     {
         *((int*)a) = (int)_Pnode;
         return a;
     }
 
-    internal static unsafe std.aii* StoreMapIteratorArrow(std.abl* a)
+    internal static unsafe std.StoreMapValue* StoreMapIteratorArrow(std.StoreMapIterator* a)
     {
-        return (std.aii*)(*((int*)a) + 0x10);
+        return (std.StoreMapValue*)(*((int*)a) + 0x10);
     }
 
-    internal static unsafe void StoreMapNodeDeallocate(std.anh* a, std.aih* _Ptr, uint _Count)
+    internal static unsafe void StoreMapNodeDeallocate(std.StoreMapAllocator* a, std.StoreMapNode* _Ptr, uint _Count)
     {
         RawDeallocate(_Ptr, _Count, 48u);
     }
 
-    internal static unsafe std.aih** StoreMapHeadPointerConst(std.aik* a)
+    internal static unsafe std.StoreMapNode** StoreMapHeadPointerConst(std.StoreMapBase* a)
     {
-        return (std.aih**)a;
+        return (std.StoreMapNode**)a;
     }
 
-    internal static unsafe std.anh* StoreMapNodeAllocator(std.aik* a)
+    internal static unsafe std.StoreMapAllocator* StoreMapNodeAllocator(std.StoreMapBase* a)
     {
-        return (std.anh*)a;
+        return (std.StoreMapAllocator*)a;
     }
 
-    internal static unsafe void StoreMapFreeNode(std.aik* a, std.aih* _Pnode)
+    internal static unsafe void StoreMapFreeNode(std.StoreMapBase* a, std.StoreMapNode* _Pnode)
     {
         RawDeallocate(_Pnode, 1u, 48u);
     }
@@ -352,7 +352,7 @@ internal partial class Module1
     /// <summary>
     /// Same order as StringMapBaseInit: both words are cleared, then the first word is set from StoreMapBuyHead.
     /// </summary>
-    internal static unsafe std.aik* StoreMapBaseInit(std.aik* a, std.abd* _Parg)
+    internal static unsafe std.StoreMapBase* StoreMapBaseInit(std.StoreMapBase* a, std.AssetStorePointerLess* _Parg)
     {
         *((int*)a) = 0;
         *((int*)(((int)a) + 4)) = 0;
@@ -360,153 +360,153 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe boost.op* StoreMapValueKey(std.abk* a, std.aii* _Val)
+    internal static unsafe boost.AssetStorePointer* StoreMapValueKey(std.StoreMap* a, std.StoreMapValue* _Val)
     {
-        return (boost.op*)_Val;
+        return (boost.AssetStorePointer*)_Val;
     }
 
-    internal static unsafe std.aim* FolderTypeVectorPairData(std.ail* a)
+    internal static unsafe std.FolderTypeVectorStorage* FolderTypeVectorPairData(std.FolderTypeVectorPair* a)
     {
-        return (std.aim*)a;
+        return (std.FolderTypeVectorStorage*)a;
     }
 
-    internal static unsafe std.aim* FolderTypeVectorPairDataConst(std.ail* a)
+    internal static unsafe std.FolderTypeVectorStorage* FolderTypeVectorPairDataConst(std.FolderTypeVectorPair* a)
     {
-        return (std.aim*)a;
+        return (std.FolderTypeVectorStorage*)a;
     }
 
-    internal static unsafe void FolderTypeConstIteratorCompat(std.abm* a, std.abm* A_0)
+    internal static unsafe void FolderTypeConstIteratorCompat(std.FolderTypeConstIterator* a, std.FolderTypeConstIterator* A_0)
     {
     }
 
-    internal static unsafe std.abm* FolderTypeConstIteratorInit(std.abm* a, TallerexMIMEEngineCommon.AssetFolderType* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.FolderTypeConstIterator* FolderTypeConstIteratorInit(std.FolderTypeConstIterator* a, TallerexMIMEEngineCommon.AssetFolderType* _Parg, std._Container_base0* _Pvector)
     {
         *((int*)a) = (int)_Parg;
         return a;
     }
 
-    internal static unsafe void StorePointerVectorUmoveIfNoexcept(std.tx* a, boost.os* _First, boost.os* _Last, boost.os* _Dest, std.bu __unnamed003)
+    internal static unsafe void StorePointerVectorUmoveIfNoexcept(std.StorePointerVector* a, boost.AssetStoreMutablePointer* _First, boost.AssetStoreMutablePointer* _Last, boost.AssetStoreMutablePointer* _Dest, std.TrueTypeTag __unnamed003)
     {
-        StorePointerUmove(_First, _Last, _Dest, (std.aid*)a);
+        StorePointerUmove(_First, _Last, _Dest, (std.StorePointerAllocator*)a);
     }
 
     /// <summary>
     /// Count in 8-byte elements between the pointers at +0 and +8; 40 bytes apart gives 5.
     /// </summary>
-    internal static unsafe uint StorePointerVectorCapacity(std.tx* a)
+    internal static unsafe uint StorePointerVectorCapacity(std.StorePointerVector* a)
     {
         return (uint)((*((int*)(((int)a) + 8)) - *((int*)a)) >> 3);
     }
 
-    internal static unsafe std.abq* LargeNodeTreeUncheckedIteratorInit(std.abq* a, std.abr* _Pnode, std.abt* _Plist)
+    internal static unsafe std.LargeNodeTreeUncheckedIterator* LargeNodeTreeUncheckedIteratorInit(std.LargeNodeTreeUncheckedIterator* a, std.LargeNodeTreeNode* _Pnode, std.LargeNodeTreeData* _Plist)
     {
         *((int*)a) = (int)_Pnode;
         return a;
     }
 
-    internal static unsafe std.jh* LargeNodeTreeIteratorIncrement(std.jh* a)
+    internal static unsafe std.LargeNodeTreeConstIterator* LargeNodeTreeIteratorIncrement(std.LargeNodeTreeConstIterator* a)
     {
-        TreeUncheckedIteratorIncrement((std.abq*)a);
+        TreeUncheckedIteratorIncrement((std.LargeNodeTreeUncheckedIterator*)a);
         return a;
     }
 
-    internal static unsafe void LargeNodeTreeNodeDeallocate(std.ani* a, std.abr* _Ptr, uint _Count)
+    internal static unsafe void LargeNodeTreeNodeDeallocate(std.LargeNodeTreeAllocator* a, std.LargeNodeTreeNode* _Ptr, uint _Count)
     {
         RawDeallocate(_Ptr, _Count, 48u);
     }
 
-    internal static unsafe uint* LargeNodeTreeSizePointer(std.abu* a)
+    internal static unsafe uint* LargeNodeTreeSizePointer(std.LargeNodeTreeBase* a)
     {
         return (uint*)(((int)a) + 4);
     }
 
-    internal static unsafe std.ani* LargeNodeTreeNodeAllocator(std.abu* a)
+    internal static unsafe std.LargeNodeTreeAllocator* LargeNodeTreeNodeAllocator(std.LargeNodeTreeBase* a)
     {
-        return (std.ani*)a;
+        return (std.LargeNodeTreeAllocator*)a;
     }
 
-    internal static unsafe void LargeNodeTreeCreateHead(std.abu* a)
+    internal static unsafe void LargeNodeTreeCreateHead(std.LargeNodeTreeBase* a)
     {
         *((int*)a) = TreeBuyHead(a);
     }
 
-    internal static unsafe std.abr** LargeNodeTreeRoot(std.ud* a)
+    internal static unsafe std.LargeNodeTreeNode** LargeNodeTreeRoot(std.LargeNodeTree* a)
     {
-        return (std.abr**)(*((int*)a) + 4);
+        return (std.LargeNodeTreeNode**)(*((int*)a) + 4);
     }
 
-    internal static unsafe std.abr** LargeNodeTreeRightmost(std.ud* a)
+    internal static unsafe std.LargeNodeTreeNode** LargeNodeTreeRightmost(std.LargeNodeTree* a)
     {
-        return (std.abr**)(*((int*)a) + 8);
+        return (std.LargeNodeTreeNode**)(*((int*)a) + 8);
     }
 
-    internal static unsafe std.abr** LargeNodeTreeLeftmost(std.ud* a)
+    internal static unsafe std.LargeNodeTreeNode** LargeNodeTreeLeftmost(std.LargeNodeTree* a)
     {
-        return (std.abr**)(*((int*)a));
+        return (std.LargeNodeTreeNode**)(*((int*)a));
     }
 
-    internal static unsafe std.air* EmbeddedMessageVectorPairData(std.aip* a)
+    internal static unsafe std.EmbeddedMessageVectorStorage* EmbeddedMessageVectorPairData(std.EmbeddedMessageVectorPair* a)
     {
-        return (std.air*)a;
+        return (std.EmbeddedMessageVectorStorage*)a;
     }
 
-    internal static unsafe std.air* EmbeddedMessageVectorPairDataConst(std.aip* a)
+    internal static unsafe std.EmbeddedMessageVectorStorage* EmbeddedMessageVectorPairDataConst(std.EmbeddedMessageVectorPair* a)
     {
-        return (std.air*)a;
+        return (std.EmbeddedMessageVectorStorage*)a;
     }
 
-    internal static unsafe std.anj* BthNodePointerVectorData(std.aiw* a)
+    internal static unsafe std.BthNodePointerVectorStorage* BthNodePointerVectorData(std.BthNodePointerVectorBase* a)
     {
-        return (std.anj*)a;
+        return (std.BthNodePointerVectorStorage*)a;
     }
 
-    internal static unsafe std.ank* UShortUIntPairVectorData(std.aix* a)
+    internal static unsafe std.UShortUIntPairVectorStorage* UShortUIntPairVectorData(std.UShortUIntPairVectorBase* a)
     {
-        return (std.ank*)a;
+        return (std.UShortUIntPairVectorStorage*)a;
     }
 
-    internal static unsafe std.ack** EightByteVectorEndPointer(std.aiy* a)
+    internal static unsafe std.EightByteElement** EightByteVectorEndPointer(std.EightByteVectorBase* a)
     {
-        return (std.ack**)(((int)a) + 8);
+        return (std.EightByteElement**)(((int)a) + 8);
     }
 
-    internal static unsafe std.ack** EightByteVectorLastPointerConst(std.aiy* a)
+    internal static unsafe std.EightByteElement** EightByteVectorLastPointerConst(std.EightByteVectorBase* a)
     {
-        return (std.ack**)(((int)a) + 4);
+        return (std.EightByteElement**)(((int)a) + 4);
     }
 
-    internal static unsafe std.ack** EightByteVectorFirstPointerConst(std.aiy* a)
+    internal static unsafe std.EightByteElement** EightByteVectorFirstPointerConst(std.EightByteVectorBase* a)
     {
-        return (std.ack**)a;
+        return (std.EightByteElement**)a;
     }
 
-    internal static unsafe std.anl* EightByteVectorData(std.aiy* a)
+    internal static unsafe std.EightByteVectorStorage* EightByteVectorData(std.EightByteVectorBase* a)
     {
-        return (std.anl*)a;
+        return (std.EightByteVectorStorage*)a;
     }
 
-    internal static unsafe std.anm* EightByteVectorAllocator(std.aiy* a)
+    internal static unsafe std.EightByteAllocator* EightByteVectorAllocator(std.EightByteVectorBase* a)
     {
-        return (std.anm*)a;
+        return (std.EightByteAllocator*)a;
     }
 
-    internal static unsafe void EightByteVectorOrphanAll(std.aiy* a)
+    internal static unsafe void EightByteVectorOrphanAll(std.EightByteVectorBase* a)
     {
     }
 
-    internal static unsafe void EightByteVectorDestroy(std.acj* a, std.ack* _First, std.ack* _Last)
+    internal static unsafe void EightByteVectorDestroy(std.EightByteVector* a, std.EightByteElement* _First, std.EightByteElement* _Last)
     {
     }
 
     /// <summary>
     /// Count in 8-byte elements between the pointers at +0 and +8; 16 bytes apart gives 2.
     /// </summary>
-    internal static unsafe uint EightByteVectorCapacity(std.acj* a)
+    internal static unsafe uint EightByteVectorCapacity(std.EightByteVector* a)
     {
         return (uint)((*((int*)(((int)a) + 8)) - *((int*)a)) >> 3);
     }
 
-    internal static unsafe void EightByteDeallocate(std.anm* a, std.ack* _Ptr, uint _Count)
+    internal static unsafe void EightByteDeallocate(std.EightByteAllocator* a, std.EightByteElement* _Ptr, uint _Count)
     {
         RawDeallocate(_Ptr, _Count, 8u);
     }
@@ -521,59 +521,59 @@ internal partial class Module1
         return (std.ajn*)a;
     }
 
-    internal static unsafe std.ajs* NbtUpdateVectorPairData(std.ajq* a)
+    internal static unsafe std.NbtUpdateActionVectorStorage* NbtUpdateVectorPairData(std.NbtUpdateActionVectorPair* a)
     {
-        return (std.ajs*)a;
+        return (std.NbtUpdateActionVectorStorage*)a;
     }
 
-    internal static unsafe std.adg* NbtUpdateVectorPairAllocatorConst(std.ajq* a)
+    internal static unsafe std.NbtUpdateActionAllocator* NbtUpdateVectorPairAllocatorConst(std.NbtUpdateActionVectorPair* a)
     {
-        return (std.adg*)a;
+        return (std.NbtUpdateActionAllocator*)a;
     }
 
-    internal static unsafe std.ajs* NbtUpdateVectorDataConst(std.adf* a)
+    internal static unsafe std.NbtUpdateActionVectorStorage* NbtUpdateVectorDataConst(std.NbtUpdateActionVectorBase* a)
     {
-        return (std.ajs*)a;
+        return (std.NbtUpdateActionVectorStorage*)a;
     }
 
-    internal static unsafe std.ajv* BbtUpdateVectorPairData(std.ajt* a)
+    internal static unsafe std.BbtUpdateActionVectorStorage* BbtUpdateVectorPairData(std.BbtUpdateActionVectorPair* a)
     {
-        return (std.ajv*)a;
+        return (std.BbtUpdateActionVectorStorage*)a;
     }
 
-    internal static unsafe std.xi* BbtUpdateVectorPairAllocatorConst(std.ajt* a)
+    internal static unsafe std.BbtUpdateActionAllocator* BbtUpdateVectorPairAllocatorConst(std.BbtUpdateActionVectorPair* a)
     {
-        return (std.xi*)a;
+        return (std.BbtUpdateActionAllocator*)a;
     }
 
-    internal static unsafe std.ajv* BbtUpdateVectorDataConst(std.adh* a)
+    internal static unsafe std.BbtUpdateActionVectorStorage* BbtUpdateVectorDataConst(std.BbtUpdateActionVectorBase* a)
     {
-        return (std.ajv*)a;
+        return (std.BbtUpdateActionVectorStorage*)a;
     }
 
-    internal static unsafe std.ajx* PointerUIntPairVectorPairData(std.ajw* a)
+    internal static unsafe std.QqPairVectorStorage* PointerUIntPairVectorPairData(std.QqPairVectorPair* a)
     {
-        return (std.ajx*)a;
+        return (std.QqPairVectorStorage*)a;
     }
 
-    internal static unsafe std.ajx* PointerUIntPairVectorPairDataConst(std.ajw* a)
+    internal static unsafe std.QqPairVectorStorage* PointerUIntPairVectorPairDataConst(std.QqPairVectorPair* a)
     {
-        return (std.ajx*)a;
+        return (std.QqPairVectorStorage*)a;
     }
 
-    internal static unsafe std.adj* PointerUIntPairVectorPairAllocatorConst(std.ajw* a)
+    internal static unsafe std.QqPairAllocator* PointerUIntPairVectorPairAllocatorConst(std.QqPairVectorPair* a)
     {
-        return (std.adj*)a;
+        return (std.QqPairAllocator*)a;
     }
 
-    internal static unsafe uint PointerUIntPairAllocatorMaxSize(std.adj* A_0)
+    internal static unsafe uint PointerUIntPairAllocatorMaxSize(std.QqPairAllocator* A_0)
     {
         return 536870911u;
     }
 
-    internal static unsafe std.adl** PointerUIntPairVectorEndPointerConst(std.adk* a)
+    internal static unsafe std.QqPair** PointerUIntPairVectorEndPointerConst(std.QqPairVectorBase* a)
     {
-        return (std.adl**)(((int)a) + 8);
+        return (std.QqPair**)(((int)a) + 8);
     }
 
     internal static unsafe std.adq* ThirtyTwoByteVectorPairDataConst(std.ajy* a)
@@ -581,64 +581,64 @@ internal partial class Module1
         return (std.adq*)a;
     }
 
-    internal static unsafe std.adt* SubnodeBlockVectorPairDataConst(std.ajz* a)
+    internal static unsafe std.SubnodeBlockPointerVectorStorage* SubnodeBlockVectorPairDataConst(std.SubnodeBlockPointerVectorPair* a)
     {
-        return (std.adt*)a;
+        return (std.SubnodeBlockPointerVectorStorage*)a;
     }
 
-    internal static unsafe std.adx* UIntULongPairVectorPairDataConst(std.aka* a)
+    internal static unsafe std.UIntULongPairVectorStorage* UIntULongPairVectorPairDataConst(std.UIntULongPairVectorPair* a)
     {
-        return (std.adx*)a;
+        return (std.UIntULongPairVectorStorage*)a;
     }
 
-    internal static unsafe std.akc* DataBlockVectorPairData(std.akb* a)
+    internal static unsafe std.DataBlockPointerVectorStorage* DataBlockVectorPairData(std.DataBlockPointerVectorPair* a)
     {
-        return (std.akc*)a;
+        return (std.DataBlockPointerVectorStorage*)a;
     }
 
-    internal static unsafe std.akc* DataBlockVectorPairDataConst(std.akb* a)
+    internal static unsafe std.DataBlockPointerVectorStorage* DataBlockVectorPairDataConst(std.DataBlockPointerVectorPair* a)
     {
-        return (std.akc*)a;
+        return (std.DataBlockPointerVectorStorage*)a;
     }
 
-    internal static unsafe std.aec* ULongVectorPairDataConst(std.akd* a)
+    internal static unsafe std.ULongVectorStorage* ULongVectorPairDataConst(std.ULongVectorPair* a)
     {
-        return (std.aec*)a;
+        return (std.ULongVectorStorage*)a;
     }
 
-    internal static unsafe void DataBlockVectorUmoveIfNoexcept(std.qk* a, boost.pc* _First, boost.pc* _Last, boost.pc* _Dest, std.bu __unnamed003)
+    internal static unsafe void DataBlockVectorUmoveIfNoexcept(std.DataBlockPointerVector* a, boost.DataBlockPointer* _First, boost.DataBlockPointer* _Last, boost.DataBlockPointer* _Dest, std.TrueTypeTag __unnamed003)
     {
-        DataBlockPointerUmove(_First, _Last, _Dest, (std.vu*)a);
+        DataBlockPointerUmove(_First, _Last, _Dest, (std.DataBlockPointerAllocator*)a);
     }
 
-    internal static unsafe std.akg* PointerUIntPairVectorPairAllocator(std.anr* a)
+    internal static unsafe std.WwPairAllocator* PointerUIntPairVectorPairAllocator(std.WwPairVectorPair* a)
     {
-        return (std.akg*)a;
+        return (std.WwPairAllocator*)a;
     }
 
-    internal static unsafe std.akf** PointerUIntPairVectorEndPointerConst(std.ake* a)
+    internal static unsafe std.WwPair** PointerUIntPairVectorEndPointerConst(std.WwPairVectorBase* a)
     {
-        return (std.akf**)(((int)a) + 8);
+        return (std.WwPair**)(((int)a) + 8);
     }
 
-    internal static unsafe std.akf** PointerUIntPairVectorFirstPointerConst(std.ake* a)
+    internal static unsafe std.WwPair** PointerUIntPairVectorFirstPointerConst(std.WwPairVectorBase* a)
     {
-        return (std.akf**)a;
+        return (std.WwPair**)a;
     }
 
-    internal static unsafe std.ans* PointerUIntPairVectorData(std.ake* a)
+    internal static unsafe std.WwPairVectorStorage* PointerUIntPairVectorData(std.WwPairVectorBase* a)
     {
-        return (std.ans*)a;
+        return (std.WwPairVectorStorage*)a;
     }
 
-    internal static unsafe std.akt* PvPointerVectorPairData(std.anu* a)
+    internal static unsafe std.PvPointerVectorStorage* PvPointerVectorPairData(std.PvPointerVectorPair* a)
     {
-        return (std.akt*)a;
+        return (std.PvPointerVectorStorage*)a;
     }
 
-    internal static unsafe std.akt* PvPointerVectorDataConst(std.aeu* a)
+    internal static unsafe std.PvPointerVectorStorage* PvPointerVectorDataConst(std.PvPointerVectorBase* a)
     {
-        return (std.akt*)a;
+        return (std.PvPointerVectorStorage*)a;
     }
 
     internal static unsafe std.aku* TwentyFourByteVectorPairData(std.anv* a)
@@ -651,14 +651,14 @@ internal partial class Module1
         return (std.aku*)a;
     }
 
-    internal static unsafe std.akv* PwPointerVectorPairData(std.anw* a)
+    internal static unsafe std.PwPointerVectorStorage* PwPointerVectorPairData(std.PwPointerVectorPair* a)
     {
-        return (std.akv*)a;
+        return (std.PwPointerVectorStorage*)a;
     }
 
-    internal static unsafe std.akv* PwPointerVectorDataConst(std.aew* a)
+    internal static unsafe std.PwPointerVectorStorage* PwPointerVectorDataConst(std.PwPointerVectorBase* a)
     {
-        return (std.akv*)a;
+        return (std.PwPointerVectorStorage*)a;
     }
 
     internal static unsafe std.akw* TwentyFourByteVectorPairData(std.anx* a)
@@ -671,22 +671,22 @@ internal partial class Module1
         return (std.akw*)a;
     }
 
-    internal static unsafe std.aez* UIntVectorPairDataConst(std.akx* a)
+    internal static unsafe std.UIntVectorStorage* UIntVectorPairDataConst(std.UIntVectorPair* a)
     {
-        return (std.aez*)a;
+        return (std.UIntVectorStorage*)a;
     }
 
-    internal static unsafe std.afa* UIntVectorPairAllocatorConst(std.akx* a)
+    internal static unsafe std.UIntAllocator* UIntVectorPairAllocatorConst(std.UIntVectorPair* a)
     {
-        return (std.afa*)a;
+        return (std.UIntAllocator*)a;
     }
 
-    internal static unsafe void UIntVectorDestroy(std.po* a, uint* A_0, uint* A_1)
+    internal static unsafe void UIntVectorDestroy(std.UIntVector* a, uint* A_0, uint* A_1)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool UIntVectorBuy(std.po* a, uint _Newcapacity)
+    internal static unsafe bool UIntVectorBuy(std.UIntVector* a, uint _Newcapacity)
     {
         int value = 0;
         *((int*)(((int)a) + 4)) = value;
@@ -711,161 +711,161 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.ale* PathVectorPairData(std.ald* a)
+    internal static unsafe std.PathVectorStorage* PathVectorPairData(std.PathVectorPair* a)
     {
-        return (std.ale*)a;
+        return (std.PathVectorStorage*)a;
     }
 
-    internal static unsafe std.ale* PathVectorPairDataConst(std.ald* a)
+    internal static unsafe std.PathVectorStorage* PathVectorPairDataConst(std.PathVectorPair* a)
     {
-        return (std.ale*)a;
+        return (std.PathVectorStorage*)a;
     }
 
-    internal static unsafe std.afi* PathVectorPairAllocatorConst(std.ald* a)
+    internal static unsafe std.PathAllocator* PathVectorPairAllocatorConst(std.PathVectorPair* a)
     {
-        return (std.afi*)a;
+        return (std.PathAllocator*)a;
     }
 
     /// <summary>
     /// Fixed bound of 178956970, which is 0xFFFFFFFF / 24, a limit for 24-byte elements.
     /// </summary>
-    internal static unsafe uint PathAllocatorMaxSize(std.afi* A_0)
+    internal static unsafe uint PathAllocatorMaxSize(std.PathAllocator* A_0)
     {
         return 178956970u;
     }
 
-    internal static unsafe boost.filesystem.path** PathVectorEndPointerConst(std.afj* a)
+    internal static unsafe boost.filesystem.path** PathVectorEndPointerConst(std.PathVectorBase* a)
     {
         return (boost.filesystem.path**)(((int)a) + 8);
     }
 
-    internal static unsafe std.aml* MemCheckVectorPairData(std.amk* a)
+    internal static unsafe std.MemCheckVectorStorage* MemCheckVectorPairData(std.MemCheckVectorPair* a)
     {
-        return (std.aml*)a;
+        return (std.MemCheckVectorStorage*)a;
     }
 
-    internal static unsafe std.aml* MemCheckVectorPairDataConst(std.amk* a)
+    internal static unsafe std.MemCheckVectorStorage* MemCheckVectorPairDataConst(std.MemCheckVectorPair* a)
     {
-        return (std.aml*)a;
+        return (std.MemCheckVectorStorage*)a;
     }
 
-    internal static unsafe std.ams* AssetStoreVectorPairData(std.amr* a)
+    internal static unsafe std.AssetStorePointerVectorStorage* AssetStoreVectorPairData(std.AssetStorePointerVectorPair* a)
     {
-        return (std.ams*)a;
+        return (std.AssetStorePointerVectorStorage*)a;
     }
 
-    internal static unsafe std.ams* AssetStoreVectorPairDataConst(std.amr* a)
+    internal static unsafe std.AssetStorePointerVectorStorage* AssetStoreVectorPairDataConst(std.AssetStorePointerVectorPair* a)
     {
-        return (std.ams*)a;
+        return (std.AssetStorePointerVectorStorage*)a;
     }
 
-    internal static unsafe std.ahn* AssetStoreVectorPairAllocatorConst(std.amr* a)
+    internal static unsafe std.AssetStorePointerAllocator* AssetStoreVectorPairAllocatorConst(std.AssetStorePointerVectorPair* a)
     {
-        return (std.ahn*)a;
+        return (std.AssetStorePointerAllocator*)a;
     }
 
-    internal static unsafe std.amu* StringMapPairNodePairConst(std.amt* a)
+    internal static unsafe std.StringMapNodePair* StringMapPairNodePairConst(std.StringMapComparerPair* a)
     {
-        return (std.amu*)a;
+        return (std.StringMapNodePair*)a;
     }
 
-    internal static unsafe std.ahq* StringMapNodePairNodeListConst(std.amu* a)
+    internal static unsafe std.StringMapData* StringMapNodePairNodeListConst(std.StringMapNodePair* a)
     {
-        return (std.ahq*)a;
+        return (std.StringMapData*)a;
     }
 
-    internal static unsafe std.amv* StringMapNodePairNodeAllocator(std.amu* a)
+    internal static unsafe std.StringMapAllocator* StringMapNodePairNodeAllocator(std.StringMapNodePair* a)
     {
-        return (std.amv*)a;
+        return (std.StringMapAllocator*)a;
     }
 
-    internal static unsafe std.aho* StringMapUncheckedIteratorInit(std.aho* a, std.ahp* _Pnode, std.ahq* _Plist)
+    internal static unsafe std.StringMapUncheckedIterator* StringMapUncheckedIteratorInit(std.StringMapUncheckedIterator* a, std.StringMapNode* _Pnode, std.StringMapData* _Plist)
     {
         *((int*)a) = (int)_Pnode;
         return a;
     }
 
-    internal static unsafe void StringMapCreateHead(std.ahr* a)
+    internal static unsafe void StringMapCreateHead(std.StringMapBase* a)
     {
         *((int*)a) = StringMapBuyHead(a);
     }
 
-    internal static unsafe std.amx* FolderTypeMapPairNodePairConst(std.amw* a)
+    internal static unsafe std.FolderTypeMapNodePair* FolderTypeMapPairNodePairConst(std.FolderTypeMapComparerPair* a)
     {
-        return (std.amx*)a;
+        return (std.FolderTypeMapNodePair*)a;
     }
 
-    internal static unsafe std.ahv* FolderTypeMapNodePairNodeListConst(std.amx* a)
+    internal static unsafe std.FolderTypeMapData* FolderTypeMapNodePairNodeListConst(std.FolderTypeMapNodePair* a)
     {
-        return (std.ahv*)a;
+        return (std.FolderTypeMapData*)a;
     }
 
-    internal static unsafe std.amy* FolderTypeMapNodePairNodeAllocator(std.amx* a)
+    internal static unsafe std.FolderTypeMapAllocator* FolderTypeMapNodePairNodeAllocator(std.FolderTypeMapNodePair* a)
     {
-        return (std.amy*)a;
+        return (std.FolderTypeMapAllocator*)a;
     }
 
-    internal static unsafe std.aht* FolderTypeMapUncheckedIteratorInit(std.aht* a, std.ahu* _Pnode, std.ahv* _Plist)
+    internal static unsafe std.FolderTypeMapUncheckedIterator* FolderTypeMapUncheckedIteratorInit(std.FolderTypeMapUncheckedIterator* a, std.FolderTypeMapNode* _Pnode, std.FolderTypeMapData* _Plist)
     {
         *((int*)a) = (int)_Pnode;
         return a;
     }
 
-    internal static unsafe void FolderTypeMapCreateHead(std.ahw* a)
+    internal static unsafe void FolderTypeMapCreateHead(std.FolderTypeMapBase* a)
     {
         *((int*)a) = FolderTypeMapBuyHead(a);
     }
 
-    internal static unsafe std.ana* CountMapPairNodePairConst(std.amz* a)
+    internal static unsafe std.CountMapNodePair* CountMapPairNodePairConst(std.CountMapPair* a)
     {
-        return (std.ana*)a;
+        return (std.CountMapNodePair*)a;
     }
 
-    internal static unsafe std.ahz* CountMapNodePairNodeListConst(std.ana* a)
+    internal static unsafe std.CountMapData* CountMapNodePairNodeListConst(std.CountMapNodePair* a)
     {
-        return (std.ahz*)a;
+        return (std.CountMapData*)a;
     }
 
-    internal static unsafe std.anb* CountMapNodePairNodeAllocator(std.ana* a)
+    internal static unsafe std.CountMapAllocator* CountMapNodePairNodeAllocator(std.CountMapNodePair* a)
     {
-        return (std.anb*)a;
+        return (std.CountMapAllocator*)a;
     }
 
-    internal static unsafe std.ahy* CountMapIteratorNode(std.aog* a)
+    internal static unsafe std.CountMapNode* CountMapIteratorNode(std.CountMapUncheckedIterator* a)
     {
-        return (std.ahy*)(*((int*)a));
+        return (std.CountMapNode*)(*((int*)a));
     }
 
-    internal static unsafe std.aog* CountMapUncheckedIteratorInit(std.aog* a, std.ahy* _Pnode, std.ahz* _Plist)
+    internal static unsafe std.CountMapUncheckedIterator* CountMapUncheckedIteratorInit(std.CountMapUncheckedIterator* a, std.CountMapNode* _Pnode, std.CountMapData* _Plist)
     {
         *((int*)a) = (int)_Pnode;
         return a;
     }
 
-    internal static unsafe std.jt* CountMapIteratorIncrement(std.jt* a)
+    internal static unsafe std.CountMapIterator* CountMapIteratorIncrement(std.CountMapIterator* a)
     {
-        CountMapUncheckedIteratorIncrement((std.aog*)a);
+        CountMapUncheckedIteratorIncrement((std.CountMapUncheckedIterator*)a);
         return a;
     }
 
-    internal static unsafe uint* CountMapSizePointer(std.abc* a)
+    internal static unsafe uint* CountMapSizePointer(std.CountMapBase* a)
     {
         return (uint*)(((int)a) + 4);
     }
 
-    internal static unsafe std.ahy** CountMapHeadPointerConst(std.abc* a)
+    internal static unsafe std.CountMapNode** CountMapHeadPointerConst(std.CountMapBase* a)
     {
-        return (std.ahy**)a;
+        return (std.CountMapNode**)a;
     }
 
-    internal static unsafe std.ahy** CountMapRoot(std.tz* a)
+    internal static unsafe std.CountMapNode** CountMapRoot(std.CountMapTree* a)
     {
-        return (std.ahy**)(*((int*)a) + 4);
+        return (std.CountMapNode**)(*((int*)a) + 4);
     }
 
-    internal static unsafe std.ahy** CountMapRightmost(std.tz* a)
+    internal static unsafe std.CountMapNode** CountMapRightmost(std.CountMapTree* a)
     {
-        return (std.ahy**)(*((int*)a) + 8);
+        return (std.CountMapNode**)(*((int*)a) + 8);
     }
 
     /// <summary>
@@ -873,20 +873,20 @@ internal partial class Module1
     /// walks along the pointer at offset 0, stopping at a node whose byte at +0xd is nonzero. A
     /// nonzero byte there on the starting node means nothing is freed.
     /// </summary>
-    internal static unsafe void CountMapErase(std.tz* a, std.ahy* _Rootnode)
+    internal static unsafe void CountMapErase(std.CountMapTree* a, std.CountMapNode* _Rootnode)
     {
-        std.ahy* ptr = _Rootnode;
+        std.CountMapNode* ptr = _Rootnode;
         // The byte at +0xd is tested before any access, so a flagged node passed as the root is
         // left untouched.
         if (*((sbyte*)(((int)_Rootnode) + 0xd)) == 0)
         {
             do
             {
-                CountMapErase(a, *((std.ahy**)(((int)ptr) + 8)));
-                ptr = (std.ahy*)(*((int*)ptr));
+                CountMapErase(a, *((std.CountMapNode**)(((int)ptr) + 8)));
+                ptr = (std.CountMapNode*)(*((int*)ptr));
                 // The payload starts at +0x10 inside the node, so its nonzero handle at +4 is
                 // released with CountBlockRelease before the node's own 24 bytes are handed back to RawDeallocate.
-                boost.op* ptr2 = (boost.op*)(((int)_Rootnode) + 0x10);
+                boost.AssetStorePointer* ptr2 = (boost.AssetStorePointer*)(((int)_Rootnode) + 0x10);
                 uint value = (uint)(*((int*)(((int)ptr2) + 4)));
                 if (value != 0u)
                 {
@@ -901,32 +901,32 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.aib* NodeTreePairNodePairConst(std.aia* a)
+    internal static unsafe std.NodeTreeNodePair* NodeTreePairNodePairConst(std.NodeTreeComparerPair* a)
     {
-        return (std.aib*)a;
+        return (std.NodeTreeNodePair*)a;
     }
 
-    internal static unsafe std.abf* NodeTreeNodePairNodeListConst(std.aib* a)
+    internal static unsafe std.NodeTreeData* NodeTreeNodePairNodeListConst(std.NodeTreeNodePair* a)
     {
-        return (std.abf*)a;
+        return (std.NodeTreeData*)a;
     }
 
     /// <summary>
     /// Same post-order release as CountMapErase for the other node type: subtree at +8 first, then along
     /// offset 0, stopping at the node flagged at +0xd.
     /// </summary>
-    internal static unsafe void NodeTreeErase(std.ua* a, std.abe* _Rootnode)
+    internal static unsafe void NodeTreeErase(std.NodeTree* a, std.NodeTreeNode* _Rootnode)
     {
-        std.abe* ptr = _Rootnode;
+        std.NodeTreeNode* ptr = _Rootnode;
         if (*((sbyte*)(((int)_Rootnode) + 0xd)) == 0)
         {
             do
             {
-                NodeTreeErase(a, *((std.abe**)(((int)ptr) + 8)));
-                ptr = *((std.abe**)ptr);
+                NodeTreeErase(a, *((std.NodeTreeNode**)(((int)ptr) + 8)));
+                ptr = *((std.NodeTreeNode**)ptr);
                 // The payload at +0x10 owns a handle at +4; zero means nothing to release, so CountBlockRelease
                 // is skipped.
-                boost.tl* ptr2 = (boost.tl*)(((int)_Rootnode) + 0x10);
+                boost.AssetStoreBasePointer* ptr2 = (boost.AssetStoreBasePointer*)(((int)_Rootnode) + 0x10);
                 uint value = (uint)(*((int*)(((int)ptr2) + 4)));
                 if (value != 0u)
                 {
@@ -939,211 +939,211 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.aif* StorePointerVectorPairDataConst(std.ane* a)
+    internal static unsafe std.StorePointerVectorStorage* StorePointerVectorPairDataConst(std.StorePointerVectorPair* a)
     {
-        return (std.aif*)a;
+        return (std.StorePointerVectorStorage*)a;
     }
 
-    internal static unsafe std.anh* StoreMapNodePairNodeAllocator(std.ang* a)
+    internal static unsafe std.StoreMapAllocator* StoreMapNodePairNodeAllocator(std.StoreMapNodePair* a)
     {
-        return (std.anh*)a;
+        return (std.StoreMapAllocator*)a;
     }
 
-    internal static unsafe std.aig* StoreMapUncheckedIteratorInit(std.aig* a, std.aih* _Pnode, std.aij* _Plist)
+    internal static unsafe std.StoreMapUncheckedIterator* StoreMapUncheckedIteratorInit(std.StoreMapUncheckedIterator* a, std.StoreMapNode* _Pnode, std.StoreMapData* _Plist)
     {
         *((int*)a) = (int)_Pnode;
         return a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool StoreMapConstIteratorNotEquals(std.kb* a, std.kb* _Right)
+    internal static unsafe bool StoreMapConstIteratorNotEquals(std.StoreMapConstIterator* a, std.StoreMapConstIterator* _Right)
     {
         return (*((int*)a) != *((int*)_Right)) ? true : false;
     }
 
-    internal static unsafe std.aii* StoreMapConstIteratorValue(std.kb* a)
+    internal static unsafe std.StoreMapValue* StoreMapConstIteratorValue(std.StoreMapConstIterator* a)
     {
-        return (std.aii*)(*((int*)a) + 0x10);
+        return (std.StoreMapValue*)(*((int*)a) + 0x10);
     }
 
-    internal static unsafe std.aij* StoreMapNodeListConst(std.aik* a)
+    internal static unsafe std.StoreMapData* StoreMapNodeListConst(std.StoreMapBase* a)
     {
-        return (std.aij*)a;
+        return (std.StoreMapData*)a;
     }
 
-    internal static unsafe void StoreMapCreateHead(std.aik* a)
+    internal static unsafe void StoreMapCreateHead(std.StoreMapBase* a)
     {
         *((int*)a) = StoreMapBuyHead(a);
     }
 
-    internal static unsafe std.ani* LargeNodeTreeNodePairNodeAllocator(std.aio* a)
+    internal static unsafe std.LargeNodeTreeAllocator* LargeNodeTreeNodePairNodeAllocator(std.LargeNodeTreeNodePair* a)
     {
-        return (std.ani*)a;
+        return (std.LargeNodeTreeAllocator*)a;
     }
 
-    internal static unsafe std.abr** LargeNodeTreeHeadPointer(std.abu* a)
+    internal static unsafe std.LargeNodeTreeNode** LargeNodeTreeHeadPointer(std.LargeNodeTreeBase* a)
     {
-        return (std.abr**)a;
+        return (std.LargeNodeTreeNode**)a;
     }
 
-    internal static unsafe std.anj* BthNodePointerVectorPairData(std.aoh* a)
+    internal static unsafe std.BthNodePointerVectorStorage* BthNodePointerVectorPairData(std.BthNodePointerVectorPair* a)
     {
-        return (std.anj*)a;
+        return (std.BthNodePointerVectorStorage*)a;
     }
 
-    internal static unsafe std.ank* UShortUIntPairVectorPairData(std.aoi* a)
+    internal static unsafe std.UShortUIntPairVectorStorage* UShortUIntPairVectorPairData(std.UShortUIntPairVectorPair* a)
     {
-        return (std.ank*)a;
+        return (std.UShortUIntPairVectorStorage*)a;
     }
 
-    internal static unsafe std.anl* EightByteVectorPairData(std.aoj* a)
+    internal static unsafe std.EightByteVectorStorage* EightByteVectorPairData(std.EightByteVectorPair* a)
     {
-        return (std.anl*)a;
+        return (std.EightByteVectorStorage*)a;
     }
 
-    internal static unsafe std.anm* EightByteVectorPairAllocator(std.aoj* a)
+    internal static unsafe std.EightByteAllocator* EightByteVectorPairAllocator(std.EightByteVectorPair* a)
     {
-        return (std.anm*)a;
+        return (std.EightByteAllocator*)a;
     }
 
-    internal static unsafe std.ack** EightByteVectorEndPointerConst(std.aiy* a)
+    internal static unsafe std.EightByteElement** EightByteVectorEndPointerConst(std.EightByteVectorBase* a)
     {
-        return (std.ack**)(((int)a) + 8);
+        return (std.EightByteElement**)(((int)a) + 8);
     }
 
-    internal static unsafe std.anl* EightByteVectorDataConst(std.aiy* a)
+    internal static unsafe std.EightByteVectorStorage* EightByteVectorDataConst(std.EightByteVectorBase* a)
     {
-        return (std.anl*)a;
+        return (std.EightByteVectorStorage*)a;
     }
 
-    internal static unsafe std.ajs* NbtUpdateVectorPairDataConst(std.ajq* a)
+    internal static unsafe std.NbtUpdateActionVectorStorage* NbtUpdateVectorPairDataConst(std.NbtUpdateActionVectorPair* a)
     {
-        return (std.ajs*)a;
+        return (std.NbtUpdateActionVectorStorage*)a;
     }
 
-    internal static unsafe std.ajv* BbtUpdateVectorPairDataConst(std.ajt* a)
+    internal static unsafe std.BbtUpdateActionVectorStorage* BbtUpdateVectorPairDataConst(std.BbtUpdateActionVectorPair* a)
     {
-        return (std.ajv*)a;
+        return (std.BbtUpdateActionVectorStorage*)a;
     }
 
-    internal static unsafe std.ans* PointerUIntPairVectorPairData(std.anr* a)
+    internal static unsafe std.WwPairVectorStorage* PointerUIntPairVectorPairData(std.WwPairVectorPair* a)
     {
-        return (std.ans*)a;
+        return (std.WwPairVectorStorage*)a;
     }
 
-    internal static unsafe std.ans* PointerUIntPairVectorDataConst(std.ake* a)
+    internal static unsafe std.WwPairVectorStorage* PointerUIntPairVectorDataConst(std.WwPairVectorBase* a)
     {
-        return (std.ans*)a;
+        return (std.WwPairVectorStorage*)a;
     }
 
-    internal static unsafe std.akt* PvPointerVectorPairDataConst(std.anu* a)
+    internal static unsafe std.PvPointerVectorStorage* PvPointerVectorPairDataConst(std.PvPointerVectorPair* a)
     {
-        return (std.akt*)a;
+        return (std.PvPointerVectorStorage*)a;
     }
 
-    internal static unsafe std.akv* PwPointerVectorPairDataConst(std.anw* a)
+    internal static unsafe std.PwPointerVectorStorage* PwPointerVectorPairDataConst(std.PwPointerVectorPair* a)
     {
-        return (std.akv*)a;
+        return (std.PwPointerVectorStorage*)a;
     }
 
     /// <summary>
     /// Allocates _Count nodes of 24 bytes each, matching the 24-byte release in CountMapErase.
     /// </summary>
-    internal static unsafe std.ahy* CountMapNodeAllocate(std.anb* a, uint _Count)
+    internal static unsafe std.CountMapNode* CountMapNodeAllocate(std.CountMapAllocator* a, uint _Count)
     {
-        return (std.ahy*)((std.ahy*)RawAllocate(_Count, 24u, true));
+        return (std.CountMapNode*)((std.CountMapNode*)RawAllocate(_Count, 24u, true));
     }
 
-    internal static unsafe std.abe* NodeTreeNodeAllocate(std.abg* a, uint _Count)
+    internal static unsafe std.NodeTreeNode* NodeTreeNodeAllocate(std.NodeTreeNodeAllocator* a, uint _Count)
     {
-        return (std.abe*)((std.abe*)RawAllocate(_Count, 24u, true));
+        return (std.NodeTreeNode*)((std.NodeTreeNode*)RawAllocate(_Count, 24u, true));
     }
 
-    internal static unsafe std.ang* StoreMapPairNodePairConst(std.anf* a)
+    internal static unsafe std.StoreMapNodePair* StoreMapPairNodePairConst(std.StoreMapPair* a)
     {
-        return (std.ang*)a;
+        return (std.StoreMapNodePair*)a;
     }
 
-    internal static unsafe std.aij* StoreMapNodePairNodeListConst(std.ang* a)
+    internal static unsafe std.StoreMapData* StoreMapNodePairNodeListConst(std.StoreMapNodePair* a)
     {
-        return (std.aij*)a;
+        return (std.StoreMapData*)a;
     }
 
-    internal static unsafe std.kb* StoreMapConstIteratorIncrement(std.kb* a)
+    internal static unsafe std.StoreMapConstIterator* StoreMapConstIteratorIncrement(std.StoreMapConstIterator* a)
     {
-        StoreMapUncheckedIteratorIncrement((std.aig*)a);
+        StoreMapUncheckedIteratorIncrement((std.StoreMapUncheckedIterator*)a);
         return a;
     }
 
     /// <summary>
     /// Allocates 48-byte nodes, the size LargeNodeTreeNodeDeallocate passes to RawDeallocate for these nodes.
     /// </summary>
-    internal static unsafe std.abr* LargeNodeTreeNodeAllocate(std.ani* a, uint _Count)
+    internal static unsafe std.LargeNodeTreeNode* LargeNodeTreeNodeAllocate(std.LargeNodeTreeAllocator* a, uint _Count)
     {
-        return (std.abr*)((std.abr*)RawAllocate(_Count, 48u, true));
+        return (std.LargeNodeTreeNode*)((std.LargeNodeTreeNode*)RawAllocate(_Count, 48u, true));
     }
 
-    internal static unsafe std.abt* LargeNodeTreeNodeList(std.abu* a)
+    internal static unsafe std.LargeNodeTreeData* LargeNodeTreeNodeList(std.LargeNodeTreeBase* a)
     {
-        return (std.abt*)a;
+        return (std.LargeNodeTreeData*)a;
     }
 
-    internal static unsafe std.anl* EightByteVectorPairDataConst(std.aoj* a)
+    internal static unsafe std.EightByteVectorStorage* EightByteVectorPairDataConst(std.EightByteVectorPair* a)
     {
-        return (std.anl*)a;
+        return (std.EightByteVectorStorage*)a;
     }
 
-    internal static unsafe std.ans* PointerUIntPairVectorPairDataConst(std.anr* a)
+    internal static unsafe std.WwPairVectorStorage* PointerUIntPairVectorPairDataConst(std.WwPairVectorPair* a)
     {
-        return (std.ans*)a;
+        return (std.WwPairVectorStorage*)a;
     }
 
     /// <summary>
     /// Allocates 32-byte nodes, the size StringMapFreeNode and StringMapNodeDeallocate pass to RawDeallocate.
     /// </summary>
-    internal static unsafe std.ahp* StringMapNodeAllocate(std.amv* a, uint _Count)
+    internal static unsafe std.StringMapNode* StringMapNodeAllocate(std.StringMapAllocator* a, uint _Count)
     {
-        return (std.ahp*)((std.ahp*)RawAllocate(_Count, 32u, true));
+        return (std.StringMapNode*)((std.StringMapNode*)RawAllocate(_Count, 32u, true));
     }
 
-    internal static unsafe std.ahu* FolderTypeMapNodeAllocate(std.amy* a, uint _Count)
+    internal static unsafe std.FolderTypeMapNode* FolderTypeMapNodeAllocate(std.FolderTypeMapAllocator* a, uint _Count)
     {
-        return (std.ahu*)((std.ahu*)RawAllocate(_Count, 32u, true));
+        return (std.FolderTypeMapNode*)((std.FolderTypeMapNode*)RawAllocate(_Count, 32u, true));
     }
 
-    internal static unsafe std.aih* StoreMapNodeAllocate(std.anh* a, uint _Count)
+    internal static unsafe std.StoreMapNode* StoreMapNodeAllocate(std.StoreMapAllocator* a, uint _Count)
     {
-        return (std.aih*)((std.aih*)RawAllocate(_Count, 48u, true));
+        return (std.StoreMapNode*)((std.StoreMapNode*)RawAllocate(_Count, 48u, true));
     }
 
-    internal static unsafe std.aio* LargeNodeTreeAllocatorPairConst(std.ain* a)
+    internal static unsafe std.LargeNodeTreeNodePair* LargeNodeTreeAllocatorPairConst(std.LargeNodeTreeComparerPair* a)
     {
-        return (std.aio*)a;
+        return (std.LargeNodeTreeNodePair*)a;
     }
 
-    internal static unsafe std.abt* LargeNodeTreeNodeListConst(std.aio* a)
+    internal static unsafe std.LargeNodeTreeData* LargeNodeTreeNodeListConst(std.LargeNodeTreeNodePair* a)
     {
-        return (std.abt*)a;
+        return (std.LargeNodeTreeData*)a;
     }
 
     /// <summary>
     /// True when the first word is zero, which marks an empty handle.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool PwPointerEqualsNull(boost.ps* p, void* __unnamed001)
+    internal static unsafe bool PwPointerEqualsNull(boost.PwPointer* p, void* __unnamed001)
     {
         int num = (*((int*)p));
         return (num == 0) ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool PvPointerEqualsNull(boost.pu* p, void* __unnamed001)
+    internal static unsafe bool PvPointerEqualsNull(boost.PvPointer* p, void* __unnamed001)
     {
         int num = (*((int*)p));
         return (num == 0) ? true : false;
     }
 
-    internal static unsafe std.api* UIntPairInit(std.api* a, uint* _Val1, uint* _Val2)
+    internal static unsafe std.UIntPair* UIntPairInit(std.UIntPair* a, uint* _Val1, uint* _Val2)
     {
         *((int*)a) = ((int*)_Val1)[0];
         *((int*)(((int)a) + 4)) = ((int*)_Val2)[0];
@@ -1151,7 +1151,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool DataBlockPointerEqualsNull(boost.pc* p, void* __unnamed001)
+    internal static unsafe bool DataBlockPointerEqualsNull(boost.DataBlockPointer* p, void* __unnamed001)
     {
         int num = (*((int*)p));
         return (num == 0) ? true : false;
@@ -1162,12 +1162,12 @@ internal partial class Module1
         return t;
     }
 
-    internal static unsafe boost.pg* ExtendedBlockPointerForward(boost.pg* t)
+    internal static unsafe boost.ExtendedBlockPointer* ExtendedBlockPointerForward(boost.ExtendedBlockPointer* t)
     {
         return t;
     }
 
-    internal static unsafe std.qm* UIntULongPairVectorForward(std.qm* t)
+    internal static unsafe std.UIntULongPairVector* UIntULongPairVectorForward(std.UIntULongPairVector* t)
     {
         return t;
     }
@@ -1189,7 +1189,7 @@ internal partial class Module1
     /// <summary>
     /// The 64-bit value is stored at +8, not +4, which leaves a 4-byte gap after the 32-bit field.
     /// </summary>
-    internal static unsafe std.qo* UIntULongPairInit(std.qo* a, uint* _Val1, ulong* _Val2)
+    internal static unsafe std.UIntULongPair* UIntULongPairInit(std.UIntULongPair* a, uint* _Val1, ulong* _Val2)
     {
         *((int*)a) = *((int*)_Val1);
         *((long*)(((int)a) + 8)) = *((long*)_Val2);
@@ -1197,14 +1197,14 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool SubnodeBlockPointerEqualsNull(boost.pd* p, void* __unnamed001)
+    internal static unsafe bool SubnodeBlockPointerEqualsNull(boost.SubnodeBlockPointer* p, void* __unnamed001)
     {
         int num = (*((int*)p));
         return (num == 0) ? true : false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool SubnodeBlockPointerNotEqualsNull(boost.pd* p, void* __unnamed001)
+    internal static unsafe bool SubnodeBlockPointerNotEqualsNull(boost.SubnodeBlockPointer* p, void* __unnamed001)
     {
         return ((((int*)p)[0] == 0) ? 0 : 1) != 0;
     }
@@ -1231,7 +1231,7 @@ internal partial class Module1
     internal static unsafe void NodeReadHeapFirstHeader(pstsdk.node* a, pstsdk.disk.heap_first_header* obj, int offset)
     {
         pstsdk.node_impl* node_impl = (pstsdk.node_impl*)(*((int*)a));
-        DbContextReadHeapFirstHeader(NodeImplDbContext(node_impl), obj, offset, (boost.pc*)(((int)node_impl) + 0x24));
+        DbContextReadHeapFirstHeader(NodeImplDbContext(node_impl), obj, offset, (boost.DataBlockPointer*)(((int)node_impl) + 0x24));
     }
 
     /// <summary>
@@ -1258,7 +1258,7 @@ internal partial class Module1
     internal static unsafe void NodeReadHeapFirstHeader(pstsdk.node* a, pstsdk.disk.heap_first_header* obj, uint page_num, int offset)
     {
         pstsdk.node_impl* node_impl = (pstsdk.node_impl*)(*((int*)a));
-        DbContextReadHeapFirstHeader(NodeImplDbContext(node_impl), obj, (int)((NodeImplPageSize(node_impl, 0u) * page_num) + ((uint)offset)), (boost.pc*)(((int)node_impl) + 0x24));
+        DbContextReadHeapFirstHeader(NodeImplDbContext(node_impl), obj, (int)((NodeImplPageSize(node_impl, 0u) * page_num) + ((uint)offset)), (boost.DataBlockPointer*)(((int)node_impl) + 0x24));
     }
 
     /// <summary>
@@ -1267,7 +1267,7 @@ internal partial class Module1
     internal static unsafe void NodeReadHeapPageFillHeader(pstsdk.node* a, pstsdk.disk.heap_page_fill_header* obj, uint page_num, int offset)
     {
         pstsdk.node_impl* node_impl = (pstsdk.node_impl*)(*((int*)a));
-        DbContextReadHeapPageFillHeader(NodeImplDbContext(node_impl), obj, (int)((NodeImplPageSize(node_impl, 0u) * page_num) + ((uint)offset)), (boost.pc*)(((int)node_impl) + 0x24));
+        DbContextReadHeapPageFillHeader(NodeImplDbContext(node_impl), obj, (int)((NodeImplPageSize(node_impl, 0u) * page_num) + ((uint)offset)), (boost.DataBlockPointer*)(((int)node_impl) + 0x24));
     }
 
     internal static unsafe pstsdk.disk.heap_first_header* NodeGetHeapFirstHeader(pstsdk.node* a, pstsdk.disk.heap_first_header* b, int offset)
@@ -1286,14 +1286,14 @@ internal partial class Module1
     /// All three pointer words are zeroed before CharVectorConstructRange copies [_First, _Last), so an empty range
     /// leaves an empty container.
     /// </summary>
-    internal static unsafe std.pa* CharVectorInitRange(std.pa* a, byte* _First, byte* _Last, std.zj* _Al)
+    internal static unsafe std.CharVector* CharVectorInitRange(std.CharVector* a, byte* _First, byte* _Last, std.CharAllocator* _Al)
     {
         std.forward_iterator_tag forward_iterator_tag = default(std.forward_iterator_tag);
         *((int*)a) = 0;
         *((int*)(((int)a) + 4)) = 0;
         *((int*)(((int)a) + 8)) = 0;
         CharVectorConstructRange(a, _First, _Last, forward_iterator_tag);
-        return (std.pa*)a;
+        return (std.CharVector*)a;
     }
 
     internal static unsafe uint TableRowFirstCell(pstsdk.un* a, uint row)
@@ -1315,10 +1315,10 @@ internal partial class Module1
     /// The false flag and the empty _Nil are passed straight to NodeTreeInsert; the result is written into b,
     /// which is returned.
     /// </summary>
-    internal static unsafe std.apx* NodeTreeInsertValue(std.ua* a, std.apx* b, boost.tl* _Val)
+    internal static unsafe std.NodeTreeInsertResult* NodeTreeInsertValue(std.NodeTree* a, std.NodeTreeInsertResult* b, boost.AssetStoreBasePointer* _Val)
     {
         std._Nil nil = default(std._Nil);
-        boost.tl* ptr = _Val;
+        boost.AssetStoreBasePointer* ptr = _Val;
         NodeTreeInsert(a, b, false, ptr, nil);
         return b;
     }
@@ -1332,22 +1332,22 @@ internal partial class Module1
         return (*_Right < *_Left) ? _Right : _Left;
     }
 
-    internal static unsafe std.apy* CountMapInsertValue(std.tz* a, std.apy* b, boost.op* _Val)
+    internal static unsafe std.CountMapInsertResult* CountMapInsertValue(std.CountMapTree* a, std.CountMapInsertResult* b, boost.AssetStorePointer* _Val)
     {
         std._Nil nil = default(std._Nil);
-        boost.op* ptr = _Val;
+        boost.AssetStorePointer* ptr = _Val;
         CountMapInsert(a, b, false, ptr, nil);
         return b;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AssetStorePointerEqualsPstStore(boost.op* a, boost.tf* b)
+    internal static unsafe bool AssetStorePointerEqualsPstStore(boost.AssetStorePointer* a, boost.PstAssetStorePointer* b)
     {
         return ((int*)a)[0] == ((int*)b)[0];
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AssetStorePointerEqualsMapiStore(boost.op* a, boost.zt* b)
+    internal static unsafe bool AssetStorePointerEqualsMapiStore(boost.AssetStorePointer* a, boost.MapiAssetStorePointer* b)
     {
         return ((int*)a)[0] == ((int*)b)[0];
     }
@@ -1359,7 +1359,7 @@ internal partial class Module1
         *_Right = value;
     }
 
-    internal static unsafe boost.tl* AssetStoreBasePointerForward(boost.tl* _Val)
+    internal static unsafe boost.AssetStoreBasePointer* AssetStoreBasePointerForward(boost.AssetStoreBasePointer* _Val)
     {
         return _Val;
     }
@@ -1368,7 +1368,7 @@ internal partial class Module1
     /// Releases only the handle at +4 of the value, and only when it is nonzero; the storage at
     /// _Ptr itself is not freed here.
     /// </summary>
-    internal static unsafe void NodeTreeNodeAllocatorDestroy(std.abg* __unnamed000, boost.tl* _Ptr)
+    internal static unsafe void NodeTreeNodeAllocatorDestroy(std.NodeTreeNodeAllocator* __unnamed000, boost.AssetStoreBasePointer* _Ptr)
     {
         uint value = (uint)(*((int*)(((int)_Ptr) + 4)));
         if (value != 0u)
@@ -1377,7 +1377,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.abf* NodeTreeNodeListForward(std.abf* _Val)
+    internal static unsafe std.NodeTreeData* NodeTreeNodeListForward(std.NodeTreeData* _Val)
     {
         return _Val;
     }

@@ -33,7 +33,7 @@ internal unsafe partial class Module1
     /// block pointer in the second. Both slots are swapped and no count is touched, so ownership
     /// moves with no increment or release.
     /// </summary>
-    internal unsafe static void SwapNonleafBlockPointer(boost.pl* self, boost.pl* other)
+    internal unsafe static void SwapNonleafBlockPointer(boost.NonleafBlockPointer* self, boost.NonleafBlockPointer* other)
     {
         pstsdk.subnode_nonleaf_block* pointer;
         boost.detail.sp_counted_base* count;
@@ -53,7 +53,7 @@ internal unsafe partial class Module1
     /// Same two-slot swap as the non-leaf version, for leaf block pointers. No reference count
     /// changes.
     /// </summary>
-    internal unsafe static void SwapLeafBlockPointer(boost.pk* self, boost.pk* other)
+    internal unsafe static void SwapLeafBlockPointer(boost.LeafBlockPointer* self, boost.LeafBlockPointer* other)
     {
         pstsdk.subnode_leaf_block* pointer;
         boost.detail.sp_counted_base* count;
@@ -69,7 +69,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same two-slot swap, for subnode block pointers.
     /// </summary>
-    internal unsafe static void SwapSubnodeBlockPointer(boost.pd* self, boost.pd* other)
+    internal unsafe static void SwapSubnodeBlockPointer(boost.SubnodeBlockPointer* self, boost.SubnodeBlockPointer* other)
     {
         pstsdk.subnode_block* pointer;
         boost.detail.sp_counted_base* count;
@@ -85,7 +85,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same two-slot swap, for data block pointers.
     /// </summary>
-    internal unsafe static void SwapDataBlockPointer(boost.pc* self, boost.pc* other)
+    internal unsafe static void SwapDataBlockPointer(boost.DataBlockPointer* self, boost.DataBlockPointer* other)
     {
         pstsdk.data_block* pointer;
         boost.detail.sp_counted_base* count;
@@ -101,7 +101,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same two-slot swap, for pw pointers.
     /// </summary>
-    internal unsafe static void SwapPwPointer(boost.ps* self, boost.ps* other)
+    internal unsafe static void SwapPwPointer(boost.PwPointer* self, boost.PwPointer* other)
     {
         pstsdk.pw* pointer;
         boost.detail.sp_counted_base* count;
@@ -117,7 +117,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same two-slot swap, for pv pointers.
     /// </summary>
-    internal unsafe static void SwapPvPointer(boost.pu* self, boost.pu* other)
+    internal unsafe static void SwapPvPointer(boost.PvPointer* self, boost.PvPointer* other)
     {
         pstsdk.pv* pointer;
         boost.detail.sp_counted_base* count;
@@ -130,7 +130,7 @@ internal unsafe partial class Module1
         *((boost.detail.sp_counted_base**)self + 1) = count;
     }
 
-    internal unsafe static std.afi* PathAllocatorCopy(std.afi* self, std.afi* _Al)
+    internal unsafe static std.PathAllocator* PathAllocatorCopy(std.PathAllocator* self, std.PathAllocator* _Al)
     {
         return self;
     }
@@ -139,29 +139,29 @@ internal unsafe partial class Module1
     /// The vector is laid out as three pointers: first at offset 0, last at 4 and end of storage at
     /// 8. This returns the address of the last slot.
     /// </summary>
-    internal unsafe static boost.filesystem.path** PathVectorLastPointer(std.afj* self)
+    internal unsafe static boost.filesystem.path** PathVectorLastPointer(std.PathVectorBase* self)
     {
         return (boost.filesystem.path**)((byte*)self + 4);
     }
 
-    internal unsafe static boost.filesystem.path** PathVectorLastPointerConst(std.afj* self)
+    internal unsafe static boost.filesystem.path** PathVectorLastPointerConst(std.PathVectorBase* self)
     {
         return (boost.filesystem.path**)((byte*)self + 4);
     }
 
-    internal unsafe static boost.filesystem.path** PathVectorFirstPointer(std.afj* self)
+    internal unsafe static boost.filesystem.path** PathVectorFirstPointer(std.PathVectorBase* self)
     {
         return (boost.filesystem.path**)self;
     }
 
-    internal unsafe static boost.filesystem.path** PathVectorFirstPointerConst(std.afj* self)
+    internal unsafe static boost.filesystem.path** PathVectorFirstPointerConst(std.PathVectorBase* self)
     {
         return (boost.filesystem.path**)self;
     }
 
-    internal unsafe static std.afi* PathVectorAllocator(std.afj* self)
+    internal unsafe static std.PathAllocator* PathVectorAllocator(std.PathVectorBase* self)
     {
-        return (std.afi*)self;
+        return (std.PathAllocator*)self;
     }
 
     /// <summary>
@@ -169,7 +169,7 @@ internal unsafe partial class Module1
     /// capacity. Returns false for zero, and then all three pointers stay null.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool PathVectorBuy(std.xp* self, uint _Newcapacity)
+    internal unsafe static bool PathVectorBuy(std.PathVector* self, uint _Newcapacity)
     {
         void* buffer;
 
@@ -195,7 +195,7 @@ internal unsafe partial class Module1
     /// Byte distance from first to last divided by the 24-byte element size. A 72-byte span gives
     /// 3.
     /// </summary>
-    internal unsafe static uint PathVectorSize(std.xp* self)
+    internal unsafe static uint PathVectorSize(std.PathVector* self)
     {
         return (uint)((*((int*)self + 1) - *(int*)self) / 24);
     }
@@ -205,7 +205,7 @@ internal unsafe partial class Module1
     /// object rather than leftover memory.
     /// </summary>
     [SpecialName]
-    internal unsafe static boost.xy* FunctionCopyConstruct(boost.xy* self, boost.xy* f)
+    internal unsafe static boost.FunctionObjectBase* FunctionCopyConstruct(boost.FunctionObjectBase* self, boost.FunctionObjectBase* f)
     {
         *(uint*)self = 0;
         FunctionAssignToOwn(self, f);
@@ -216,16 +216,16 @@ internal unsafe partial class Module1
     /// The low bit of the stored word is masked off before it is used as the manager pointer. For
     /// example, 0x1000_2001 gives 0x1000_2000.
     /// </summary>
-    internal unsafe static boost.detail.function.afu* FunctionGetManager(boost.xy* self)
+    internal unsafe static boost.detail.function.FunctionManager* FunctionGetManager(boost.FunctionObjectBase* self)
     {
-        return (boost.detail.function.afu*)((*(uint*)self) & 0xFFFFFFFE);
+        return (boost.detail.function.FunctionManager*)((*(uint*)self) & 0xFFFFFFFE);
     }
 
     /// <summary>
     /// Only the count word in the second slot is used. A zero count means nothing is shared, and
     /// then no call is made.
     /// </summary>
-    internal unsafe static void ReleaseSharedCount(std.agf* self)
+    internal unsafe static void ReleaseSharedCount(std.WeakPointerBase* self)
     {
         uint count;
 
@@ -234,61 +234,61 @@ internal unsafe partial class Module1
             CountBlockWeakRelease(count);
     }
 
-    internal unsafe static std.agf* SharedPairInit(std.agf* self)
+    internal unsafe static std.WeakPointerBase* SharedPairInit(std.WeakPointerBase* self)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
         return self;
     }
 
-    internal unsafe static TallerexMIMEEngineCommon.IAssetStoreMutable* AssetStoreMutableGet(boost.os* self)
+    internal unsafe static TallerexMIMEEngineCommon.IAssetStoreMutable* AssetStoreMutableGet(boost.AssetStoreMutablePointer* self)
     {
         return *(TallerexMIMEEngineCommon.IAssetStoreMutable**)self;
     }
 
-    internal unsafe static TallerexMIMEEngineCommon.IAssetFolderMutable* AssetFolderMutableGet(boost.ot* self)
+    internal unsafe static TallerexMIMEEngineCommon.IAssetFolderMutable* AssetFolderMutableGet(boost.AssetFolderMutablePointer* self)
     {
         return *(TallerexMIMEEngineCommon.IAssetFolderMutable**)self;
     }
 
-    internal unsafe static boost.ot* AssetFolderPointerInit(boost.ot* self)
+    internal unsafe static boost.AssetFolderMutablePointer* AssetFolderPointerInit(boost.AssetFolderMutablePointer* self)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
         return self;
     }
 
-    internal unsafe static boost.iw** MemCheckVectorLastPointer(std.agv* self)
+    internal unsafe static boost.MemCheckPointer** MemCheckVectorLastPointer(std.MemCheckVectorBase* self)
     {
-        return (boost.iw**)((byte*)self + 4);
+        return (boost.MemCheckPointer**)((byte*)self + 4);
     }
 
-    internal unsafe static boost.iw** MemCheckVectorLastPointerConst(std.agv* self)
+    internal unsafe static boost.MemCheckPointer** MemCheckVectorLastPointerConst(std.MemCheckVectorBase* self)
     {
-        return (boost.iw**)((byte*)self + 4);
+        return (boost.MemCheckPointer**)((byte*)self + 4);
     }
 
-    internal unsafe static boost.iw** MemCheckVectorFirstPointer(std.agv* self)
+    internal unsafe static boost.MemCheckPointer** MemCheckVectorFirstPointer(std.MemCheckVectorBase* self)
     {
-        return (boost.iw**)self;
+        return (boost.MemCheckPointer**)self;
     }
 
-    internal unsafe static boost.iw** MemCheckVectorFirstPointerConst(std.agv* self)
+    internal unsafe static boost.MemCheckPointer** MemCheckVectorFirstPointerConst(std.MemCheckVectorBase* self)
     {
-        return (boost.iw**)self;
+        return (boost.MemCheckPointer**)self;
     }
 
-    internal unsafe static std.agw* MemCheckVectorAllocator(std.agv* self)
+    internal unsafe static std.MemCheckAllocator* MemCheckVectorAllocator(std.MemCheckVectorBase* self)
     {
-        return (std.agw*)self;
+        return (std.MemCheckAllocator*)self;
     }
 
-    internal unsafe static std.agw* MemCheckVectorAllocatorConst(std.agv* self)
+    internal unsafe static std.MemCheckAllocator* MemCheckVectorAllocatorConst(std.MemCheckVectorBase* self)
     {
-        return (std.agw*)self;
+        return (std.MemCheckAllocator*)self;
     }
 
-    internal unsafe static std.agv* MemCheckVectorInit(std.agv* self)
+    internal unsafe static std.MemCheckVectorBase* MemCheckVectorInit(std.MemCheckVectorBase* self)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
@@ -296,7 +296,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal unsafe static std.agw* MemCheckAllocatorCopy(std.agw* self, std.agw* _Al)
+    internal unsafe static std.MemCheckAllocator* MemCheckAllocatorCopy(std.MemCheckAllocator* self, std.MemCheckAllocator* _Al)
     {
         return self;
     }
@@ -305,17 +305,17 @@ internal unsafe partial class Module1
     /// Releases every element's count and frees the block, then zeroes all three pointers. A second
     /// call, or a call on a vector never allocated, then does nothing because first is null.
     /// </summary>
-    internal unsafe static void MemCheckVectorTidy(std.tn* self)
+    internal unsafe static void MemCheckVectorTidy(std.MemCheckVector* self)
     {
-        boost.iw* first;
-        boost.iw* last;
-        boost.iw* current;
+        boost.MemCheckPointer* first;
+        boost.MemCheckPointer* last;
+        boost.MemCheckPointer* current;
         uint count;
 
-        first = *(boost.iw**)self;
+        first = *(boost.MemCheckPointer**)self;
         if (first != null)
         {
-            last = *((boost.iw**)self + 1);
+            last = *((boost.MemCheckPointer**)self + 1);
             current = first;
             // An allocated but empty vector skips the loop and still frees its storage.
             if (current != last)
@@ -327,15 +327,15 @@ internal unsafe partial class Module1
                     count = *((uint*)current + 1);
                     if (count != 0)
                         CountBlockRelease(count);
-                    current = (boost.iw*)((byte*)current + 8);
+                    current = (boost.MemCheckPointer*)((byte*)current + 8);
                 }
                 while (current != last);
             }
             // First is read again from the vector here rather than reused from before the loop.
-            first = *(boost.iw**)self;
+            first = *(boost.MemCheckPointer**)self;
             // The freed size is the capacity (end minus first, divided by 8), not the current
             // size. Storage from 10 slots with 3 in use is freed as 10.
-            RawDeallocate(first, (uint)(((byte*)*((boost.iw**)self + 2) - (byte*)first) >> 3), 8u);
+            RawDeallocate(first, (uint)(((byte*)*((boost.MemCheckPointer**)self + 2) - (byte*)first) >> 3), 8u);
             *(uint*)self = 0;
             *((uint*)self + 1) = 0;
             *((uint*)self + 2) = 0;
@@ -347,17 +347,17 @@ internal unsafe partial class Module1
     /// Unlike the tidy step, the pointers are not zeroed before being overwritten, so _Newvec must
     /// not be the old block.
     /// </summary>
-    internal unsafe static void MemCheckVectorReplace(std.tn* self, boost.iw* _Newvec, uint _Newsize, uint _Newcapacity)
+    internal unsafe static void MemCheckVectorReplace(std.MemCheckVector* self, boost.MemCheckPointer* _Newvec, uint _Newsize, uint _Newcapacity)
     {
-        boost.iw* first;
-        boost.iw* last;
-        boost.iw* current;
+        boost.MemCheckPointer* first;
+        boost.MemCheckPointer* last;
+        boost.MemCheckPointer* current;
         uint count;
 
-        first = *(boost.iw**)self;
+        first = *(boost.MemCheckPointer**)self;
         if (first != null)
         {
-            last = *((boost.iw**)self + 1);
+            last = *((boost.MemCheckPointer**)self + 1);
             current = first;
             if (current != last)
             {
@@ -366,20 +366,20 @@ internal unsafe partial class Module1
                     count = *((uint*)current + 1);
                     if (count != 0)
                         CountBlockRelease(count);
-                    current = (boost.iw*)((byte*)current + 8);
+                    current = (boost.MemCheckPointer*)((byte*)current + 8);
                 }
                 while (current != last);
             }
-            first = *(boost.iw**)self;
-            RawDeallocate(first, (uint)(((byte*)*((boost.iw**)self + 2) - (byte*)first) >> 3), 8u);
+            first = *(boost.MemCheckPointer**)self;
+            RawDeallocate(first, (uint)(((byte*)*((boost.MemCheckPointer**)self + 2) - (byte*)first) >> 3), 8u);
         }
-        *(boost.iw**)self = _Newvec;
-        *((boost.iw**)self + 1) = (boost.iw*)((byte*)_Newvec + _Newsize * 8);
-        *((boost.iw**)self + 2) = (boost.iw*)((byte*)_Newvec + _Newcapacity * 8);
+        *(boost.MemCheckPointer**)self = _Newvec;
+        *((boost.MemCheckPointer**)self + 1) = (boost.MemCheckPointer*)((byte*)_Newvec + _Newsize * 8);
+        *((boost.MemCheckPointer**)self + 2) = (boost.MemCheckPointer*)((byte*)_Newvec + _Newcapacity * 8);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool MemCheckVectorBuy(std.tn* self, uint _Newcapacity)
+    internal unsafe static bool MemCheckVectorBuy(std.MemCheckVector* self, uint _Newcapacity)
     {
         void* buffer;
 
@@ -403,7 +403,7 @@ internal unsafe partial class Module1
     /// Growth policy: the capacity grows by half, but never to less than the requested size. For
     /// example, capacity 10 and request 11 give 15, while capacity 10 and request 20 give 20.
     /// </summary>
-    internal unsafe static uint MemCheckVectorGrowTo(std.tn* self, uint _Newsize)
+    internal unsafe static uint MemCheckVectorGrowTo(std.MemCheckVector* self, uint _Newsize)
     {
         uint capacity;
         uint half;
@@ -422,35 +422,35 @@ internal unsafe partial class Module1
             return _Newsize;
     }
 
-    internal unsafe static void MemCheckVectorUmove(std.tn* self, boost.iw* _First, boost.iw* _Last, boost.iw* _Dest)
+    internal unsafe static void MemCheckVectorUmove(std.MemCheckVector* self, boost.MemCheckPointer* _First, boost.MemCheckPointer* _Last, boost.MemCheckPointer* _Dest)
     {
-        MemCheckUmove(_First, _Last, _Dest, (std.agw*)self);
+        MemCheckUmove(_First, _Last, _Dest, (std.MemCheckAllocator*)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool MemCheckVectorHasUnusedCapacity(std.tn* self)
+    internal unsafe static bool MemCheckVectorHasUnusedCapacity(std.MemCheckVector* self)
     {
         // Compares the end-of-storage word with the last word. They differ only while there is at
         // least one free slot.
         return *((uint*)self + 2) != *((uint*)self + 1);
     }
 
-    internal unsafe static uint MemCheckVectorMaxSize(std.tn* self)
+    internal unsafe static uint MemCheckVectorMaxSize(std.MemCheckVector* self)
     {
         return 0x1FFFFFFFu;
     }
 
-    internal unsafe static boost.iw* MemCheckAllocate(std.agw* self, uint _Count)
+    internal unsafe static boost.MemCheckPointer* MemCheckAllocate(std.MemCheckAllocator* self, uint _Count)
     {
-        return (boost.iw*)RawAllocate(_Count, 8u, true);
+        return (boost.MemCheckPointer*)RawAllocate(_Count, 8u, true);
     }
 
-    internal unsafe static void MemCheckDeallocate(std.agw* self, boost.iw* _Ptr, uint _Count)
+    internal unsafe static void MemCheckDeallocate(std.MemCheckAllocator* self, boost.MemCheckPointer* _Ptr, uint _Count)
     {
         RawDeallocate(_Ptr, _Count, 8u);
     }
 
-    internal unsafe static TallerexMIMEEngineCommon.IAssetStore* AssetStoreGet(boost.op* self)
+    internal unsafe static TallerexMIMEEngineCommon.IAssetStore* AssetStoreGet(boost.AssetStorePointer* self)
     {
         return *(TallerexMIMEEngineCommon.IAssetStore**)self;
     }
@@ -458,33 +458,33 @@ internal unsafe partial class Module1
     /// <summary>
     /// Moves the stored word by _Off units with no bounds check. A negative offset moves backwards.
     /// </summary>
-    internal unsafe static std.iu* BitIteratorAdvance(std.iu* self, int _Off)
+    internal unsafe static std.BitIterator* BitIteratorAdvance(std.BitIterator* self, int _Off)
     {
         *(int*)self = *(int*)self + _Off;
         return self;
     }
 
-    internal unsafe static std.iu* BitIteratorInit(std.iu* self, byte* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.BitIterator* BitIteratorInit(std.BitIterator* self, byte* _Parg, std._Container_base0* _Pvector)
     {
         *(byte**)self = _Parg;
         return self;
     }
 
-    internal unsafe static std.zj* CharAllocatorCopy(std.zj* self, std.zj* _Al)
+    internal unsafe static std.CharAllocator* CharAllocatorCopy(std.CharAllocator* self, std.CharAllocator* _Al)
     {
         return self;
     }
 
-    internal unsafe static std.zj* CharVectorAllocator(std.ahb* self)
+    internal unsafe static std.CharAllocator* CharVectorAllocator(std.CharVectorBase* self)
     {
-        return (std.zj*)self;
+        return (std.CharAllocator*)self;
     }
 
-    internal unsafe static void CharVectorDestroyAllocator(std.ahb* self, std.zj* _Al)
+    internal unsafe static void CharVectorDestroyAllocator(std.CharVectorBase* self, std.CharAllocator* _Al)
     {
     }
 
-    internal unsafe static std.ahb* CharVectorInit(std.ahb* self)
+    internal unsafe static std.CharVectorBase* CharVectorInit(std.CharVectorBase* self)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
@@ -492,7 +492,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal unsafe static void CharVectorDestroy(std.pa* self, byte* first, byte* last)
+    internal unsafe static void CharVectorDestroy(std.CharVector* self, byte* first, byte* last)
     {
     }
 
@@ -500,7 +500,7 @@ internal unsafe partial class Module1
     /// The old block is freed using its full capacity in bytes (element size 1). The new pointers
     /// are then set with no zeroing in between.
     /// </summary>
-    internal unsafe static void CharVectorReplace(std.pa* self, byte* _Newvec, uint _Newsize, uint _Newcapacity)
+    internal unsafe static void CharVectorReplace(std.CharVector* self, byte* _Newvec, uint _Newsize, uint _Newcapacity)
     {
         byte* first;
 
@@ -513,7 +513,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool CharVectorBuy(std.pa* self, uint _Newcapacity)
+    internal unsafe static bool CharVectorBuy(std.CharVector* self, uint _Newcapacity)
     {
         void* buffer;
 
@@ -536,7 +536,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same growth by half as the 8-byte vector, in bytes. Capacity 100 with request 120 gives 150.
     /// </summary>
-    internal unsafe static uint CharVectorGrowTo(std.pa* self, uint _Newsize)
+    internal unsafe static uint CharVectorGrowTo(std.CharVector* self, uint _Newsize)
     {
         uint capacity;
         uint half;
@@ -559,12 +559,12 @@ internal unsafe partial class Module1
     /// memmove is used so that overlapping ranges copy correctly. The byte count is last minus
     /// first.
     /// </summary>
-    internal unsafe static void CharVectorUmove(std.pa* self, byte* _First, byte* _Last, byte* _Dest)
+    internal unsafe static void CharVectorUmove(std.CharVector* self, byte* _First, byte* _Last, byte* _Dest)
     {
         memmove(_Dest, _First, (uint)(_Last - _First));
     }
 
-    internal unsafe static uint CharVectorMaxSize(std.pa* self)
+    internal unsafe static uint CharVectorMaxSize(std.CharVector* self)
     {
         return 0x7FFFFFFFu;
     }
@@ -573,7 +573,7 @@ internal unsafe partial class Module1
     /// Takes all three pointers from _Right and leaves _Right empty, so only one vector owns the
     /// buffer. Any buffer self held before is overwritten, not freed.
     /// </summary>
-    internal unsafe static void CharVectorMoveAssign(std.pa* self, std.pa* _Right, std.bu tag)
+    internal unsafe static void CharVectorMoveAssign(std.CharVector* self, std.CharVector* _Right, std.TrueTypeTag tag)
     {
         *(uint*)self = *(uint*)_Right;
         *((uint*)self + 1) = *((uint*)_Right + 1);
@@ -586,7 +586,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same pointer hand-off as the byte move. The type works on the same three-word layout.
     /// </summary>
-    internal unsafe static void UIntVectorMoveAssign(std.pa* self, std.pa* _Right, std.bu tag)
+    internal unsafe static void UIntVectorMoveAssign(std.CharVector* self, std.CharVector* _Right, std.TrueTypeTag tag)
     {
         *(uint*)self = *(uint*)_Right;
         *((uint*)self + 1) = *((uint*)_Right + 1);
@@ -596,7 +596,7 @@ internal unsafe partial class Module1
         *((uint*)_Right + 2) = 0;
     }
 
-    internal unsafe static byte* CharAllocate(std.zj* self, uint _Count)
+    internal unsafe static byte* CharAllocate(std.CharAllocator* self, uint _Count)
     {
         return (byte*)RawAllocate(_Count, 1u, true);
     }
@@ -632,7 +632,7 @@ internal unsafe partial class Module1
     /// The destructor call always runs. Bit 0 of flags decides whether the 8-byte object is also
     /// passed to delete, so a call without that bit only destroys it in place.
     /// </summary>
-    internal unsafe static void* TimeFacetDeletingDestructor(boost.iv* self, uint flags)
+    internal unsafe static void* TimeFacetDeletingDestructor(boost.TimeFacet* self, uint flags)
     {
         TimeFacetDestructor(self);
         if ((flags & 1) != 0)
@@ -640,12 +640,12 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal unsafe static std.aba* FolderTypePairForward(std.aba* _Val)
+    internal unsafe static std.FolderTypePair* FolderTypePairForward(std.FolderTypePair* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static std.aay* StringPairForward(std.aay* _Val)
+    internal unsafe static std.StringPair* StringPairForward(std.StringPair* _Val)
     {
         return _Val;
     }
@@ -653,7 +653,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same two-slot pointer and count swap as the block pointers, for MAPIAssetStore pointers.
     /// </summary>
-    internal unsafe static void SwapMapiAssetStorePointer(boost.zt* self, boost.zt* other)
+    internal unsafe static void SwapMapiAssetStorePointer(boost.MapiAssetStorePointer* self, boost.MapiAssetStorePointer* other)
     {
         TallerexMIMEEngineCommon.MAPIAssetStore* pointer;
         boost.detail.sp_counted_base* count;
@@ -666,32 +666,32 @@ internal unsafe partial class Module1
         *((boost.detail.sp_counted_base**)self + 1) = count;
     }
 
-    internal unsafe static boost.op** AssetStoreVectorLastPointer(std.ahm* self)
+    internal unsafe static boost.AssetStorePointer** AssetStoreVectorLastPointer(std.AssetStorePointerVectorBase* self)
     {
-        return (boost.op**)((byte*)self + 4);
+        return (boost.AssetStorePointer**)((byte*)self + 4);
     }
 
-    internal unsafe static boost.op** AssetStoreVectorLastPointerConst(std.ahm* self)
+    internal unsafe static boost.AssetStorePointer** AssetStoreVectorLastPointerConst(std.AssetStorePointerVectorBase* self)
     {
-        return (boost.op**)((byte*)self + 4);
+        return (boost.AssetStorePointer**)((byte*)self + 4);
     }
 
-    internal unsafe static boost.op** AssetStoreVectorFirstPointer(std.ahm* self)
+    internal unsafe static boost.AssetStorePointer** AssetStoreVectorFirstPointer(std.AssetStorePointerVectorBase* self)
     {
-        return (boost.op**)self;
+        return (boost.AssetStorePointer**)self;
     }
 
-    internal unsafe static boost.op** AssetStoreVectorFirstPointerConst(std.ahm* self)
+    internal unsafe static boost.AssetStorePointer** AssetStoreVectorFirstPointerConst(std.AssetStorePointerVectorBase* self)
     {
-        return (boost.op**)self;
+        return (boost.AssetStorePointer**)self;
     }
 
-    internal unsafe static std.ahn* AssetStoreVectorAllocator(std.ahm* self)
+    internal unsafe static std.AssetStorePointerAllocator* AssetStoreVectorAllocator(std.AssetStorePointerVectorBase* self)
     {
-        return (std.ahn*)self;
+        return (std.AssetStorePointerAllocator*)self;
     }
 
-    internal unsafe static std.ahm* AssetStoreVectorInit(std.ahm* self)
+    internal unsafe static std.AssetStorePointerVectorBase* AssetStoreVectorInit(std.AssetStorePointerVectorBase* self)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
@@ -703,17 +703,17 @@ internal unsafe partial class Module1
     /// Same release, free and zero sequence as the 8-byte vector tidy, for asset store pointers.
     /// The count is in each element's second word.
     /// </summary>
-    internal unsafe static void AssetStoreVectorTidy(std.aax* self)
+    internal unsafe static void AssetStoreVectorTidy(std.AssetStorePointerVector* self)
     {
-        boost.op* first;
-        boost.op* last;
-        boost.op* current;
+        boost.AssetStorePointer* first;
+        boost.AssetStorePointer* last;
+        boost.AssetStorePointer* current;
         uint count;
 
-        first = *(boost.op**)self;
+        first = *(boost.AssetStorePointer**)self;
         if (first != null)
         {
-            last = *((boost.op**)self + 1);
+            last = *((boost.AssetStorePointer**)self + 1);
             current = first;
             if (current != last)
             {
@@ -722,13 +722,13 @@ internal unsafe partial class Module1
                     count = *((uint*)current + 1);
                     if (count != 0)
                         CountBlockRelease(count);
-                    current = (boost.op*)((byte*)current + 8);
+                    current = (boost.AssetStorePointer*)((byte*)current + 8);
                 }
                 while (current != last);
             }
-            first = *(boost.op**)self;
+            first = *(boost.AssetStorePointer**)self;
             // The freed count is the capacity in 8-byte elements, not the size.
-            RawDeallocate(first, (uint)(((byte*)*((boost.op**)self + 2) - (byte*)first) >> 3), 8u);
+            RawDeallocate(first, (uint)(((byte*)*((boost.AssetStorePointer**)self + 2) - (byte*)first) >> 3), 8u);
             *(uint*)self = 0;
             *((uint*)self + 1) = 0;
             *((uint*)self + 2) = 0;
@@ -739,17 +739,17 @@ internal unsafe partial class Module1
     /// Old elements are released and their block freed before the new pointers are stored. _Newvec
     /// must be a different block.
     /// </summary>
-    internal unsafe static void AssetStoreVectorReplace(std.aax* self, boost.op* _Newvec, uint _Newsize, uint _Newcapacity)
+    internal unsafe static void AssetStoreVectorReplace(std.AssetStorePointerVector* self, boost.AssetStorePointer* _Newvec, uint _Newsize, uint _Newcapacity)
     {
-        boost.op* first;
-        boost.op* last;
-        boost.op* current;
+        boost.AssetStorePointer* first;
+        boost.AssetStorePointer* last;
+        boost.AssetStorePointer* current;
         uint count;
 
-        first = *(boost.op**)self;
+        first = *(boost.AssetStorePointer**)self;
         if (first != null)
         {
-            last = *((boost.op**)self + 1);
+            last = *((boost.AssetStorePointer**)self + 1);
             current = first;
             if (current != last)
             {
@@ -758,23 +758,23 @@ internal unsafe partial class Module1
                     count = *((uint*)current + 1);
                     if (count != 0)
                         CountBlockRelease(count);
-                    current = (boost.op*)((byte*)current + 8);
+                    current = (boost.AssetStorePointer*)((byte*)current + 8);
                 }
                 while (current != last);
             }
-            first = *(boost.op**)self;
-            RawDeallocate(first, (uint)(((byte*)*((boost.op**)self + 2) - (byte*)first) >> 3), 8u);
+            first = *(boost.AssetStorePointer**)self;
+            RawDeallocate(first, (uint)(((byte*)*((boost.AssetStorePointer**)self + 2) - (byte*)first) >> 3), 8u);
         }
-        *(boost.op**)self = _Newvec;
-        *((boost.op**)self + 1) = (boost.op*)((byte*)_Newvec + _Newsize * 8);
-        *((boost.op**)self + 2) = (boost.op*)((byte*)_Newvec + _Newcapacity * 8);
+        *(boost.AssetStorePointer**)self = _Newvec;
+        *((boost.AssetStorePointer**)self + 1) = (boost.AssetStorePointer*)((byte*)_Newvec + _Newsize * 8);
+        *((boost.AssetStorePointer**)self + 2) = (boost.AssetStorePointer*)((byte*)_Newvec + _Newcapacity * 8);
     }
 
     /// <summary>
     /// Capacity grows by half, capped by 0x1FFFFFFF and never below _Newsize. Capacity 4 and
     /// request 5 give 6.
     /// </summary>
-    internal unsafe static uint AssetStoreVectorGrowTo(std.aax* self, uint _Newsize)
+    internal unsafe static uint AssetStoreVectorGrowTo(std.AssetStorePointerVector* self, uint _Newsize)
     {
         uint capacity;
         uint half;
@@ -791,111 +791,111 @@ internal unsafe partial class Module1
             return _Newsize;
     }
 
-    internal unsafe static void AssetStoreVectorUmove(std.aax* self, boost.op* _First, boost.op* _Last, boost.op* _Dest)
+    internal unsafe static void AssetStoreVectorUmove(std.AssetStorePointerVector* self, boost.AssetStorePointer* _First, boost.AssetStorePointer* _Last, boost.AssetStorePointer* _Dest)
     {
-        AssetStoreUmove(_First, _Last, _Dest, (std.ahn*)self);
+        AssetStoreUmove(_First, _Last, _Dest, (std.AssetStorePointerAllocator*)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AssetStoreVectorHasUnusedCapacity(std.aax* self)
+    internal unsafe static bool AssetStoreVectorHasUnusedCapacity(std.AssetStorePointerVector* self)
     {
         return *((uint*)self + 2) != *((uint*)self + 1);
     }
 
-    internal unsafe static uint AssetStoreVectorMaxSize(std.aax* self)
+    internal unsafe static uint AssetStoreVectorMaxSize(std.AssetStorePointerVector* self)
     {
         return 0x1FFFFFFFu;
     }
 
-    internal unsafe static std.ahp* StringMapIteratorNode(std.aho* self)
+    internal unsafe static std.StringMapNode* StringMapIteratorNode(std.StringMapUncheckedIterator* self)
     {
-        return *(std.ahp**)self;
+        return *(std.StringMapNode**)self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool StringMapIteratorEquals(std.jq* self, std.jq* _Right)
+    internal unsafe static bool StringMapIteratorEquals(std.StringMapConstIterator* self, std.StringMapConstIterator* _Right)
     {
         return *(uint**)self == *(uint**)_Right;
     }
 
-    internal unsafe static std.jq* StringMapIteratorIncrement(std.jq* self)
+    internal unsafe static std.StringMapConstIterator* StringMapIteratorIncrement(std.StringMapConstIterator* self)
     {
-        StringMapUncheckedIteratorIncrement((std.aho*)self);
+        StringMapUncheckedIteratorIncrement((std.StringMapUncheckedIterator*)self);
         return self;
     }
 
     /// <summary>
     /// The node value starts 16 bytes into the node, after its link, colour and flag fields.
     /// </summary>
-    internal unsafe static std.aay* StringMapIteratorValue(std.jp* self)
+    internal unsafe static std.StringPair* StringMapIteratorValue(std.StringMapIterator* self)
     {
-        return (std.aay*)(*(byte**)self + 16);
+        return (std.StringPair*)(*(byte**)self + 16);
     }
 
-    internal unsafe static std.jp* StringMapIteratorInit(std.jp* self, std.ahp* _Pnode, std.ahq* _Plist)
+    internal unsafe static std.StringMapIterator* StringMapIteratorInit(std.StringMapIterator* self, std.StringMapNode* _Pnode, std.StringMapData* _Plist)
     {
-        *(std.ahp**)self = _Pnode;
+        *(std.StringMapNode**)self = _Pnode;
         return self;
     }
 
     /// <summary>
     /// Map layout: head node pointer at offset 0, element count at offset 4.
     /// </summary>
-    internal unsafe static uint* StringMapSizePointer(std.ahr* self)
+    internal unsafe static uint* StringMapSizePointer(std.StringMapBase* self)
     {
         return (uint*)((byte*)self + 4);
     }
 
-    internal unsafe static uint* StringMapSizePointerConst(std.ahr* self)
+    internal unsafe static uint* StringMapSizePointerConst(std.StringMapBase* self)
     {
         return (uint*)((byte*)self + 4);
     }
 
-    internal unsafe static std.ahp** StringMapHeadPointer(std.ahr* self)
+    internal unsafe static std.StringMapNode** StringMapHeadPointer(std.StringMapBase* self)
     {
-        return (std.ahp**)self;
+        return (std.StringMapNode**)self;
     }
 
-    internal unsafe static std.ahq* StringMapNodeList(std.ahr* self)
+    internal unsafe static std.StringMapData* StringMapNodeList(std.StringMapBase* self)
     {
-        return (std.ahq*)self;
+        return (std.StringMapData*)self;
     }
 
-    internal unsafe static std.abd* StringMapComparer(std.ahr* self)
+    internal unsafe static std.AssetStorePointerLess* StringMapComparer(std.StringMapBase* self)
     {
-        return (std.abd*)self;
+        return (std.AssetStorePointerLess*)self;
     }
 
     /// <summary>
     /// The head node is a single 32-byte block.
     /// </summary>
-    internal unsafe static void StringMapFreeHead(std.ahr* self)
+    internal unsafe static void StringMapFreeHead(std.StringMapBase* self)
     {
         RawDeallocate(*(void**)self, 1u, 32u);
     }
 
-    internal unsafe static boost.op* StringMapNodeValue(std.aaz* self, std.ahp* _Pnode)
+    internal unsafe static boost.AssetStorePointer* StringMapNodeValue(std.StringMap* self, std.StringMapNode* _Pnode)
     {
-        return (boost.op*)((byte*)_Pnode + 16);
+        return (boost.AssetStorePointer*)((byte*)_Pnode + 16);
     }
 
     /// <summary>
     /// The head node's second word holds the root, its third the rightmost node and its first the
     /// leftmost node.
     /// </summary>
-    internal unsafe static std.ahp** StringMapRoot(std.aaz* self)
+    internal unsafe static std.StringMapNode** StringMapRoot(std.StringMap* self)
     {
-        return (std.ahp**)((byte*)*(std.ahp**)self + 4);
+        return (std.StringMapNode**)((byte*)*(std.StringMapNode**)self + 4);
     }
 
-    internal unsafe static std.ahp** StringMapRightmost(std.aaz* self)
+    internal unsafe static std.StringMapNode** StringMapRightmost(std.StringMap* self)
     {
-        return (std.ahp**)((byte*)*(std.ahp**)self + 8);
+        return (std.StringMapNode**)((byte*)*(std.StringMapNode**)self + 8);
     }
 
-    internal unsafe static std.ahp** StringMapLeftmost(std.aaz* self)
+    internal unsafe static std.StringMapNode** StringMapLeftmost(std.StringMap* self)
     {
-        return (std.ahp**)*(std.ahp**)self;
+        return (std.StringMapNode**)*(std.StringMapNode**)self;
     }
 
     /// <summary>
@@ -903,20 +903,20 @@ internal unsafe partial class Module1
     /// walk. The right child (third word) is freed by recursion and the left child (first word) by
     /// the loop, so recursion depth follows right links only.
     /// </summary>
-    internal unsafe static void StringMapErase(std.aaz* self, std.ahp* _Rootnode)
+    internal unsafe static void StringMapErase(std.StringMap* self, std.StringMapNode* _Rootnode)
     {
-        std.ahp* node;
+        std.StringMapNode* node;
 
         node = _Rootnode;
         if (*((sbyte*)_Rootnode + 13) == 0)
         {
             do
             {
-                StringMapErase(self, *((std.ahp**)node + 2));
-                node = *(std.ahp**)node;
+                StringMapErase(self, *((std.StringMapNode**)node + 2));
+                node = *(std.StringMapNode**)node;
                 // The stored value is destroyed before its 32-byte node is freed. The next node
                 // was read out of it first, because the node cannot be read after it is freed.
-                StringPairDestructor((std.aay*)((byte*)_Rootnode + 16));
+                StringPairDestructor((std.StringPair*)((byte*)_Rootnode + 16));
                 RawDeallocate(_Rootnode, 1u, 32u);
                 _Rootnode = node;
             }
@@ -924,15 +924,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal unsafe static std.ahs* StringMapEqualRange(std.aaz* self, std.ahs* b, boost.op* _Keyval)
+    internal unsafe static std.StringMapIteratorPair* StringMapEqualRange(std.StringMap* self, std.StringMapIteratorPair* b, boost.AssetStorePointer* _Keyval)
     {
         StringMapEqualRangeNodes(self, b, _Keyval);
         return b;
     }
 
-    internal unsafe static std.jp* StringMapLowerBound(std.aaz* self, std.jp* b, boost.op* _Keyval)
+    internal unsafe static std.StringMapIterator* StringMapLowerBound(std.StringMap* self, std.StringMapIterator* b, boost.AssetStorePointer* _Keyval)
     {
-        *(std.ahp**)b = StringMapLowerBoundNode(self, _Keyval);
+        *(std.StringMapNode**)b = StringMapLowerBoundNode(self, _Keyval);
         return b;
     }
 
@@ -940,108 +940,108 @@ internal unsafe partial class Module1
     /// Size and head are zeroed first. The head created next takes the first word, and the count
     /// stays 0.
     /// </summary>
-    internal unsafe static std.aaz* StringMapInit(std.aaz* self, std.abd* _Parg)
+    internal unsafe static std.StringMap* StringMapInit(std.StringMap* self, std.AssetStorePointerLess* _Parg)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
-        *(std.ahp**)self = StringMapBuyHead((std.ahr*)self);
+        *(std.StringMapNode**)self = StringMapBuyHead((std.StringMapBase*)self);
         return self;
     }
 
-    internal unsafe static std.ahu* FolderTypeMapIteratorNode(std.aht* self)
+    internal unsafe static std.FolderTypeMapNode* FolderTypeMapIteratorNode(std.FolderTypeMapUncheckedIterator* self)
     {
-        return *(std.ahu**)self;
+        return *(std.FolderTypeMapNode**)self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool FolderTypeMapIteratorEquals(std.js* self, std.js* _Right)
+    internal unsafe static bool FolderTypeMapIteratorEquals(std.FolderTypeMapConstIterator* self, std.FolderTypeMapConstIterator* _Right)
     {
-        return *(std.ahu**)self == *(std.ahu**)_Right;
+        return *(std.FolderTypeMapNode**)self == *(std.FolderTypeMapNode**)_Right;
     }
 
-    internal unsafe static std.js* FolderTypeMapIteratorIncrement(std.js* self)
+    internal unsafe static std.FolderTypeMapConstIterator* FolderTypeMapIteratorIncrement(std.FolderTypeMapConstIterator* self)
     {
-        FolderTypeMapUncheckedIteratorIncrement((std.aht*)self);
+        FolderTypeMapUncheckedIteratorIncrement((std.FolderTypeMapUncheckedIterator*)self);
         return self;
     }
 
-    internal unsafe static std.aba* FolderTypeMapIteratorValue(std.jr* self)
+    internal unsafe static std.FolderTypePair* FolderTypeMapIteratorValue(std.FolderTypeMapIterator* self)
     {
-        return (std.aba*)(*(byte**)self + 16);
+        return (std.FolderTypePair*)(*(byte**)self + 16);
     }
 
-    internal unsafe static std.jr* FolderTypeMapIteratorInit(std.jr* self, std.ahu* _Pnode, std.ahv* _Plist)
+    internal unsafe static std.FolderTypeMapIterator* FolderTypeMapIteratorInit(std.FolderTypeMapIterator* self, std.FolderTypeMapNode* _Pnode, std.FolderTypeMapData* _Plist)
     {
-        *(std.ahu**)self = _Pnode;
+        *(std.FolderTypeMapNode**)self = _Pnode;
         return self;
     }
 
-    internal unsafe static uint* FolderTypeMapSizePointer(std.ahw* self)
+    internal unsafe static uint* FolderTypeMapSizePointer(std.FolderTypeMapBase* self)
     {
         return (uint*)((byte*)self + 4);
     }
 
-    internal unsafe static uint* FolderTypeMapSizePointerConst(std.ahw* self)
+    internal unsafe static uint* FolderTypeMapSizePointerConst(std.FolderTypeMapBase* self)
     {
         return (uint*)((byte*)self + 4);
     }
 
-    internal unsafe static std.ahu** FolderTypeMapHeadPointer(std.ahw* self)
+    internal unsafe static std.FolderTypeMapNode** FolderTypeMapHeadPointer(std.FolderTypeMapBase* self)
     {
-        return (std.ahu**)self;
+        return (std.FolderTypeMapNode**)self;
     }
 
-    internal unsafe static std.ahv* FolderTypeMapNodeList(std.ahw* self)
+    internal unsafe static std.FolderTypeMapData* FolderTypeMapNodeList(std.FolderTypeMapBase* self)
     {
-        return (std.ahv*)self;
+        return (std.FolderTypeMapData*)self;
     }
 
-    internal unsafe static std.abd* FolderTypeMapComparer(std.ahw* self)
+    internal unsafe static std.AssetStorePointerLess* FolderTypeMapComparer(std.FolderTypeMapBase* self)
     {
-        return (std.abd*)self;
+        return (std.AssetStorePointerLess*)self;
     }
 
-    internal unsafe static void FolderTypeMapFreeHead(std.ahw* self)
+    internal unsafe static void FolderTypeMapFreeHead(std.FolderTypeMapBase* self)
     {
         RawDeallocate(*(void**)self, 1u, 32u);
     }
 
-    internal unsafe static boost.op* FolderTypeMapNodeValue(std.abb* self, std.ahu* _Pnode)
+    internal unsafe static boost.AssetStorePointer* FolderTypeMapNodeValue(std.FolderTypeMap* self, std.FolderTypeMapNode* _Pnode)
     {
-        return (boost.op*)((byte*)_Pnode + 16);
+        return (boost.AssetStorePointer*)((byte*)_Pnode + 16);
     }
 
-    internal unsafe static std.ahu** FolderTypeMapRoot(std.abb* self)
+    internal unsafe static std.FolderTypeMapNode** FolderTypeMapRoot(std.FolderTypeMap* self)
     {
-        return (std.ahu**)((byte*)*(std.ahu**)self + 4);
+        return (std.FolderTypeMapNode**)((byte*)*(std.FolderTypeMapNode**)self + 4);
     }
 
-    internal unsafe static std.ahu** FolderTypeMapRightmost(std.abb* self)
+    internal unsafe static std.FolderTypeMapNode** FolderTypeMapRightmost(std.FolderTypeMap* self)
     {
-        return (std.ahu**)((byte*)*(std.ahu**)self + 8);
+        return (std.FolderTypeMapNode**)((byte*)*(std.FolderTypeMapNode**)self + 8);
     }
 
-    internal unsafe static std.ahu** FolderTypeMapLeftmost(std.abb* self)
+    internal unsafe static std.FolderTypeMapNode** FolderTypeMapLeftmost(std.FolderTypeMap* self)
     {
-        return (std.ahu**)*(std.ahu**)self;
+        return (std.FolderTypeMapNode**)*(std.FolderTypeMapNode**)self;
     }
 
     /// <summary>
     /// Same subtree erase as the string map: the sentinel flag is at byte 13, recursion goes to the
     /// right, the loop goes to the left, and each node is 32 bytes.
     /// </summary>
-    internal unsafe static void FolderTypeMapErase(std.abb* self, std.ahu* _Rootnode)
+    internal unsafe static void FolderTypeMapErase(std.FolderTypeMap* self, std.FolderTypeMapNode* _Rootnode)
     {
-        std.ahu* node;
+        std.FolderTypeMapNode* node;
 
         node = _Rootnode;
         if (*((sbyte*)_Rootnode + 13) == 0)
         {
             do
             {
-                FolderTypeMapErase(self, *((std.ahu**)node + 2));
-                node = *(std.ahu**)node;
-                FolderTypePairDestructor((std.aba*)((byte*)_Rootnode + 16));
+                FolderTypeMapErase(self, *((std.FolderTypeMapNode**)node + 2));
+                node = *(std.FolderTypeMapNode**)node;
+                FolderTypePairDestructor((std.FolderTypePair*)((byte*)_Rootnode + 16));
                 RawDeallocate(_Rootnode, 1u, 32u);
                 _Rootnode = node;
             }
@@ -1049,149 +1049,149 @@ internal unsafe partial class Module1
         }
     }
 
-    internal unsafe static std.ahx* FolderTypeMapEqualRange(std.abb* self, std.ahx* b, boost.op* _Keyval)
+    internal unsafe static std.FolderTypeMapRange* FolderTypeMapEqualRange(std.FolderTypeMap* self, std.FolderTypeMapRange* b, boost.AssetStorePointer* _Keyval)
     {
         FolderTypeMapEqualRangeNodes(self, b, _Keyval);
         return b;
     }
 
-    internal unsafe static std.jr* FolderTypeMapLowerBound(std.abb* self, std.jr* b, boost.op* _Keyval)
+    internal unsafe static std.FolderTypeMapIterator* FolderTypeMapLowerBound(std.FolderTypeMap* self, std.FolderTypeMapIterator* b, boost.AssetStorePointer* _Keyval)
     {
-        *(std.ahu**)b = FolderTypeMapLowerBoundNode(self, _Keyval);
+        *(std.FolderTypeMapNode**)b = FolderTypeMapLowerBoundNode(self, _Keyval);
         return b;
     }
 
-    internal unsafe static std.abb* FolderTypeMapInit(std.abb* self, std.abd* _Parg)
+    internal unsafe static std.FolderTypeMap* FolderTypeMapInit(std.FolderTypeMap* self, std.AssetStorePointerLess* _Parg)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
-        *(std.ahu**)self = FolderTypeMapBuyHead((std.ahw*)self);
+        *(std.FolderTypeMapNode**)self = FolderTypeMapBuyHead((std.FolderTypeMapBase*)self);
         return self;
     }
 
-    internal unsafe static std.ahy** CountMapHeadPointer(std.abc* self)
+    internal unsafe static std.CountMapNode** CountMapHeadPointer(std.CountMapBase* self)
     {
-        return (std.ahy**)self;
+        return (std.CountMapNode**)self;
     }
 
-    internal unsafe static std.ahz* CountMapNodeList(std.abc* self)
+    internal unsafe static std.CountMapData* CountMapNodeList(std.CountMapBase* self)
     {
-        return (std.ahz*)self;
+        return (std.CountMapData*)self;
     }
 
-    internal unsafe static void CountMapFreeNode(std.abc* self, std.ahy* _Pnode)
+    internal unsafe static void CountMapFreeNode(std.CountMapBase* self, std.CountMapNode* _Pnode)
     {
         RawDeallocate(_Pnode, 1u, 24u);
     }
 
-    internal unsafe static std.abc* CountMapInit(std.abc* self, std.abd* _Parg)
+    internal unsafe static std.CountMapBase* CountMapInit(std.CountMapBase* self, std.AssetStorePointerLess* _Parg)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
-        *(std.ahy**)self = CountMapBuyHead(self);
+        *(std.CountMapNode**)self = CountMapBuyHead(self);
         return self;
     }
 
-    internal unsafe static std.jt* CountMapIteratorCopy(std.tz* self, std.jt* b)
+    internal unsafe static std.CountMapIterator* CountMapIteratorCopy(std.CountMapTree* self, std.CountMapIterator* b)
     {
-        *(std.ahy**)b = *(std.ahy**)self;
+        *(std.CountMapNode**)b = *(std.CountMapNode**)self;
         return b;
     }
 
-    internal unsafe static boost.op* AssetStoreAllocate(std.ahn* self, uint _Count)
+    internal unsafe static boost.AssetStorePointer* AssetStoreAllocate(std.AssetStorePointerAllocator* self, uint _Count)
     {
-        return (boost.op*)RawAllocate(_Count, 8u, true);
+        return (boost.AssetStorePointer*)RawAllocate(_Count, 8u, true);
     }
 
-    internal unsafe static void AssetStoreDeallocate(std.ahn* self, boost.op* _Ptr, uint _Count)
+    internal unsafe static void AssetStoreDeallocate(std.AssetStorePointerAllocator* self, boost.AssetStorePointer* _Ptr, uint _Count)
     {
         RawDeallocate(_Ptr, _Count, 8u);
     }
 
-    internal unsafe static std.aib* TreeValueBase(std.aia* self)
+    internal unsafe static std.NodeTreeNodePair* TreeValueBase(std.NodeTreeComparerPair* self)
     {
-        return (std.aib*)self;
+        return (std.NodeTreeNodePair*)self;
     }
 
-    internal unsafe static std.abf* TreeValueNodeAllocator(std.aib* self)
+    internal unsafe static std.NodeTreeData* TreeValueNodeAllocator(std.NodeTreeNodePair* self)
     {
-        return (std.abf*)self;
+        return (std.NodeTreeData*)self;
     }
 
-    internal unsafe static std.abg* TreeValueAllocator(std.aib* self)
+    internal unsafe static std.NodeTreeNodeAllocator* TreeValueAllocator(std.NodeTreeNodePair* self)
     {
-        return (std.abg*)self;
+        return (std.NodeTreeNodeAllocator*)self;
     }
 
-    internal unsafe static std.abe** NodeTreeHeadPointer(std.abi* self)
+    internal unsafe static std.NodeTreeNode** NodeTreeHeadPointer(std.NodeTreeBase* self)
     {
-        return (std.abe**)self;
+        return (std.NodeTreeNode**)self;
     }
 
-    internal unsafe static void NodeTreeFreeNode(std.abi* self, std.abe* _Pnode)
+    internal unsafe static void NodeTreeFreeNode(std.NodeTreeBase* self, std.NodeTreeNode* _Pnode)
     {
         RawDeallocate(_Pnode, 1u, 24u);
     }
 
-    internal unsafe static std.abi* NodeTreeInit(std.abi* self, std.abj* _Parg)
+    internal unsafe static std.NodeTreeBase* NodeTreeInit(std.NodeTreeBase* self, std.NodeTreeComparer* _Parg)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
-        *(std.abe**)self = NodeTreeBuyHead(self);
+        *(std.NodeTreeNode**)self = NodeTreeBuyHead(self);
         return self;
     }
 
-    internal unsafe static std.je* StoreIteratorInit(std.je* self, boost.os* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.StorePointerVectorIterator* StoreIteratorInit(std.StorePointerVectorIterator* self, boost.AssetStoreMutablePointer* _Parg, std._Container_base0* _Pvector)
     {
-        *(boost.os**)self = _Parg;
+        *(boost.AssetStoreMutablePointer**)self = _Parg;
         return self;
     }
 
-    internal unsafe static std.aid* StorePointerAllocatorCopy(std.aid* self, std.aid* _Al)
+    internal unsafe static std.StorePointerAllocator* StorePointerAllocatorCopy(std.StorePointerAllocator* self, std.StorePointerAllocator* _Al)
     {
         return self;
     }
 
-    internal unsafe static boost.os** StorePointerVectorLastPointer(std.aie* self)
+    internal unsafe static boost.AssetStoreMutablePointer** StorePointerVectorLastPointer(std.StorePointerVectorBase* self)
     {
-        return (boost.os**)((byte*)self + 4);
+        return (boost.AssetStoreMutablePointer**)((byte*)self + 4);
     }
 
-    internal unsafe static boost.os** StorePointerVectorLastPointerConst(std.aie* self)
+    internal unsafe static boost.AssetStoreMutablePointer** StorePointerVectorLastPointerConst(std.StorePointerVectorBase* self)
     {
-        return (boost.os**)((byte*)self + 4);
+        return (boost.AssetStoreMutablePointer**)((byte*)self + 4);
     }
 
-    internal unsafe static boost.os** StorePointerVectorFirstPointer(std.aie* self)
+    internal unsafe static boost.AssetStoreMutablePointer** StorePointerVectorFirstPointer(std.StorePointerVectorBase* self)
     {
-        return (boost.os**)self;
+        return (boost.AssetStoreMutablePointer**)self;
     }
 
-    internal unsafe static boost.os** StorePointerVectorFirstPointerConst(std.aie* self)
+    internal unsafe static boost.AssetStoreMutablePointer** StorePointerVectorFirstPointerConst(std.StorePointerVectorBase* self)
     {
-        return (boost.os**)self;
+        return (boost.AssetStoreMutablePointer**)self;
     }
 
-    internal unsafe static std.aif* StorePointerVectorAllocatorPair(std.aie* self)
+    internal unsafe static std.StorePointerVectorStorage* StorePointerVectorAllocatorPair(std.StorePointerVectorBase* self)
     {
-        return (std.aif*)self;
+        return (std.StorePointerVectorStorage*)self;
     }
 
-    internal unsafe static std.aid* StorePointerVectorAllocator(std.aie* self)
+    internal unsafe static std.StorePointerAllocator* StorePointerVectorAllocator(std.StorePointerVectorBase* self)
     {
-        return (std.aid*)self;
+        return (std.StorePointerAllocator*)self;
     }
 
-    internal unsafe static std.aid* StorePointerVectorAllocatorConst(std.aie* self)
+    internal unsafe static std.StorePointerAllocator* StorePointerVectorAllocatorConst(std.StorePointerVectorBase* self)
     {
-        return (std.aid*)self;
+        return (std.StorePointerAllocator*)self;
     }
 
-    internal unsafe static void StorePointerVectorClear(std.aie* self)
+    internal unsafe static void StorePointerVectorClear(std.StorePointerVectorBase* self)
     {
     }
 
-    internal unsafe static std.aie* StorePointerVectorInit(std.aie* self)
+    internal unsafe static std.StorePointerVectorBase* StorePointerVectorInit(std.StorePointerVectorBase* self)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
@@ -1199,87 +1199,87 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal unsafe static std.aih* StoreMapIteratorNode(std.aig* self)
+    internal unsafe static std.StoreMapNode* StoreMapIteratorNode(std.StoreMapUncheckedIterator* self)
     {
-        return *(std.aih**)self;
+        return *(std.StoreMapNode**)self;
     }
 
-    internal unsafe static std.aii* StoreMapIteratorValue(std.abl* self)
+    internal unsafe static std.StoreMapValue* StoreMapIteratorValue(std.StoreMapIterator* self)
     {
-        return (std.aii*)(*(byte**)self + 16);
+        return (std.StoreMapValue*)(*(byte**)self + 16);
     }
 
-    internal unsafe static std.abl* StoreMapIteratorInit(std.abl* self, std.aih* _Pnode, std.aij* _Plist)
+    internal unsafe static std.StoreMapIterator* StoreMapIteratorInit(std.StoreMapIterator* self, std.StoreMapNode* _Pnode, std.StoreMapData* _Plist)
     {
-        *(std.aih**)self = _Pnode;
+        *(std.StoreMapNode**)self = _Pnode;
         return self;
     }
 
-    internal unsafe static uint* StoreMapSizePointer(std.aik* self)
+    internal unsafe static uint* StoreMapSizePointer(std.StoreMapBase* self)
     {
         return (uint*)((byte*)self + 4);
     }
 
-    internal unsafe static std.aih** StoreMapHeadPointer(std.aik* self)
+    internal unsafe static std.StoreMapNode** StoreMapHeadPointer(std.StoreMapBase* self)
     {
-        return (std.aih**)self;
+        return (std.StoreMapNode**)self;
     }
 
-    internal unsafe static std.aij* StoreMapNodeList(std.aik* self)
+    internal unsafe static std.StoreMapData* StoreMapNodeList(std.StoreMapBase* self)
     {
-        return (std.aij*)self;
+        return (std.StoreMapData*)self;
     }
 
-    internal unsafe static std.abd* StoreMapComparer(std.aik* self)
+    internal unsafe static std.AssetStorePointerLess* StoreMapComparer(std.StoreMapBase* self)
     {
-        return (std.abd*)self;
+        return (std.AssetStorePointerLess*)self;
     }
 
     /// <summary>
     /// The store map's head and nodes are 48-byte blocks, larger than the 32-byte string and folder
     /// maps.
     /// </summary>
-    internal unsafe static void StoreMapFreeHead(std.aik* self)
+    internal unsafe static void StoreMapFreeHead(std.StoreMapBase* self)
     {
         RawDeallocate(*(void**)self, 1u, 48u);
     }
 
-    internal unsafe static boost.op* StoreMapNodeValue(std.abk* self, std.aih* _Pnode)
+    internal unsafe static boost.AssetStorePointer* StoreMapNodeValue(std.StoreMap* self, std.StoreMapNode* _Pnode)
     {
-        return (boost.op*)((byte*)_Pnode + 16);
+        return (boost.AssetStorePointer*)((byte*)_Pnode + 16);
     }
 
-    internal unsafe static std.aih** StoreMapRoot(std.abk* self)
+    internal unsafe static std.StoreMapNode** StoreMapRoot(std.StoreMap* self)
     {
-        return (std.aih**)((byte*)*(std.aih**)self + 4);
+        return (std.StoreMapNode**)((byte*)*(std.StoreMapNode**)self + 4);
     }
 
-    internal unsafe static std.aih** StoreMapRightmost(std.abk* self)
+    internal unsafe static std.StoreMapNode** StoreMapRightmost(std.StoreMap* self)
     {
-        return (std.aih**)((byte*)*(std.aih**)self + 8);
+        return (std.StoreMapNode**)((byte*)*(std.StoreMapNode**)self + 8);
     }
 
-    internal unsafe static std.aih** StoreMapLeftmost(std.abk* self)
+    internal unsafe static std.StoreMapNode** StoreMapLeftmost(std.StoreMap* self)
     {
-        return (std.aih**)*(std.aih**)self;
+        return (std.StoreMapNode**)*(std.StoreMapNode**)self;
     }
 
     /// <summary>
     /// Same erase walk with 48-byte nodes. The value at offset 16 is destroyed with a flag of 0
     /// before its node is freed.
     /// </summary>
-    internal unsafe static void StoreMapErase(std.abk* self, std.aih* _Rootnode)
+    internal unsafe static void StoreMapErase(std.StoreMap* self, std.StoreMapNode* _Rootnode)
     {
-        std.aih* node;
+        std.StoreMapNode* node;
 
         node = _Rootnode;
         if (*((sbyte*)_Rootnode + 13) == 0)
         {
             do
             {
-                StoreMapErase(self, *((std.aih**)node + 2));
-                node = *(std.aih**)node;
-                StoreMapValueDeletingDestructor((std.aii*)((byte*)_Rootnode + 16), 0u);
+                StoreMapErase(self, *((std.StoreMapNode**)node + 2));
+                node = *(std.StoreMapNode**)node;
+                StoreMapValueDeletingDestructor((std.StoreMapValue*)((byte*)_Rootnode + 16), 0u);
                 RawDeallocate(_Rootnode, 1u, 48u);
                 _Rootnode = node;
             }
@@ -1287,17 +1287,17 @@ internal unsafe partial class Module1
         }
     }
 
-    internal unsafe static std.abl* StoreMapLowerBound(std.abk* self, std.abl* b, boost.op* _Keyval)
+    internal unsafe static std.StoreMapIterator* StoreMapLowerBound(std.StoreMap* self, std.StoreMapIterator* b, boost.AssetStorePointer* _Keyval)
     {
-        *(std.aih**)b = StoreMapLowerBoundNode(self, _Keyval);
+        *(std.StoreMapNode**)b = StoreMapLowerBoundNode(self, _Keyval);
         return b;
     }
 
-    internal unsafe static std.abk* StoreMapInit(std.abk* self, std.abd* _Parg)
+    internal unsafe static std.StoreMap* StoreMapInit(std.StoreMap* self, std.AssetStorePointerLess* _Parg)
     {
         *(uint*)self = 0;
         *((uint*)self + 1) = 0;
-        *(std.aih**)self = StoreMapBuyHead((std.aik*)self);
+        *(std.StoreMapNode**)self = StoreMapBuyHead((std.StoreMapBase*)self);
         return self;
     }
 
@@ -1305,28 +1305,28 @@ internal unsafe partial class Module1
     /// Orders keys by their second 32-bit word only. Keys that are equal there count as equivalent.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool UIntKeyLess(std.abd* self, boost.op* _Left, boost.op* _Right)
+    internal unsafe static bool UIntKeyLess(std.AssetStorePointerLess* self, boost.AssetStorePointer* _Left, boost.AssetStorePointer* _Right)
     {
         return *((uint*)_Left + 1) < *((uint*)_Right + 1);
     }
 
-    internal unsafe static std.abo* FolderTypeVectorPairAllocator(std.ail* self)
+    internal unsafe static std.FolderTypeAllocator* FolderTypeVectorPairAllocator(std.FolderTypeVectorPair* self)
     {
-        return (std.abo*)self;
+        return (std.FolderTypeAllocator*)self;
     }
 
-    internal unsafe static std.abo* FolderTypeVectorPairAllocatorConst(std.ail* self)
+    internal unsafe static std.FolderTypeAllocator* FolderTypeVectorPairAllocatorConst(std.FolderTypeVectorPair* self)
     {
-        return (std.abo*)self;
+        return (std.FolderTypeAllocator*)self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool FolderTypeConstIteratorEquals(std.abm* self, std.abm* _Right)
+    internal unsafe static bool FolderTypeConstIteratorEquals(std.FolderTypeConstIterator* self, std.FolderTypeConstIterator* _Right)
     {
-        return *(std.abm**)self == *(std.abm**)_Right;
+        return *(std.FolderTypeConstIterator**)self == *(std.FolderTypeConstIterator**)_Right;
     }
 
-    internal unsafe static std.jf* FolderTypeIteratorInit(std.jf* self, TallerexMIMEEngineCommon.AssetFolderType* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std.FolderTypeIterator* FolderTypeIteratorInit(std.FolderTypeIterator* self, TallerexMIMEEngineCommon.AssetFolderType* _Parg, std._Container_base0* _Pvector)
     {
         *(TallerexMIMEEngineCommon.AssetFolderType**)self = _Parg;
         return self;
@@ -1335,7 +1335,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Fixed maximum length of 0x3FFFFFFF elements, whatever allocator is passed.
     /// </summary>
-    internal unsafe static uint FolderTypeAllocatorMaxSize(std.abo* allocator)
+    internal unsafe static uint FolderTypeAllocatorMaxSize(std.FolderTypeAllocator* allocator)
     {
         return 0x3FFFFFFFu;
     }
@@ -1343,27 +1343,27 @@ internal unsafe partial class Module1
     /// <summary>
     /// This vector's end-of-storage pointer is the third word, at offset 8.
     /// </summary>
-    internal unsafe static TallerexMIMEEngineCommon.AssetFolderType** FolderTypeVectorEndPointer(std.abp* self)
+    internal unsafe static TallerexMIMEEngineCommon.AssetFolderType** FolderTypeVectorEndPointer(std.FolderTypeVectorBase* self)
     {
         return (TallerexMIMEEngineCommon.AssetFolderType**)((byte*)self + 8);
     }
 
-    internal unsafe static TallerexMIMEEngineCommon.AssetFolderType** FolderTypeVectorEndPointerConst(std.abp* self)
+    internal unsafe static TallerexMIMEEngineCommon.AssetFolderType** FolderTypeVectorEndPointerConst(std.FolderTypeVectorBase* self)
     {
         return (TallerexMIMEEngineCommon.AssetFolderType**)((byte*)self + 8);
     }
 
-    internal unsafe static std.aim* FolderTypeVectorAllocator(std.abp* self)
+    internal unsafe static std.FolderTypeVectorStorage* FolderTypeVectorAllocator(std.FolderTypeVectorBase* self)
     {
-        return (std.aim*)self;
+        return (std.FolderTypeVectorStorage*)self;
     }
 
-    internal unsafe static std.aim* FolderTypeVectorAllocatorConst(std.abp* self)
+    internal unsafe static std.FolderTypeVectorStorage* FolderTypeVectorAllocatorConst(std.FolderTypeVectorBase* self)
     {
-        return (std.aim*)self;
+        return (std.FolderTypeVectorStorage*)self;
     }
 
-    internal unsafe static void FolderTypeVectorDestroy(std.abp* self)
+    internal unsafe static void FolderTypeVectorDestroy(std.FolderTypeVectorBase* self)
     {
     }
 }

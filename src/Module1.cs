@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal static unsafe void PstAssetStorePointerDestructor(boost.tf* a)
+    internal static unsafe void PstAssetStorePointerDestructor(boost.PstAssetStorePointer* a)
     {
         // The second word of this two-word handle is passed to CountBlockRelease only when it is nonzero, so an
         // empty handle never reaches CountBlockRelease.
@@ -30,12 +30,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void NodeTreeDestructor(std.tk* a)
+    internal static unsafe void NodeTreeDestructor(std.NodeTreeSet* a)
     {
-        NodeTreeTidy(((std.ua*)(a)));
+        NodeTreeTidy(((std.NodeTree*)(a)));
     }
 
-    internal static unsafe void AssetStoreBasePointerDestructor(boost.tl* a)
+    internal static unsafe void AssetStoreBasePointerDestructor(boost.AssetStoreBasePointer* a)
     {
         // Same rule as PstAssetStorePointerDestructor: a zero second word is skipped.
         uint counter = (uint)*(int*)((byte*)a + 4);
@@ -78,9 +78,9 @@ internal partial class Module1
         new System.Threading.Thread(OpenAndAddStores).Start(new System.Tuple<TallerexMIMEEngineNET.StoreType, string[]>(storeType, storePaths));
     }
 
-    internal static unsafe void CountMapDestructor(std.tr* a)
+    internal static unsafe void CountMapDestructor(std.CountMap* a)
     {
-        CountMapTidy(((std.tz*)(a)));
+        CountMapTidy(((std.CountMapTree*)(a)));
     }
 
     internal static unsafe void SharedPointerDestructor(boost.ts* a)
@@ -93,7 +93,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void OutputStoreProviderPointerDestructor(boost.tt* a)
+    internal static unsafe void OutputStoreProviderPointerDestructor(boost.OutputStoreProviderPointer* a)
     {
         // Same rule as PstAssetStorePointerDestructor: a zero second word is skipped.
         uint counter = (uint)*(int*)((byte*)a + 4);
@@ -103,7 +103,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void LoggerPointerDestructor(boost.tv* a)
+    internal static unsafe void LoggerPointerDestructor(boost.LoggerPointer* a)
     {
         // Same rule as PstAssetStorePointerDestructor: a zero second word is skipped.
         uint counter = (uint)*(int*)((byte*)a + 4);
@@ -141,66 +141,66 @@ internal partial class Module1
         TallerexProductUI.ApplicationController.Current.AppData.IsTrialMode = TEMPER_CHECK_18_DEMO == 4545343;
     }
 
-    internal static unsafe uint CountMapSize(std.tz* a)
+    internal static unsafe uint CountMapSize(std.CountMapTree* a)
     {
         return ((uint)(*(int*)(((byte*)(a)) + 4)));
     }
 
-    internal static unsafe std.tr* CountMapConstruct(std.tr* a)
+    internal static unsafe std.CountMap* CountMapConstruct(std.CountMap* a)
     {
         *(int*)a = 0;
         *((int*)(((byte*)(a)) + 4)) = 0;
-        *((int*)(a)) = CountMapBuyHead(((std.abc*)(a)));
+        *((int*)(a)) = CountMapBuyHead(((std.CountMapBase*)(a)));
         return a;
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool NodeTreeIteratorNotEquals(std.lb* a, std.lb* _Right)
+    internal static unsafe bool NodeTreeIteratorNotEquals(std.NodeTreeIterator* a, std.NodeTreeIterator* _Right)
     {
         // True when the first words differ, so this is an inequality test of the two iterators.
         return *(int*)a != *(int*)_Right;
     }
 
-    internal static unsafe boost.tl* NodeTreeIteratorValue(std.lb* a)
+    internal static unsafe boost.AssetStoreBasePointer* NodeTreeIteratorValue(std.NodeTreeIterator* a)
     {
         // The element payload starts 16 bytes past the node pointer.
-        return (boost.tl*)((*(int*)(a)) + 16);
+        return (boost.AssetStoreBasePointer*)((*(int*)(a)) + 16);
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool NodeTreeConstIteratorNotEquals(std.iz* a, std.iz* _Right)
+    internal static unsafe bool NodeTreeConstIteratorNotEquals(std.NodeTreeConstIterator* a, std.NodeTreeConstIterator* _Right)
     {
         return *(int*)a != *(int*)_Right;
     }
 
-    internal static unsafe boost.tl* NodeTreeConstIteratorValue(std.iz* a)
+    internal static unsafe boost.AssetStoreBasePointer* NodeTreeConstIteratorValue(std.NodeTreeConstIterator* a)
     {
-        return (boost.tl*)((*(int*)(a)) + 16);
+        return (boost.AssetStoreBasePointer*)((*(int*)(a)) + 16);
     }
 
-    internal static unsafe std.lb* NodeTreeEnd(std.ua* a, std.lb* b)
+    internal static unsafe std.NodeTreeIterator* NodeTreeEnd(std.NodeTree* a, std.NodeTreeIterator* b)
     {
         *(int*)b = *(int*)a;
         return b;
     }
 
-    internal static unsafe std.iz* NodeTreeEndConst(std.ua* a, std.iz* b)
+    internal static unsafe std.NodeTreeConstIterator* NodeTreeEndConst(std.NodeTree* a, std.NodeTreeConstIterator* b)
     {
         *((int*)(b)) = *(int*)(a);
         return b;
     }
 
-    internal static unsafe std.tk* NodeTreeConstruct(std.tk* a)
+    internal static unsafe std.NodeTreeSet* NodeTreeConstruct(std.NodeTreeSet* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
-        *((int*)(a)) = NodeTreeBuyHead(((std.abi*)(a)));
+        *((int*)(a)) = NodeTreeBuyHead(((std.NodeTreeBase*)(a)));
         return a;
     }
 
     [System.Security.SecurityCriticalAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void GcHandleSlotFree(ub* a)
+    internal static unsafe void GcHandleSlotFree(GcHandleSlot* a)
     {
         // The slot holds a GCHandle as a 32-bit int, so every pointer in this file is taken to be
         // 4 bytes wide. Converting a zero slot throws InvalidOperationException, so GcHandleSlotFree must only
@@ -213,7 +213,7 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe ub* GcHandleSlotInit(ub* a)
+    internal static unsafe GcHandleSlot* GcHandleSlotInit(GcHandleSlot* a)
     {
         // Allocates a normal handle with no target and stores it truncated to int in the slot's
         // first word. GcHandleSlotFree must release it exactly once.
@@ -222,22 +222,22 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe TallerexMIMEEngineCommon.TallerexLogger* LoggerGet(boost.tv* a)
+    internal static unsafe TallerexMIMEEngineCommon.TallerexLogger* LoggerGet(boost.LoggerPointer* a)
     {
         return (TallerexMIMEEngineCommon.TallerexLogger*)(*(int*)(a));
     }
 
-    internal static unsafe void FolderTypeVectorPushBack(std.tu* a, TallerexMIMEEngineCommon.AssetFolderType* _Val)
+    internal static unsafe void FolderTypeVectorPushBack(std.FolderTypeVector* a, TallerexMIMEEngineCommon.AssetFolderType* _Val)
     {
         FolderTypeVectorEmplaceBack(a, _Val);
     }
 
-    internal static unsafe void FolderTypeVectorDestructor(std.tu* a)
+    internal static unsafe void FolderTypeVectorDestructor(std.FolderTypeVector* a)
     {
         FolderTypeVectorTidy(a);
     }
 
-    internal static unsafe std.tu* FolderTypeVectorConstruct(std.tu* a)
+    internal static unsafe std.FolderTypeVector* FolderTypeVectorConstruct(std.FolderTypeVector* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -245,40 +245,40 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe TallerexMIMEEngineCommon.IOutputStoreProvider* OutputStoreProviderGet(boost.tt* a)
+    internal static unsafe TallerexMIMEEngineCommon.IOutputStoreProvider* OutputStoreProviderGet(boost.OutputStoreProviderPointer* a)
     {
         return (TallerexMIMEEngineCommon.IOutputStoreProvider*)(*(int*)(a));
     }
 
-    internal static unsafe boost.tt* OutputStoreProviderPointerInit(boost.tt* a)
+    internal static unsafe boost.OutputStoreProviderPointer* OutputStoreProviderPointerInit(boost.OutputStoreProviderPointer* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
         return a;
     }
 
-    internal static unsafe TallerexMIMEEngineCommon.PSTAssetStore* PstAssetStoreGet(boost.tf* a)
+    internal static unsafe TallerexMIMEEngineCommon.PSTAssetStore* PstAssetStoreGet(boost.PstAssetStorePointer* a)
     {
         return (TallerexMIMEEngineCommon.PSTAssetStore*)(*(int*)(a));
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool LargeNodeTreeIteratorNotEquals(std.jh* a, std.jh* _Right)
+    internal static unsafe bool LargeNodeTreeIteratorNotEquals(std.LargeNodeTreeConstIterator* a, std.LargeNodeTreeConstIterator* _Right)
     {
         return *(int*)a != *(int*)_Right;
     }
 
-    internal static unsafe std.jg* LargeNodeTreeEnd(std.ud* a, std.jg* b)
+    internal static unsafe std.LargeNodeTreeIterator* LargeNodeTreeEnd(std.LargeNodeTree* a, std.LargeNodeTreeIterator* b)
     {
         *(int*)b = *(int*)a;
         return b;
     }
 
-    internal static unsafe std.st* LargeNodeTreeConstruct(std.st* a)
+    internal static unsafe std.LargeNodeTreeContainer* LargeNodeTreeConstruct(std.LargeNodeTreeContainer* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
-        *((int*)(a)) = TreeBuyHead(((std.abu*)(a)));
+        *((int*)(a)) = TreeBuyHead(((std.LargeNodeTreeBase*)(a)));
         return a;
     }
 
@@ -306,12 +306,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void EmbeddedMessageVectorDestructor(std.ui* a)
+    internal static unsafe void EmbeddedMessageVectorDestructor(std.EmbeddedMessageVector* a)
     {
         EmbeddedMessageVectorTidy(a);
     }
 
-    internal static unsafe std.ui* EmbeddedMessageVectorConstruct(std.ui* a)
+    internal static unsafe std.EmbeddedMessageVector* EmbeddedMessageVectorConstruct(std.EmbeddedMessageVector* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -338,7 +338,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe boost.sf* MessagePointerInit(boost.sf* a)
+    internal static unsafe boost.MessagePointer* MessagePointerInit(boost.MessagePointer* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -346,7 +346,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool TablePointerIsSet(boost.sj* a)
+    internal static unsafe bool TablePointerIsSet(boost.TablePointer* a)
     {
         int result;
         if (((*(int*)(a)) == 0))
@@ -361,12 +361,12 @@ internal partial class Module1
         return ((System.Byte)(result)) != 0;
     }
 
-    internal static unsafe pstsdk.table* TableGet(boost.sj* a)
+    internal static unsafe pstsdk.table* TableGet(boost.TablePointer* a)
     {
         return (pstsdk.table*)(*(int*)(a));
     }
 
-    internal static unsafe boost.sj* TablePointerInit(boost.sj* a)
+    internal static unsafe boost.TablePointer* TablePointerInit(boost.TablePointer* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -401,24 +401,24 @@ internal partial class Module1
         *(((int*)((byte*)(iter) + 4))) = 0;
     }
 
-    internal static unsafe pstsdk.rw* BthNodeDereference(boost.ru* a)
+    internal static unsafe pstsdk.BthNode* BthNodeDereference(boost.BthNodePointer* a)
     {
-        return (pstsdk.rw*)(*(int*)(a));
+        return (pstsdk.BthNode*)(*(int*)(a));
     }
 
-    internal static unsafe pstsdk.rw* BthNodeGet(boost.ru* a)
+    internal static unsafe pstsdk.BthNode* BthNodeGet(boost.BthNodePointer* a)
     {
-        return (pstsdk.rw*)(*(int*)(a));
+        return (pstsdk.BthNode*)(*(int*)(a));
     }
 
-    internal static unsafe boost.ru* BthNodePointerInit(boost.ru* a)
+    internal static unsafe boost.BthNodePointer* BthNodePointerInit(boost.BthNodePointer* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
         return a;
     }
 
-    internal static unsafe uint PropBthLeafSize(pstsdk.ux* a)
+    internal static unsafe uint PropBthLeafSize(pstsdk.PropBthLeafNode* a)
     {
         // Element count of the 8-byte entries whose begin and end pointers sit 16 bytes before a.
         // The byte span is shifted right by 3, so a 40-byte span gives 5 entries. An empty range
@@ -426,40 +426,40 @@ internal partial class Module1
         return ((uint)((((*(int*)((byte*)(((byte*)(((byte*)(a)))) - 16) + 4)) - (*(int*)(((byte*)(a)) - 16))) >> 3)));
     }
 
-    internal static unsafe ushort* PropBthLeafKeyAt(pstsdk.ux* a, uint pos)
+    internal static unsafe ushort* PropBthLeafKeyAt(pstsdk.PropBthLeafNode* a, uint pos)
     {
         // Entry pos is pos*8 bytes past the begin pointer stored 16 bytes before a. No bounds
         // check is made, so pos must be below PropBthLeafSize(a).
         return (ushort*)(((int)(((byte*)((((ulong)(pos)) * 8))))) + (*(int*)(((byte*)(a)) - 16)));
     }
 
-    internal static unsafe pstsdk.disk.prop_entry* PropBthLeafValueAt(pstsdk.ux* a, uint pos)
+    internal static unsafe pstsdk.disk.prop_entry* PropBthLeafValueAt(pstsdk.PropBthLeafNode* a, uint pos)
     {
         // Uses the base stored 16 bytes after a, not before it. The result points 2 bytes into the
         // 8-byte slot, past a leading ushort, so pos 3 lands at base+26.
         return (pstsdk.disk.prop_entry*)((((int)(((byte*)((((ulong)(pos)) * 8))))) + (*(int*)(((byte*)(a)) + 16))) + 2);
     }
 
-    internal static unsafe uint PropBthNonleafSize(pstsdk.uy* a)
+    internal static unsafe uint PropBthNonleafSize(pstsdk.PropBthNonleafNode* a)
     {
         // Same 8-byte stride count as PropBthLeafSize, with begin and end stored 16 bytes before a.
         return ((uint)((((*(int*)((byte*)(((byte*)(((byte*)(a)))) - 16) + 4)) - (*(int*)(((byte*)(a)) - 16))) >> 3)));
     }
 
-    internal static unsafe ushort* PropBthNonleafKeyAt(pstsdk.uy* a, uint pos)
+    internal static unsafe ushort* PropBthNonleafKeyAt(pstsdk.PropBthNonleafNode* a, uint pos)
     {
         // For this layout the base pointer is read 28 bytes before a, while PropBthNonleafSize reads the count's
         // range at -16. Keep both offsets in step with the native layout.
         return (ushort*)(((int)(((byte*)((((ulong)(pos)) * 8))))) + (*(int*)(((byte*)(a)) - 28)));
     }
 
-    internal static unsafe pstsdk.node* BthNodeGetNode(pstsdk.rw* a)
+    internal static unsafe pstsdk.node* BthNodeGetNode(pstsdk.BthNode* a)
     {
         // The node lies 8 bytes into the object whose pointer is stored at offset 8.
         return (pstsdk.node*)((*(int*)(((byte*)(a)) + 8)) + 8);
     }
 
-    internal static unsafe ushort BthNodeGetLevel(pstsdk.rw* a)
+    internal static unsafe ushort BthNodeGetLevel(pstsdk.BthNode* a)
     {
         // Reads the 16-bit field at byte 20.
         return *(((ushort*)(((byte*)(a)) + 20)));
@@ -477,17 +477,17 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe pstsdk.heap_impl* HeapImplDereference(boost.rr* a)
+    internal static unsafe pstsdk.heap_impl* HeapImplDereference(boost.HeapImplPointer* a)
     {
         return (pstsdk.heap_impl*)(*(int*)(a));
     }
 
-    internal static unsafe pstsdk.heap_impl* HeapImplGet(boost.rr* a)
+    internal static unsafe pstsdk.heap_impl* HeapImplGet(boost.HeapImplPointer* a)
     {
         return (pstsdk.heap_impl*)(*(int*)(a));
     }
 
-    internal static unsafe boost.rr* HeapImplPointerInit(boost.rr* a)
+    internal static unsafe boost.HeapImplPointer* HeapImplPointerInit(boost.HeapImplPointer* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -522,7 +522,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void PointerUIntPairVectorDestructor(std.vj* a)
+    internal static unsafe void PointerUIntPairVectorDestructor(std.QqPairVector* a)
     {
         PointerUIntPairVectorTidy(a);
     }
@@ -634,63 +634,63 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void LeafBlockSharedFromThisDestructor(boost.vo* a)
+    internal static unsafe void LeafBlockSharedFromThisDestructor(boost.LeafBlockSharedFromThis* a)
     {
-        SubnodeLeafBlockWeakThisDestroy(((boost.aag*)(a)));
+        SubnodeLeafBlockWeakThisDestroy(((boost.LeafBlockWeakPointer*)(a)));
     }
 
-    internal static unsafe boost.vo* LeafBlockSharedFromThisInit(boost.vo* a)
+    internal static unsafe boost.LeafBlockSharedFromThis* LeafBlockSharedFromThisInit(boost.LeafBlockSharedFromThis* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
         return a;
     }
 
-    internal static unsafe std.qo* UIntULongPairVectorBack(std.qm* a)
+    internal static unsafe std.UIntULongPair* UIntULongPairVectorBack(std.UIntULongPairVector* a)
     {
         // The last element is end minus 16. The vector must not be empty.
-        return ((std.qo*)((*(int*)(((byte*)(a)) + 4)) - 16));
+        return ((std.UIntULongPair*)((*(int*)(((byte*)(a)) + 4)) - 16));
     }
 
-    internal static unsafe std.qo* UIntULongPairVectorAt(std.qm* a, uint _Pos)
+    internal static unsafe std.UIntULongPair* UIntULongPairVectorAt(std.UIntULongPairVector* a, uint _Pos)
     {
-        return (std.qo*)(((int)(((byte*)((((ulong)(_Pos)) * 16))))) + (*(int*)(a)));
+        return (std.UIntULongPair*)(((int)(((byte*)((((ulong)(_Pos)) * 16))))) + (*(int*)(a)));
     }
 
-    internal static unsafe std.qo* UIntULongPairVectorAtConst(std.qm* a, uint _Pos)
+    internal static unsafe std.UIntULongPair* UIntULongPairVectorAtConst(std.UIntULongPairVector* a, uint _Pos)
     {
-        return (std.qo*)(((int)(((byte*)((((ulong)(_Pos)) * 16))))) + (*(int*)(a)));
+        return (std.UIntULongPair*)(((int)(((byte*)((((ulong)(_Pos)) * 16))))) + (*(int*)(a)));
     }
 
-    internal static unsafe uint UIntULongPairVectorSize(std.qm* a)
+    internal static unsafe uint UIntULongPairVectorSize(std.UIntULongPairVector* a)
     {
         // The byte span is shifted by 4 for 16-byte elements. A 48-byte span gives 3.
         return ((uint)((((*(int*)(((byte*)(a)) + 4)) - (*(int*)(a))) >> 4)));
     }
 
-    internal static unsafe std.vq* UIntULongPairVectorBegin(std.qm* a, std.vq* b)
+    internal static unsafe std.UIntULongPairIterator* UIntULongPairVectorBegin(std.UIntULongPairVector* a, std.UIntULongPairIterator* b)
     {
         *(int*)b = *(int*)a;
         return b;
     }
 
-    internal static unsafe void UIntULongPairVectorPopBack(std.qm* a)
+    internal static unsafe void UIntULongPairVectorPopBack(std.UIntULongPairVector* a)
     {
         *(((int*)((byte*)(a) + 4))) = (*(((int*)((byte*)(a) + 4)))) + -16;
     }
 
-    internal static unsafe std.vq* UIntULongPairVectorInsert(std.qm* a, std.vq* b, std.ic _Where, std.qo* _Val)
+    internal static unsafe std.UIntULongPairIterator* UIntULongPairVectorInsert(std.UIntULongPairVector* a, std.UIntULongPairIterator* b, std.UIntULongPairConstIterator _Where, std.UIntULongPair* _Val)
     {
         UIntULongPairVectorEmplace(a, b, _Where, _Val);
         return b;
     }
 
-    internal static unsafe void UIntULongPairVectorPushBack(std.qm* a, std.qo* _Val)
+    internal static unsafe void UIntULongPairVectorPushBack(std.UIntULongPairVector* a, std.UIntULongPair* _Val)
     {
         UIntULongPairVectorEmplaceBack(a, _Val);
     }
 
-    internal static unsafe void UIntULongPairVectorDestructor(std.qm* a)
+    internal static unsafe void UIntULongPairVectorDestructor(std.UIntULongPairVector* a)
     {
         UIntULongPairVectorTidy(a);
     }
@@ -698,7 +698,7 @@ internal partial class Module1
     /// <summary>
     /// Same three-word move as ThirtyTwoByteVectorMoveConstruct: the source is left empty.
     /// </summary>
-    internal static unsafe std.qm* UIntULongPairVectorMoveConstruct(std.qm* a, std.qm* _Right)
+    internal static unsafe std.UIntULongPairVector* UIntULongPairVectorMoveConstruct(std.UIntULongPairVector* a, std.UIntULongPairVector* _Right)
     {
         *(int*)a = *(int*)_Right;
         *(((int*)((byte*)(a) + 4))) = *(((int*)((byte*)(_Right) + 4)));
@@ -709,7 +709,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.qm* UIntULongPairVectorConstruct(std.qm* a)
+    internal static unsafe std.UIntULongPairVector* UIntULongPairVectorConstruct(std.UIntULongPairVector* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -717,12 +717,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void NonleafBlockSharedFromThisDestructor(boost.vr* a)
+    internal static unsafe void NonleafBlockSharedFromThisDestructor(boost.NonleafBlockSharedFromThis* a)
     {
-        SubnodeNonleafBlockWeakThisDestroy(((boost.aah*)(a)));
+        SubnodeNonleafBlockWeakThisDestroy(((boost.NonleafBlockWeakPointer*)(a)));
     }
 
-    internal static unsafe boost.vr* NonleafBlockSharedFromThisInit(boost.vr* a)
+    internal static unsafe boost.NonleafBlockSharedFromThis* NonleafBlockSharedFromThisInit(boost.NonleafBlockSharedFromThis* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -747,74 +747,74 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe boost.pc* DataBlockVectorAt(std.qk* a, uint _Pos)
+    internal static unsafe boost.DataBlockPointer* DataBlockVectorAt(std.DataBlockPointerVector* a, uint _Pos)
     {
         // Uses an 8-byte stride from the begin pointer, with no bounds check.
-        return (boost.pc*)(((int)(((byte*)((((ulong)(_Pos)) * 8))))) + (*(int*)(a)));
+        return (boost.DataBlockPointer*)(((int)(((byte*)((((ulong)(_Pos)) * 8))))) + (*(int*)(a)));
     }
 
-    internal static unsafe uint DataBlockVectorSize(std.qk* a)
+    internal static unsafe uint DataBlockVectorSize(std.DataBlockPointerVector* a)
     {
         return ((uint)((((*(int*)(((byte*)(a)) + 4)) - (*(int*)(a))) >> 3)));
     }
 
-    internal static unsafe boost.pc* DataBlockResizeLambdaInvoke(std.ax.__l2.ji* a, boost.pc* _Dest, uint _Count)
+    internal static unsafe boost.DataBlockPointer* DataBlockResizeLambdaInvoke(std.ax.__l2.DataBlockResizeLambda* a, boost.DataBlockPointer* _Dest, uint _Count)
     {
-        std.qk* _First = (std.qk*)(*(int*)(a));
-        std.cn _Unc = default(std.cn);
-        return DataBlockPointerValueConstructN(_Dest, _Count, ((std.vu*)(_First)), _Unc);
+        std.DataBlockPointerVector* _First = (std.DataBlockPointerVector*)(*(int*)(a));
+        std.FalseTypeTag _Unc = default(std.FalseTypeTag);
+        return DataBlockPointerValueConstructN(_Dest, _Count, ((std.DataBlockPointerAllocator*)(_First)), _Unc);
     }
 
-    internal static unsafe std.ax.__l2.ji* DataBlockResizeLambdaInit(std.ax.__l2.ji* a, std.qk* _This)
+    internal static unsafe std.ax.__l2.DataBlockResizeLambda* DataBlockResizeLambdaInit(std.ax.__l2.DataBlockResizeLambda* a, std.DataBlockPointerVector* _This)
     {
-        *(((std.qk**)(a))) = _This;
+        *(((std.DataBlockPointerVector**)(a))) = _This;
         return a;
     }
 
-    internal static unsafe void DataBlockVectorDestructor(std.qk* a)
+    internal static unsafe void DataBlockVectorDestructor(std.DataBlockPointerVector* a)
     {
         DataBlockPointerVectorTidy(a);
     }
 
-    internal static unsafe ulong* ULongVectorAt(std.qj* a, uint _Pos)
+    internal static unsafe ulong* ULongVectorAt(std.ULongVector* a, uint _Pos)
     {
         return (ulong*)(((int)(((byte*)((((ulong)(_Pos)) * 8))))) + (*(int*)(a)));
     }
 
-    internal static unsafe ulong* ULongVectorAtConst(std.qj* a, uint _Pos)
+    internal static unsafe ulong* ULongVectorAtConst(std.ULongVector* a, uint _Pos)
     {
         return (ulong*)(((int)(((byte*)((((ulong)(_Pos)) * 8))))) + (*(int*)(a)));
     }
 
-    internal static unsafe uint ULongVectorSize(std.qj* a)
+    internal static unsafe uint ULongVectorSize(std.ULongVector* a)
     {
         return ((uint)((((*(int*)(((byte*)(a)) + 4)) - (*(int*)(a))) >> 3)));
     }
 
-    internal static unsafe ulong* ULongResizeLambdaInvoke(std.az.__l2.jj* a, ulong* _Dest, uint _Count)
+    internal static unsafe ulong* ULongResizeLambdaInvoke(std.az.__l2.ULongResizeLambda* a, ulong* _Dest, uint _Count)
     {
-        std.qj* _First;
+        std.ULongVector* _First;
         // The helper keeps the vector at offset 0 and the begin pointer at offset 4, as ULongResizeLambdaInit writes
         // them.
         ulong* _UFirst = *(((ulong**)(((byte*)(a)) + 4)));
-        _First = (std.qj*)(*(int*)(a));
-        std.cn _Unc = default(std.cn);
-        return ULongUfillN(_Dest, _Count, _UFirst, ((std.vv*)(_First)), _Unc);
+        _First = (std.ULongVector*)(*(int*)(a));
+        std.FalseTypeTag _Unc = default(std.FalseTypeTag);
+        return ULongUfillN(_Dest, _Count, _UFirst, ((std.ULongAllocator*)(_First)), _Unc);
     }
 
-    internal static unsafe std.az.__l2.jj* ULongResizeLambdaInit(std.az.__l2.jj* a, std.qj* _This, ulong* _UBeg)
+    internal static unsafe std.az.__l2.ULongResizeLambda* ULongResizeLambdaInit(std.az.__l2.ULongResizeLambda* a, std.ULongVector* _This, ulong* _UBeg)
     {
-        *(((std.qj**)(a))) = _This;
+        *(((std.ULongVector**)(a))) = _This;
         *(((ulong**)((byte*)(a) + 4))) = _UBeg;
         return a;
     }
 
-    internal static unsafe void ULongVectorDestructor(std.qj* a)
+    internal static unsafe void ULongVectorDestructor(std.ULongVector* a)
     {
         ULongVectorTidy(a);
     }
 
-    internal static unsafe std.vv* ULongAllocatorInit(std.vv* a)
+    internal static unsafe std.ULongAllocator* ULongAllocatorInit(std.ULongAllocator* a)
     {
         return a;
     }
@@ -858,28 +858,28 @@ internal partial class Module1
         return (std.wz*)(((int)(((byte*)((((ulong)(_Pos)) * 24))))) + (*(int*)(a)));
     }
 
-    internal static unsafe uint* UIntVectorAt(std.po* a, uint _Pos)
+    internal static unsafe uint* UIntVectorAt(std.UIntVector* a, uint _Pos)
     {
         return (uint*)(((int)(((byte*)((((ulong)(_Pos)) * 4))))) + (*(int*)(a)));
     }
 
-    internal static unsafe uint UIntVectorSize(std.po* a)
+    internal static unsafe uint UIntVectorSize(std.UIntVector* a)
     {
         // The byte span is shifted by 2 for 4-byte elements. A 12-byte span gives 3.
         return ((uint)((((*(int*)(((byte*)(a)) + 4)) - (*(int*)(a))) >> 2)));
     }
 
-    internal static unsafe void UIntVectorPushBack(std.po* a, uint* _Val)
+    internal static unsafe void UIntVectorPushBack(std.UIntVector* a, uint* _Val)
     {
         UIntVectorEmplaceBack(a, _Val);
     }
 
-    internal static unsafe void UIntVectorPushBackMove(std.po* a, uint* _Val)
+    internal static unsafe void UIntVectorPushBackMove(std.UIntVector* a, uint* _Val)
     {
         UIntVectorEmplaceBackMove(a, _Val);
     }
 
-    internal static unsafe void UIntVectorDestructor(std.po* a)
+    internal static unsafe void UIntVectorDestructor(std.UIntVector* a)
     {
         UIntVectorTidy(a);
     }
@@ -887,7 +887,7 @@ internal partial class Module1
     /// <summary>
     /// Same three-word move as ThirtyTwoByteVectorMoveConstruct: the source is left empty.
     /// </summary>
-    internal static unsafe std.po* UIntVectorMoveConstruct(std.po* a, std.po* _Right)
+    internal static unsafe std.UIntVector* UIntVectorMoveConstruct(std.UIntVector* a, std.UIntVector* _Right)
     {
         *(int*)a = *(int*)_Right;
         *(((int*)((byte*)(a) + 4))) = *(((int*)((byte*)(_Right) + 4)));
@@ -898,7 +898,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.po* UIntVectorConstruct(std.po* a)
+    internal static unsafe std.UIntVector* UIntVectorConstruct(std.UIntVector* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -906,17 +906,17 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void BbtUpdateVectorPushBack(std.rd* a, pstsdk.bbt_update_action* _Val)
+    internal static unsafe void BbtUpdateVectorPushBack(std.BbtUpdateActionVector* a, pstsdk.bbt_update_action* _Val)
     {
         BbtUpdateActionVectorPushBack(a, _Val);
     }
 
-    internal static unsafe void BbtUpdateVectorDestructor(std.rd* a)
+    internal static unsafe void BbtUpdateVectorDestructor(std.BbtUpdateActionVector* a)
     {
         BbtUpdateActionVectorTidy(a);
     }
 
-    internal static unsafe std.rd* BbtUpdateVectorConstruct(std.rd* a)
+    internal static unsafe std.BbtUpdateActionVector* BbtUpdateVectorConstruct(std.BbtUpdateActionVector* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -924,22 +924,22 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xi* BbtUpdateAllocatorInit(std.xi* a)
+    internal static unsafe std.BbtUpdateActionAllocator* BbtUpdateAllocatorInit(std.BbtUpdateActionAllocator* a)
     {
         return a;
     }
 
-    internal static unsafe void NbtUpdateVectorPushBack(std.xj* a, pstsdk.nbt_update_action* _Val)
+    internal static unsafe void NbtUpdateVectorPushBack(std.NbtUpdateActionVector* a, pstsdk.nbt_update_action* _Val)
     {
         NbtUpdateActionVectorPushBack(a, _Val);
     }
 
-    internal static unsafe void NbtUpdateVectorDestructor(std.xj* a)
+    internal static unsafe void NbtUpdateVectorDestructor(std.NbtUpdateActionVector* a)
     {
         NbtUpdateActionVectorTidy(a);
     }
 
-    internal static unsafe std.xj* NbtUpdateVectorConstruct(std.xj* a)
+    internal static unsafe std.NbtUpdateActionVector* NbtUpdateVectorConstruct(std.NbtUpdateActionVector* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -947,38 +947,38 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe boost.pu* PvPointerVectorAt(std.xk* a, uint _Pos)
+    internal static unsafe boost.PvPointer* PvPointerVectorAt(std.PvPointerVector* a, uint _Pos)
     {
-        return (boost.pu*)(((int)(((byte*)((((ulong)(_Pos)) * 8))))) + (*(int*)(a)));
+        return (boost.PvPointer*)(((int)(((byte*)((((ulong)(_Pos)) * 8))))) + (*(int*)(a)));
     }
 
-    internal static unsafe boost.ps* PwPointerVectorAt(std.xl* a, uint _Pos)
+    internal static unsafe boost.PwPointer* PwPointerVectorAt(std.PwPointerVector* a, uint _Pos)
     {
-        return (boost.ps*)(((int)(((byte*)((((ulong)(_Pos)) * 8))))) + (*(int*)(a)));
+        return (boost.PwPointer*)(((int)(((byte*)((((ulong)(_Pos)) * 8))))) + (*(int*)(a)));
     }
 
-    internal static unsafe boost.pd* SubnodeBlockVectorBack(std.qn* a)
+    internal static unsafe boost.SubnodeBlockPointer* SubnodeBlockVectorBack(std.SubnodeBlockPointerVector* a)
     {
-        return ((boost.pd*)((*(int*)(((byte*)(a)) + 4)) - 8));
+        return ((boost.SubnodeBlockPointer*)((*(int*)(((byte*)(a)) + 4)) - 8));
     }
 
-    internal static unsafe boost.pd* SubnodeBlockVectorAt(std.qn* a, uint _Pos)
+    internal static unsafe boost.SubnodeBlockPointer* SubnodeBlockVectorAt(std.SubnodeBlockPointerVector* a, uint _Pos)
     {
-        return (boost.pd*)(((int)(((byte*)((((ulong)(_Pos)) * 8))))) + (*(int*)(a)));
+        return (boost.SubnodeBlockPointer*)(((int)(((byte*)((((ulong)(_Pos)) * 8))))) + (*(int*)(a)));
     }
 
-    internal static unsafe std.vp* SubnodeBlockVectorBegin(std.qn* a, std.vp* b)
+    internal static unsafe std.SubnodeBlockPointerIterator* SubnodeBlockVectorBegin(std.SubnodeBlockPointerVector* a, std.SubnodeBlockPointerIterator* b)
     {
         *(int*)b = *(int*)a;
         return b;
     }
 
-    internal static unsafe void SubnodeBlockVectorPopBack(std.qn* a)
+    internal static unsafe void SubnodeBlockVectorPopBack(std.SubnodeBlockPointerVector* a)
     {
         uint counter;
         // The last 8-byte element lies just below the end pointer at offset 4. Its second word is
         // handed to CountBlockRelease if nonzero, and then the end moves back 8. The vector must not be empty.
-        boost.pd* _UptrCopy = (boost.pd*)((*(((int*)((byte*)(a) + 4)))) - 8);
+        boost.SubnodeBlockPointer* _UptrCopy = (boost.SubnodeBlockPointer*)((*(((int*)((byte*)(a) + 4)))) - 8);
         counter = unchecked(((uint)(*(int*)((byte*)(_UptrCopy) + 4))));
         if ((counter != (uint)0))
         {
@@ -988,23 +988,23 @@ internal partial class Module1
         *(((int*)((byte*)(a) + 4))) = (*(((int*)((byte*)(a) + 4)))) + -8;
     }
 
-    internal static unsafe std.vp* SubnodeBlockVectorInsert(std.qn* a, std.vp* b, std.ie _Where, boost.pd* _Val)
+    internal static unsafe std.SubnodeBlockPointerIterator* SubnodeBlockVectorInsert(std.SubnodeBlockPointerVector* a, std.SubnodeBlockPointerIterator* b, std.SubnodeBlockPointerConstIterator _Where, boost.SubnodeBlockPointer* _Val)
     {
         SubnodeBlockPointerVectorInsert(a, b, _Where, _Val);
         return b;
     }
 
-    internal static unsafe void SubnodeBlockVectorPushBack(std.qn* a, boost.pd* _Val)
+    internal static unsafe void SubnodeBlockVectorPushBack(std.SubnodeBlockPointerVector* a, boost.SubnodeBlockPointer* _Val)
     {
         SubnodeBlockPointerVectorPushBack(a, _Val);
     }
 
-    internal static unsafe void SubnodeBlockVectorDestructor(std.qn* a)
+    internal static unsafe void SubnodeBlockVectorDestructor(std.SubnodeBlockPointerVector* a)
     {
         SubnodeBlockPointerVectorTidy(a);
     }
 
-    internal static unsafe std.qn* SubnodeBlockVectorConstruct(std.qn* a)
+    internal static unsafe std.SubnodeBlockPointerVector* SubnodeBlockVectorConstruct(std.SubnodeBlockPointerVector* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -1012,29 +1012,29 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.xm* SubnodeBlockAllocatorInit(std.xm* a)
+    internal static unsafe std.SubnodeBlockPointerAllocator* SubnodeBlockAllocatorInit(std.SubnodeBlockPointerAllocator* a)
     {
         return a;
     }
 
-    internal static unsafe pstsdk.subnode_nonleaf_block* NonleafBlockGet(boost.pl* a)
+    internal static unsafe pstsdk.subnode_nonleaf_block* NonleafBlockGet(boost.NonleafBlockPointer* a)
     {
         return (pstsdk.subnode_nonleaf_block*)(*(int*)(a));
     }
 
-    internal static unsafe boost.pl* NonleafBlockPointerInit(boost.pl* a)
+    internal static unsafe boost.NonleafBlockPointer* NonleafBlockPointerInit(boost.NonleafBlockPointer* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
         return a;
     }
 
-    internal static unsafe pstsdk.subnode_leaf_block* LeafBlockGet(boost.pk* a)
+    internal static unsafe pstsdk.subnode_leaf_block* LeafBlockGet(boost.LeafBlockPointer* a)
     {
         return (pstsdk.subnode_leaf_block*)(*(int*)(a));
     }
 
-    internal static unsafe boost.pk* LeafBlockPointerInit(boost.pk* a)
+    internal static unsafe boost.LeafBlockPointer* LeafBlockPointerInit(boost.LeafBlockPointer* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -1042,14 +1042,14 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SubnodeBlockPointerIsNull(boost.pd* a)
+    internal static unsafe bool SubnodeBlockPointerIsNull(boost.SubnodeBlockPointer* a)
     {
         // True only when the pointer word is zero; SubnodeBlockPointerIsSet is its exact opposite.
         return *(int*)a == 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SubnodeBlockPointerIsSet(boost.pd* a)
+    internal static unsafe bool SubnodeBlockPointerIsSet(boost.SubnodeBlockPointer* a)
     {
         int result;
         if (((*(int*)(a)) == 0))
@@ -1064,17 +1064,17 @@ internal partial class Module1
         return ((System.Byte)(result)) != 0;
     }
 
-    internal static unsafe pstsdk.subnode_block* SubnodeBlockDereference(boost.pd* a)
+    internal static unsafe pstsdk.subnode_block* SubnodeBlockDereference(boost.SubnodeBlockPointer* a)
     {
         return (pstsdk.subnode_block*)(*(int*)(a));
     }
 
-    internal static unsafe pstsdk.subnode_block* SubnodeBlockGet(boost.pd* a)
+    internal static unsafe pstsdk.subnode_block* SubnodeBlockGet(boost.SubnodeBlockPointer* a)
     {
         return (pstsdk.subnode_block*)(*(int*)(a));
     }
 
-    internal static unsafe boost.pd* SubnodeBlockPointerInit(boost.pd* a)
+    internal static unsafe boost.SubnodeBlockPointer* SubnodeBlockPointerInit(boost.SubnodeBlockPointer* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -1086,20 +1086,20 @@ internal partial class Module1
         return (pstsdk.external_block*)(*(int*)(a));
     }
 
-    internal static unsafe pstsdk.extended_block* ExtendedBlockGet(boost.pg* a)
+    internal static unsafe pstsdk.extended_block* ExtendedBlockGet(boost.ExtendedBlockPointer* a)
     {
         return (pstsdk.extended_block*)(*(int*)(a));
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool DataBlockPointerIsNull(boost.pc* a)
+    internal static unsafe bool DataBlockPointerIsNull(boost.DataBlockPointer* a)
     {
         // True only when the pointer word is zero; DataBlockPointerIsSet is its exact opposite.
         return *(int*)a == 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool DataBlockPointerIsSet(boost.pc* a)
+    internal static unsafe bool DataBlockPointerIsSet(boost.DataBlockPointer* a)
     {
         int result;
         if (((*(int*)(a)) == 0))
@@ -1114,89 +1114,89 @@ internal partial class Module1
         return ((System.Byte)(result)) != 0;
     }
 
-    internal static unsafe pstsdk.data_block* DataBlockDereference(boost.pc* a)
+    internal static unsafe pstsdk.data_block* DataBlockDereference(boost.DataBlockPointer* a)
     {
         return (pstsdk.data_block*)(*(int*)(a));
     }
 
-    internal static unsafe pstsdk.data_block* DataBlockGet(boost.pc* a)
+    internal static unsafe pstsdk.data_block* DataBlockGet(boost.DataBlockPointer* a)
     {
         return (pstsdk.data_block*)(*(int*)(a));
     }
 
-    internal static unsafe boost.pc* DataBlockPointerInit(boost.pc* a)
+    internal static unsafe boost.DataBlockPointer* DataBlockPointerInit(boost.DataBlockPointer* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
         return a;
     }
 
-    internal static unsafe pstsdk.pw* PwGet(boost.ps* a)
+    internal static unsafe pstsdk.pw* PwGet(boost.PwPointer* a)
     {
         return (pstsdk.pw*)(*(int*)(a));
     }
 
-    internal static unsafe pstsdk.pv* PvGet(boost.pu* a)
+    internal static unsafe pstsdk.pv* PvGet(boost.PvPointer* a)
     {
         return (pstsdk.pv*)(*(int*)(a));
     }
 
-    internal static unsafe pstsdk.db_context* DbContextGet(boost.ph* a)
+    internal static unsafe pstsdk.db_context* DbContextGet(boost.DbContextPointer* a)
     {
         return (pstsdk.db_context*)(*(int*)(a));
     }
 
-    internal static unsafe uint BbtLeafPageSize(pstsdk.xo* a)
+    internal static unsafe uint BbtLeafPageSize(pstsdk.BbtLeafPage* a)
     {
         // The entries here are 32 bytes wide, so the span is shifted by 5. A 96-byte span gives 3
         // entries.
         return ((uint)((((*(int*)((byte*)(((byte*)(((byte*)(a)))) - 20) + 4)) - (*(int*)(((byte*)(a)) - 20))) >> 5)));
     }
 
-    internal static unsafe ulong* BbtLeafPageKeyAt(pstsdk.xo* a, uint pos)
+    internal static unsafe ulong* BbtLeafPageKeyAt(pstsdk.BbtLeafPage* a, uint pos)
     {
         // Entry pos is pos*32 bytes past the base stored 20 bytes before a.
         return (ulong*)(((int)(((byte*)((((ulong)(pos)) * 32))))) + (*(int*)(((byte*)(a)) - 20)));
     }
 
-    internal static unsafe pstsdk.BBTLEAFENTRY_INFO* BbtLeafPageValueAt(pstsdk.xo* a, uint pos)
+    internal static unsafe pstsdk.BBTLEAFENTRY_INFO* BbtLeafPageValueAt(pstsdk.BbtLeafPage* a, uint pos)
     {
         // Uses the base stored 16 bytes after a, plus 8 bytes into the 32-byte entry. For pos 2
         // that is base+72.
         return (pstsdk.BBTLEAFENTRY_INFO*)(((*(int*)(((byte*)(a)) + 16)) + ((int)(((byte*)((((ulong)(pos)) * 32)))))) + 8);
     }
 
-    internal static unsafe uint BbtNonleafPageSize(pstsdk.pt* a)
+    internal static unsafe uint BbtNonleafPageSize(pstsdk.BbtNonleafPage* a)
     {
         // Counts 8-byte units, using the range stored 16 bytes before a.
         return ((uint)((((*(int*)((byte*)(((byte*)(((byte*)(a)))) - 16) + 4)) - (*(int*)(((byte*)(a)) - 16))) >> 3)));
     }
 
-    internal static unsafe ulong* BbtNonleafPageKeyAt(pstsdk.pt* a, uint pos)
+    internal static unsafe ulong* BbtNonleafPageKeyAt(pstsdk.BbtNonleafPage* a, uint pos)
     {
         // Strides 24 bytes from the base stored 28 bytes before a. Entry 2 starts at base+48.
         return (ulong*)(((int)(((byte*)((((ulong)(pos)) * 24))))) + (*(int*)(((byte*)(a)) - 28)));
     }
 
-    internal static unsafe uint NbtNonleafPageSize(pstsdk.pr* a)
+    internal static unsafe uint NbtNonleafPageSize(pstsdk.NbtNonleafPage* a)
     {
         // Counts 8-byte units, using the range stored 16 bytes before a.
         return ((uint)((((*(int*)((byte*)(((byte*)(((byte*)(a)))) - 16) + 4)) - (*(int*)(((byte*)(a)) - 16))) >> 3)));
     }
 
-    internal static unsafe uint* NbtNonleafPageKeyAt(pstsdk.pr* a, uint pos)
+    internal static unsafe uint* NbtNonleafPageKeyAt(pstsdk.NbtNonleafPage* a, uint pos)
     {
         // Uses the same 24-byte stride and -28 base as BbtNonleafPageKeyAt, but yields a uint pointer to the
         // entry's first word.
         return (uint*)(((int)(((byte*)((((ulong)(pos)) * 24))))) + (*(int*)(((byte*)(a)) - 28)));
     }
 
-    internal static unsafe TallerexMIMEEngineCommon.AssetStoreBase* AssetStoreBaseGet(boost.tl* a)
+    internal static unsafe TallerexMIMEEngineCommon.AssetStoreBase* AssetStoreBaseGet(boost.AssetStoreBasePointer* a)
     {
         return (TallerexMIMEEngineCommon.AssetStoreBase*)(*(int*)(a));
     }
 
-    internal static unsafe boost.tl* AssetStoreBasePointerInit(boost.tl* a)
+    internal static unsafe boost.AssetStoreBasePointer* AssetStoreBasePointerInit(boost.AssetStoreBasePointer* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
@@ -1210,15 +1210,15 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void FunctionDestructor(boost.xy* a)
+    internal static unsafe void FunctionDestructor(boost.FunctionObjectBase* a)
     {
         FunctionClear(a);
     }
 
-    internal static unsafe boost.of* FunctionObjectCopyConstruct(boost.of* a, boost.of* f)
+    internal static unsafe boost.FunctionObject* FunctionObjectCopyConstruct(boost.FunctionObject* a, boost.FunctionObject* f)
     {
         *(int*)a = 0;
-        FunctionAssignToOwn(((boost.xy*)(a)), ((boost.xy*)(f)));
+        FunctionAssignToOwn(((boost.FunctionObjectBase*)(a)), ((boost.FunctionObjectBase*)(f)));
         return a;
     }
 
@@ -1236,18 +1236,18 @@ internal partial class Module1
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;
-        WeakPointerCopy(((std.agf*)(a)), ((std.agf*)(_Other)));
+        WeakPointerCopy(((std.WeakPointerBase*)(a)), ((std.WeakPointerBase*)(_Other)));
         return a;
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ScopedLockOwnsLock(boost.nt* a)
+    internal static unsafe bool ScopedLockOwnsLock(boost.TimedMutexScopedLock* a)
     {
         // The byte at offset 4 records whether the lock is held.
         return ((((int)(((uint)(*(((byte*)((byte*)(a) + 4)))))))) != 0);
     }
 
-    internal static unsafe void ScopedLockDestructor(boost.nt* a)
+    internal static unsafe void ScopedLockDestructor(boost.TimedMutexScopedLock* a)
     {
         // The mutex at the first word is unlocked only when the held flag is set, so a lock that
         // was never taken is left alone.
@@ -1257,33 +1257,33 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe uint MemCheckVectorSize(std.tn* a)
+    internal static unsafe uint MemCheckVectorSize(std.MemCheckVector* a)
     {
         // The span is shifted by 3. MemCheckVectorBegin returns begin and MemCheckVectorEnd returns end.
         return ((uint)((((*(int*)(((byte*)(a)) + 4)) - (*(int*)(a))) >> 3)));
     }
 
-    internal static unsafe boost.iw* MemCheckVectorEnd(std.tn* a)
+    internal static unsafe boost.MemCheckPointer* MemCheckVectorEnd(std.MemCheckVector* a)
     {
-        return (boost.iw*)(*(((int*)((byte*)(a) + 4))));
+        return (boost.MemCheckPointer*)(*(((int*)((byte*)(a) + 4))));
     }
 
-    internal static unsafe boost.iw* MemCheckVectorBegin(std.tn* a)
+    internal static unsafe boost.MemCheckPointer* MemCheckVectorBegin(std.MemCheckVector* a)
     {
-        return (boost.iw*)(*(int*)(a));
+        return (boost.MemCheckPointer*)(*(int*)(a));
     }
 
-    internal static unsafe void MemCheckVectorPushBack(std.tn* a, boost.iw* _Val)
+    internal static unsafe void MemCheckVectorPushBack(std.MemCheckVector* a, boost.MemCheckPointer* _Val)
     {
         MemCheckVectorEmplaceBack(a, _Val);
     }
 
-    internal static unsafe void MemCheckVectorDestructor(std.tn* a)
+    internal static unsafe void MemCheckVectorDestructor(std.MemCheckVector* a)
     {
         MemCheckVectorFreeStorage(a);
     }
 
-    internal static unsafe std.tn* MemCheckVectorConstruct(std.tn* a)
+    internal static unsafe std.MemCheckVector* MemCheckVectorConstruct(std.MemCheckVector* a)
     {
         *(int*)a = 0;
         *(((int*)((byte*)(a) + 4))) = 0;

@@ -123,7 +123,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void SubnodeLeafBlockWeakThisDestroy(boost.aag* a)
+    internal static unsafe void SubnodeLeafBlockWeakThisDestroy(boost.LeafBlockWeakPointer* a)
     {
         uint pi = (uint)*((int*)a + 1);
         if (pi != 0)
@@ -132,7 +132,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void SubnodeNonleafBlockWeakThisDestroy(boost.aah* a)
+    internal static unsafe void SubnodeNonleafBlockWeakThisDestroy(boost.NonleafBlockWeakPointer* a)
     {
         uint pi = (uint)*((int*)a + 1);
         if (pi != 0)
@@ -200,7 +200,7 @@ internal partial class Module1
     /// Copies a weak pointer (object word, count word) and adds a weak reference to its count: it
     /// is the copy step of the weak pointer that WeakPointerCopyConstruct builds and WeakPointerDestructor releases through CountBlockWeakRelease.
     /// </summary>
-    internal static unsafe void WeakPointerCopy(std.agf* a, std.agf* _Other)
+    internal static unsafe void WeakPointerCopy(std.WeakPointerBase* a, std.WeakPointerBase* _Other)
     {
         *(int*)a = *(int*)_Other;
         int pi = *((int*)_Other + 1);
@@ -217,27 +217,27 @@ internal partial class Module1
     /// py through the count of the new shared pointer ppx: one more weak reference there, the old
     /// block's weak reference released. A weak_this that is still alive is left alone.
     /// </summary>
-    internal static unsafe void SubnodeNonleafBlockAcceptOwner(boost.vr* pe, boost.pl* ppx, pstsdk.subnode_nonleaf_block* py)
+    internal static unsafe void SubnodeNonleafBlockAcceptOwner(boost.NonleafBlockSharedFromThis* pe, boost.NonleafBlockPointer* ppx, pstsdk.subnode_nonleaf_block* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void SubnodeLeafBlockAcceptOwner(boost.vo* pe, boost.pk* ppx, pstsdk.subnode_leaf_block* py)
+    internal static unsafe void SubnodeLeafBlockAcceptOwner(boost.LeafBlockSharedFromThis* pe, boost.LeafBlockPointer* ppx, pstsdk.subnode_leaf_block* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void NbtNonleafPageAcceptOwner(boost.att* pe, boost.apq* ppx, pstsdk.pr* py)
+    internal static unsafe void NbtNonleafPageAcceptOwner(boost.NbtNonleafPageSharedFromThis* pe, boost.NbtNonleafPagePointer* ppx, pstsdk.NbtNonleafPage* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void BbtNonleafPageAcceptOwner(boost.atq* pe, boost.apr* ppx, pstsdk.pt* py)
+    internal static unsafe void BbtNonleafPageAcceptOwner(boost.BbtNonleafPageSharedFromThis* pe, boost.BbtNonleafPagePointer* ppx, pstsdk.BbtNonleafPage* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void BbtLeafPageAcceptOwner(boost.acy* pe, std.ro* ppx, pstsdk.xo* py)
+    internal static unsafe void BbtLeafPageAcceptOwner(boost.BbtLeafPageSharedFromThis* pe, std.BbtLeafPagePointer* ppx, pstsdk.BbtLeafPage* py)
     {
         AcceptOwner(pe, ppx, py);
     }
@@ -267,37 +267,37 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void WeakThisAcceptOwner(boost.axq* pe, boost.app* ppx, std.atv* py)
+    internal static unsafe void WeakThisAcceptOwner(boost.SharedObjectSharedFromThis* pe, boost.SharedObjectPointer* ppx, std.SharedObject* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void PropBthNonleafNodeAcceptOwner(boost.atg* pe, boost.aru* ppx, pstsdk.uy* py)
+    internal static unsafe void PropBthNonleafNodeAcceptOwner(boost.PropBthNonleafSharedFromThis* pe, boost.BthNonleafPointer* ppx, pstsdk.PropBthNonleafNode* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void PropBthLeafNodeAcceptOwner(boost.acl* pe, boost.arv* ppx, pstsdk.ux* py)
+    internal static unsafe void PropBthLeafNodeAcceptOwner(boost.PropBthLeafSharedFromThis* pe, boost.BthLeafPointer* ppx, pstsdk.PropBthLeafNode* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void EmlAssetStoreAcceptOwner(boost.bau* pe, boost.tl* ppx, TallerexMIMEEngineCommon.EMLAssetStore* py)
+    internal static unsafe void EmlAssetStoreAcceptOwner(boost.AssetStoreSharedFromThis* pe, boost.AssetStoreBasePointer* ppx, TallerexMIMEEngineCommon.EMLAssetStore* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void MboxAssetStoreAcceptOwner(boost.bau* pe, boost.tl* ppx, TallerexMIMEEngineCommon.MBOXAssetStore* py)
+    internal static unsafe void MboxAssetStoreAcceptOwner(boost.AssetStoreSharedFromThis* pe, boost.AssetStoreBasePointer* ppx, TallerexMIMEEngineCommon.MBOXAssetStore* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void PstAssetStoreAcceptOwner(boost.bau* pe, boost.tf* ppx, TallerexMIMEEngineCommon.PSTAssetStore* py)
+    internal static unsafe void PstAssetStoreAcceptOwner(boost.AssetStoreSharedFromThis* pe, boost.PstAssetStorePointer* ppx, TallerexMIMEEngineCommon.PSTAssetStore* py)
     {
         AcceptOwner(pe, ppx, py);
     }
 
-    internal static unsafe void MapiAssetStoreAcceptOwner(boost.bau* pe, boost.zt* ppx, TallerexMIMEEngineCommon.MAPIAssetStore* py)
+    internal static unsafe void MapiAssetStoreAcceptOwner(boost.AssetStoreSharedFromThis* pe, boost.MapiAssetStorePointer* ppx, TallerexMIMEEngineCommon.MAPIAssetStore* py)
     {
         AcceptOwner(pe, ppx, py);
     }

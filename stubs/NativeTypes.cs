@@ -4,18 +4,18 @@ using System.Runtime.InteropServices;
 
 internal unsafe struct BytesStream { }
 internal unsafe struct type_info { }
-internal unsafe struct ub { }
+internal unsafe struct GcHandleSlot { }
 
 namespace boost
 {
-    internal unsafe struct acy { }
-    internal unsafe struct atq { }
-    internal unsafe struct att { }
-    internal unsafe struct da { }
+    internal unsafe struct BbtLeafPageSharedFromThis { }
+    internal unsafe struct BbtNonleafPageSharedFromThis { }
+    internal unsafe struct NbtNonleafPageSharedFromThis { }
+    internal unsafe struct CancelableBuffer { }
     internal unsafe struct aaa { }
     internal unsafe struct aaf { }
-    internal unsafe struct aag { }
-    internal unsafe struct aah { }
+    internal unsafe struct LeafBlockWeakPointer { }
+    internal unsafe struct NonleafBlockWeakPointer { }
     internal unsafe struct aai { }
     internal unsafe struct aaj { }
     internal unsafe struct abz
@@ -28,49 +28,49 @@ namespace boost
         public int px;
         public int pi_;
     }
-    internal unsafe struct acl { }
-    internal unsafe struct ahf { }
-    internal unsafe struct ahg { }
+    internal unsafe struct PropBthLeafSharedFromThis { }
+    internal unsafe struct BthLeafWeakPointer { }
+    internal unsafe struct UIntPointer { }
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal unsafe struct app
+    internal unsafe struct SharedObjectPointer
     {
         [FieldOffset(4)] public int pi_;
     }
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal unsafe struct apq
+    internal unsafe struct NbtNonleafPagePointer
     {
         [FieldOffset(4)] public int pi_;
     }
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal unsafe struct apr
+    internal unsafe struct BbtNonleafPagePointer
     {
         [FieldOffset(4)] public int pi_;
     }
-    internal unsafe struct aru
+    internal unsafe struct BthNonleafPointer
     {
-        public pstsdk.uy* px;
+        public pstsdk.PropBthNonleafNode* px;
         public int pi_;
     }
-    internal unsafe struct arv
+    internal unsafe struct BthLeafPointer
     {
-        public pstsdk.ux* px;
+        public pstsdk.PropBthLeafNode* px;
         public int pi_;
     }
-    internal unsafe struct arw
+    internal unsafe struct NodePointer
     {
         public PointerWord<pstsdk.node> px;
         public int pi_;
     }
-    internal unsafe struct atg { }
-    internal unsafe struct ava { }
+    internal unsafe struct PropBthNonleafSharedFromThis { }
+    internal unsafe struct BthNonleafWeakPointer { }
     internal unsafe struct avb { }
     internal unsafe struct avc { }
-    internal unsafe struct axq { }
-    internal unsafe struct ayb { }
-    internal unsafe struct ayj { }
-    internal unsafe struct ayk { }
-    internal unsafe struct ayl { }
-    internal unsafe struct bau { }
+    internal unsafe struct SharedObjectSharedFromThis { }
+    internal unsafe struct SharedObjectWeakPointer { }
+    internal unsafe struct ThrowFunctionInfo { }
+    internal unsafe struct ThrowFileInfo { }
+    internal unsafe struct ThrowLineInfo { }
+    internal unsafe struct AssetStoreSharedFromThis { }
     internal unsafe struct baw { }
     internal unsafe struct bax { }
     internal unsafe struct bay { }
@@ -79,40 +79,40 @@ namespace boost
     internal unsafe struct bcl { }
     internal unsafe struct bec { }
     internal unsafe struct beg { }
-    internal unsafe struct beh { }
-    internal unsafe struct iv { }
+    internal unsafe struct AssetStoreBaseWeakPointer { }
+    internal unsafe struct TimeFacet { }
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal unsafe struct iw
+    internal unsafe struct MemCheckPointer
     {
         [FieldOffset(4)] public int pi_;
     }
-    internal unsafe struct nt { }
-    internal unsafe struct of { }
+    internal unsafe struct TimedMutexScopedLock { }
+    internal unsafe struct FunctionObject { }
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal unsafe struct op
+    internal unsafe struct AssetStorePointer
     {
         [FieldOffset(4)] public boost.detail.sp_counted_base* pi_;
     }
     internal unsafe struct oq { }
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal unsafe struct os
+    internal unsafe struct AssetStoreMutablePointer
     {
         [FieldOffset(4)] public int pi_;
     }
-    internal unsafe struct ot { }
-    internal unsafe struct pc { }
+    internal unsafe struct AssetFolderMutablePointer { }
+    internal unsafe struct DataBlockPointer { }
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal unsafe struct pd
+    internal unsafe struct SubnodeBlockPointer
     {
         [FieldOffset(4)] public int pi_;
     }
     internal unsafe struct pf { }
-    internal unsafe struct pg { }
-    internal unsafe struct ph { }
-    internal unsafe struct pk { }
-    internal unsafe struct pl { }
-    internal unsafe struct ps { }
-    internal unsafe struct pu { }
+    internal unsafe struct ExtendedBlockPointer { }
+    internal unsafe struct DbContextPointer { }
+    internal unsafe struct LeafBlockPointer { }
+    internal unsafe struct NonleafBlockPointer { }
+    internal unsafe struct PwPointer { }
+    internal unsafe struct PvPointer { }
     internal unsafe struct ql
     {
         public pstsdk.external_block* px;
@@ -128,8 +128,8 @@ namespace boost
         public pstsdk.node_impl* px;
         public int pi_;
     }
-    internal unsafe struct rr { }
-    internal unsafe struct ru { }
+    internal unsafe struct HeapImplPointer { }
+    internal unsafe struct BthNodePointer { }
     internal unsafe struct sd
     {
         public pstsdk.table_impl* px;
@@ -137,35 +137,35 @@ namespace boost
     }
     internal unsafe struct se { }
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal unsafe struct sf
+    internal unsafe struct MessagePointer
     {
         [FieldOffset(4)] public int pi_;
     }
     internal unsafe struct si { }
-    internal unsafe struct sj
+    internal unsafe struct TablePointer
     {
         public pstsdk.table* px;
         public boost.detail.sp_counted_base* pi_;
     }
-    internal unsafe struct tf
+    internal unsafe struct PstAssetStorePointer
     {
         public TallerexMIMEEngineCommon.PSTAssetStore* px;
         public int pi_;
     }
     [StructLayout(LayoutKind.Explicit, Size = 8)]
-    internal unsafe struct tl
+    internal unsafe struct AssetStoreBasePointer
     {
         [FieldOffset(4)] public int pi_;
     }
     internal unsafe struct tp { }
     internal unsafe struct tq { }
     internal unsafe struct ts { }
-    internal unsafe struct tt
+    internal unsafe struct OutputStoreProviderPointer
     {
         public TallerexMIMEEngineCommon.IOutputStoreProvider* px;
         public boost.detail.sp_counted_base* pi_;
     }
-    internal unsafe struct tv { }
+    internal unsafe struct LoggerPointer { }
     internal unsafe struct ue { }
     internal unsafe struct uf { }
     internal unsafe struct uh { }
@@ -177,22 +177,22 @@ namespace boost
     }
     internal unsafe struct vg { }
     internal unsafe struct vl { }
-    internal unsafe struct vo { }
-    internal unsafe struct vr { }
+    internal unsafe struct LeafBlockSharedFromThis { }
+    internal unsafe struct NonleafBlockSharedFromThis { }
     internal unsafe struct vs { }
     internal unsafe struct vw { }
-    internal unsafe struct xy { }
-    internal unsafe struct zq
+    internal unsafe struct FunctionObjectBase { }
+    internal unsafe struct PstAssetFolderPointer
     {
         public int px;
         public int pi_;
     }
-    internal unsafe struct zt
+    internal unsafe struct MapiAssetStorePointer
     {
         public TallerexMIMEEngineCommon.MAPIAssetStore* px;
         public int pi_;
     }
-    internal unsafe struct zu
+    internal unsafe struct MapiAssetFolderPointer
     {
         public int px;
         public int pi_;
@@ -206,17 +206,17 @@ namespace boost.detail
 {
     internal unsafe struct ase { }
     internal unsafe struct asf { }
-    internal unsafe struct azd { }
-    internal unsafe struct aze { }
-    internal unsafe struct azf { }
-    internal unsafe struct azg { }
+    internal unsafe struct LoggerCountedImpl { }
+    internal unsafe struct PresenterCountedImpl { }
+    internal unsafe struct PlainObjectCountedImpl { }
+    internal unsafe struct CancelableCountedImpl { }
     internal unsafe struct azm { }
     internal unsafe struct azn { }
     internal unsafe struct azo { }
-    internal unsafe struct azq { }
+    internal unsafe struct HeapImplCountedImpl { }
     internal unsafe struct azv { }
     internal unsafe struct azw { }
-    internal unsafe struct azx { }
+    internal unsafe struct NodeImplCountedImpl { }
     internal unsafe struct azy { }
     internal unsafe struct azz { }
     internal unsafe struct bak { }
@@ -229,7 +229,7 @@ namespace boost.detail
 
 namespace boost.detail.function
 {
-    internal unsafe struct afu { }
+    internal unsafe struct FunctionManager { }
 }
 
 namespace boost.exception_detail
@@ -270,8 +270,8 @@ namespace pstsdk
     internal unsafe struct nbt_update_action { }
     internal unsafe struct node { }
     internal unsafe struct node_impl { }
-    internal unsafe struct pr { }
-    internal unsafe struct pt { }
+    internal unsafe struct NbtNonleafPage { }
+    internal unsafe struct BbtNonleafPage { }
     internal unsafe struct pv { }
     internal unsafe struct pw { }
     internal unsafe struct qi { }
@@ -279,7 +279,7 @@ namespace pstsdk
     internal unsafe struct qs { }
     internal unsafe struct qw { }
     internal unsafe struct qy { }
-    internal unsafe struct rw
+    internal unsafe struct BthNode
     {
         public uint prop_type_;
     }
@@ -304,12 +304,12 @@ namespace pstsdk
     internal unsafe struct ut { }
     internal unsafe struct uu { }
     internal unsafe struct uv { }
-    internal unsafe struct ux { }
-    internal unsafe struct uy { }
+    internal unsafe struct PropBthLeafNode { }
+    internal unsafe struct PropBthNonleafNode { }
     internal unsafe struct wv { }
     internal unsafe struct ww { }
     internal unsafe struct xa { }
-    internal unsafe struct xo { }
+    internal unsafe struct BbtLeafPage { }
 }
 
 namespace pstsdk.disk
@@ -328,7 +328,7 @@ namespace pstsdk.message
     [StructLayout(LayoutKind.Explicit, Size = 12)]
     internal unsafe struct embeded_message_data
     {
-        [FieldOffset(4)] public boost.sf MessageObj_;
+        [FieldOffset(4)] public boost.MessagePointer MessageObj_;
     }
 }
 
@@ -342,59 +342,59 @@ namespace std
     internal unsafe struct _Really_trivial_ptr_iterator_tag { }
     internal unsafe struct _Trivially_copyable_ptr_iterator_tag { }
     internal unsafe struct _Zero_then_variadic_args_t { }
-    internal unsafe struct aax { }
-    internal unsafe struct aay { }
-    internal unsafe struct aaz { }
-    internal unsafe struct aba { }
-    internal unsafe struct abb { }
-    internal unsafe struct abc { }
-    internal unsafe struct abd { }
-    internal unsafe struct abe { }
-    internal unsafe struct abf { }
-    internal unsafe struct abg { }
-    internal unsafe struct abi { }
-    internal unsafe struct abj { }
-    internal unsafe struct abk { }
-    internal unsafe struct abl { }
-    internal unsafe struct abm { }
-    internal unsafe struct abo { }
-    internal unsafe struct abp { }
-    internal unsafe struct abq { }
-    internal unsafe struct abr { }
-    internal unsafe struct abt { }
-    internal unsafe struct abu { }
-    internal unsafe struct abv { }
-    internal unsafe struct abx { }
-    internal unsafe struct aby { }
+    internal unsafe struct AssetStorePointerVector { }
+    internal unsafe struct StringPair { }
+    internal unsafe struct StringMap { }
+    internal unsafe struct FolderTypePair { }
+    internal unsafe struct FolderTypeMap { }
+    internal unsafe struct CountMapBase { }
+    internal unsafe struct AssetStorePointerLess { }
+    internal unsafe struct NodeTreeNode { }
+    internal unsafe struct NodeTreeData { }
+    internal unsafe struct NodeTreeNodeAllocator { }
+    internal unsafe struct NodeTreeBase { }
+    internal unsafe struct NodeTreeComparer { }
+    internal unsafe struct StoreMap { }
+    internal unsafe struct StoreMapIterator { }
+    internal unsafe struct FolderTypeConstIterator { }
+    internal unsafe struct FolderTypeAllocator { }
+    internal unsafe struct FolderTypeVectorBase { }
+    internal unsafe struct LargeNodeTreeUncheckedIterator { }
+    internal unsafe struct LargeNodeTreeNode { }
+    internal unsafe struct LargeNodeTreeData { }
+    internal unsafe struct LargeNodeTreeBase { }
+    internal unsafe struct LargeNodeTreeComparer { }
+    internal unsafe struct EmbeddedMessageVectorBase { }
+    internal unsafe struct EmbeddedMessageAllocator { }
     internal unsafe struct ac { }
-    internal unsafe struct acg
+    internal unsafe struct BthNodePointerVector
     {
-        public boost.ru* _Myfirst;
-        public boost.ru* _Mylast;
-        public boost.ru* _Myend;
+        public boost.BthNodePointer* _Myfirst;
+        public boost.BthNodePointer* _Mylast;
+        public boost.BthNodePointer* _Myend;
     }
-    internal unsafe struct ach
+    internal unsafe struct UShortUIntPairVector
     {
-        public PointerWord<std.aci> _Myfirst;
-        public PointerWord<std.aci> _Mylast;
-        public PointerWord<std.aci> _Myend;
+        public PointerWord<std.UShortUIntPair> _Myfirst;
+        public PointerWord<std.UShortUIntPair> _Mylast;
+        public PointerWord<std.UShortUIntPair> _Myend;
     }
-    internal unsafe struct aci { }
-    internal unsafe struct acj
+    internal unsafe struct UShortUIntPair { }
+    internal unsafe struct EightByteVector
     {
-        public PointerWord<std.ack> _Myfirst;
-        public PointerWord<std.ack> _Mylast;
-        public PointerWord<std.ack> _Myend;
+        public PointerWord<std.EightByteElement> _Myfirst;
+        public PointerWord<std.EightByteElement> _Mylast;
+        public PointerWord<std.EightByteElement> _Myend;
     }
-    internal unsafe struct ack { }
+    internal unsafe struct EightByteElement { }
     internal unsafe struct ada { }
     internal unsafe struct adb { }
-    internal unsafe struct adf { }
-    internal unsafe struct adg { }
-    internal unsafe struct adh { }
-    internal unsafe struct adj { }
-    internal unsafe struct adk { }
-    internal unsafe struct adl { }
+    internal unsafe struct NbtUpdateActionVectorBase { }
+    internal unsafe struct NbtUpdateActionAllocator { }
+    internal unsafe struct BbtUpdateActionVectorBase { }
+    internal unsafe struct QqPairAllocator { }
+    internal unsafe struct QqPairVectorBase { }
+    internal unsafe struct QqPair { }
     internal unsafe struct ado { }
     internal unsafe struct adp { }
     internal unsafe struct adq
@@ -403,90 +403,90 @@ namespace std
         public int second;
         public int third;
     }
-    internal unsafe struct ads { }
-    internal unsafe struct adt
+    internal unsafe struct SubnodeBlockPointerVectorBase { }
+    internal unsafe struct SubnodeBlockPointerVectorStorage
     {
         public int first;
         public int second;
         public int third;
     }
-    internal unsafe struct adv { }
-    internal unsafe struct adw { }
-    internal unsafe struct adx
+    internal unsafe struct UIntULongPairAllocator { }
+    internal unsafe struct UIntULongPairVectorBase { }
+    internal unsafe struct UIntULongPairVectorStorage
     {
         public int first;
         public int second;
         public int third;
     }
-    internal unsafe struct adz { }
-    internal unsafe struct aeb { }
-    internal unsafe struct aec
+    internal unsafe struct DataBlockPointerVectorBase { }
+    internal unsafe struct ULongVectorBase { }
+    internal unsafe struct ULongVectorStorage
     {
         public int first;
         public int second;
         public int third;
     }
-    internal unsafe struct aeu { }
+    internal unsafe struct PvPointerVectorBase { }
     internal unsafe struct aev { }
-    internal unsafe struct aew { }
+    internal unsafe struct PwPointerVectorBase { }
     internal unsafe struct aex { }
-    internal unsafe struct aey { }
-    internal unsafe struct aez { }
-    internal unsafe struct afa { }
-    internal unsafe struct afi { }
-    internal unsafe struct afj { }
-    internal unsafe struct agf { }
-    internal unsafe struct agv { }
-    internal unsafe struct agw { }
-    internal unsafe struct ahb { }
-    internal unsafe struct ahm { }
-    internal unsafe struct ahn { }
-    internal unsafe struct aho { }
-    internal unsafe struct ahp { }
-    internal unsafe struct ahq { }
-    internal unsafe struct ahr { }
-    internal unsafe struct ahs { }
-    internal unsafe struct aht { }
-    internal unsafe struct ahu { }
-    internal unsafe struct ahv { }
-    internal unsafe struct ahw { }
-    internal unsafe struct ahx { }
-    internal unsafe struct ahy { }
-    internal unsafe struct ahz { }
-    internal unsafe struct aia { }
-    internal unsafe struct aib { }
-    internal unsafe struct aid { }
-    internal unsafe struct aie { }
-    internal unsafe struct aif
+    internal unsafe struct UIntVectorBase { }
+    internal unsafe struct UIntVectorStorage { }
+    internal unsafe struct UIntAllocator { }
+    internal unsafe struct PathAllocator { }
+    internal unsafe struct PathVectorBase { }
+    internal unsafe struct WeakPointerBase { }
+    internal unsafe struct MemCheckVectorBase { }
+    internal unsafe struct MemCheckAllocator { }
+    internal unsafe struct CharVectorBase { }
+    internal unsafe struct AssetStorePointerVectorBase { }
+    internal unsafe struct AssetStorePointerAllocator { }
+    internal unsafe struct StringMapUncheckedIterator { }
+    internal unsafe struct StringMapNode { }
+    internal unsafe struct StringMapData { }
+    internal unsafe struct StringMapBase { }
+    internal unsafe struct StringMapIteratorPair { }
+    internal unsafe struct FolderTypeMapUncheckedIterator { }
+    internal unsafe struct FolderTypeMapNode { }
+    internal unsafe struct FolderTypeMapData { }
+    internal unsafe struct FolderTypeMapBase { }
+    internal unsafe struct FolderTypeMapRange { }
+    internal unsafe struct CountMapNode { }
+    internal unsafe struct CountMapData { }
+    internal unsafe struct NodeTreeComparerPair { }
+    internal unsafe struct NodeTreeNodePair { }
+    internal unsafe struct StorePointerAllocator { }
+    internal unsafe struct StorePointerVectorBase { }
+    internal unsafe struct StorePointerVectorStorage
     {
         public int first;
         public int second;
         public int third;
     }
-    internal unsafe struct aig { }
-    internal unsafe struct aih { }
-    internal unsafe struct aii { }
-    internal unsafe struct aij { }
-    internal unsafe struct aik { }
-    internal unsafe struct ail { }
-    internal unsafe struct aim
+    internal unsafe struct StoreMapUncheckedIterator { }
+    internal unsafe struct StoreMapNode { }
+    internal unsafe struct StoreMapValue { }
+    internal unsafe struct StoreMapData { }
+    internal unsafe struct StoreMapBase { }
+    internal unsafe struct FolderTypeVectorPair { }
+    internal unsafe struct FolderTypeVectorStorage
     {
         public int first;
         public int second;
         public int third;
     }
-    internal unsafe struct ain { }
-    internal unsafe struct aio { }
-    internal unsafe struct aip { }
-    internal unsafe struct air
+    internal unsafe struct LargeNodeTreeComparerPair { }
+    internal unsafe struct LargeNodeTreeNodePair { }
+    internal unsafe struct EmbeddedMessageVectorPair { }
+    internal unsafe struct EmbeddedMessageVectorStorage
     {
         public int first;
         public int second;
         public int third;
     }
-    internal unsafe struct aiw { }
-    internal unsafe struct aix { }
-    internal unsafe struct aiy { }
+    internal unsafe struct BthNodePointerVectorBase { }
+    internal unsafe struct UShortUIntPairVectorBase { }
+    internal unsafe struct EightByteVectorBase { }
     internal unsafe struct ajm { }
     internal unsafe struct ajn
     {
@@ -494,144 +494,144 @@ namespace std
         public int second;
         public int third;
     }
-    internal unsafe struct ajq { }
-    internal unsafe struct ajs
+    internal unsafe struct NbtUpdateActionVectorPair { }
+    internal unsafe struct NbtUpdateActionVectorStorage
     {
         public int first;
         public int second;
         public int third;
     }
-    internal unsafe struct ajt { }
-    internal unsafe struct ajv
+    internal unsafe struct BbtUpdateActionVectorPair { }
+    internal unsafe struct BbtUpdateActionVectorStorage
     {
         public int first;
         public int second;
         public int third;
     }
-    internal unsafe struct ajw { }
-    internal unsafe struct ajx { }
+    internal unsafe struct QqPairVectorPair { }
+    internal unsafe struct QqPairVectorStorage { }
     internal unsafe struct ajy { }
-    internal unsafe struct ajz { }
-    internal unsafe struct aka { }
-    internal unsafe struct akb { }
-    internal unsafe struct akc
+    internal unsafe struct SubnodeBlockPointerVectorPair { }
+    internal unsafe struct UIntULongPairVectorPair { }
+    internal unsafe struct DataBlockPointerVectorPair { }
+    internal unsafe struct DataBlockPointerVectorStorage
     {
         public int first;
         public int second;
         public int third;
     }
-    internal unsafe struct akd { }
-    internal unsafe struct ake { }
-    internal unsafe struct akf { }
-    internal unsafe struct akg { }
-    internal unsafe struct akt { }
+    internal unsafe struct ULongVectorPair { }
+    internal unsafe struct WwPairVectorBase { }
+    internal unsafe struct WwPair { }
+    internal unsafe struct WwPairAllocator { }
+    internal unsafe struct PvPointerVectorStorage { }
     internal unsafe struct aku { }
-    internal unsafe struct akv { }
+    internal unsafe struct PwPointerVectorStorage { }
     internal unsafe struct akw { }
-    internal unsafe struct akx { }
-    internal unsafe struct ald { }
-    internal unsafe struct ale { }
-    internal unsafe struct amk { }
-    internal unsafe struct aml { }
-    internal unsafe struct amp { }
-    internal unsafe struct amr { }
-    internal unsafe struct ams
+    internal unsafe struct UIntVectorPair { }
+    internal unsafe struct PathVectorPair { }
+    internal unsafe struct PathVectorStorage { }
+    internal unsafe struct MemCheckVectorPair { }
+    internal unsafe struct MemCheckVectorStorage { }
+    internal unsafe struct CharVectorPair { }
+    internal unsafe struct AssetStorePointerVectorPair { }
+    internal unsafe struct AssetStorePointerVectorStorage
     {
         public int first;
         public int second;
         public int third;
     }
-    internal unsafe struct amt
+    internal unsafe struct StringMapComparerPair
     {
         public int first;
         public int second;
     }
-    internal unsafe struct amu { }
-    internal unsafe struct amv { }
-    internal unsafe struct amw
+    internal unsafe struct StringMapNodePair { }
+    internal unsafe struct StringMapAllocator { }
+    internal unsafe struct FolderTypeMapComparerPair
     {
         public int first;
         public int second;
     }
-    internal unsafe struct amx { }
-    internal unsafe struct amy { }
-    internal unsafe struct amz { }
-    internal unsafe struct ana { }
-    internal unsafe struct anb { }
-    internal unsafe struct ane { }
-    internal unsafe struct anf
+    internal unsafe struct FolderTypeMapNodePair { }
+    internal unsafe struct FolderTypeMapAllocator { }
+    internal unsafe struct CountMapPair { }
+    internal unsafe struct CountMapNodePair { }
+    internal unsafe struct CountMapAllocator { }
+    internal unsafe struct StorePointerVectorPair { }
+    internal unsafe struct StoreMapPair
     {
         public int first;
         public int second;
     }
-    internal unsafe struct ang { }
-    internal unsafe struct anh { }
-    internal unsafe struct ani { }
-    internal unsafe struct anj { }
-    internal unsafe struct ank { }
-    internal unsafe struct anl { }
-    internal unsafe struct anm { }
-    internal unsafe struct anr { }
-    internal unsafe struct ans { }
-    internal unsafe struct anu { }
+    internal unsafe struct StoreMapNodePair { }
+    internal unsafe struct StoreMapAllocator { }
+    internal unsafe struct LargeNodeTreeAllocator { }
+    internal unsafe struct BthNodePointerVectorStorage { }
+    internal unsafe struct UShortUIntPairVectorStorage { }
+    internal unsafe struct EightByteVectorStorage { }
+    internal unsafe struct EightByteAllocator { }
+    internal unsafe struct WwPairVectorPair { }
+    internal unsafe struct WwPairVectorStorage { }
+    internal unsafe struct PvPointerVectorPair { }
     internal unsafe struct anv { }
-    internal unsafe struct anw { }
+    internal unsafe struct PwPointerVectorPair { }
     internal unsafe struct anx { }
-    internal unsafe struct aog { }
-    internal unsafe struct aoh { }
-    internal unsafe struct aoi { }
-    internal unsafe struct aoj { }
-    internal unsafe struct api { }
-    internal unsafe struct apx { }
-    internal unsafe struct apy { }
-    internal unsafe struct arx
+    internal unsafe struct CountMapUncheckedIterator { }
+    internal unsafe struct BthNodePointerVectorPair { }
+    internal unsafe struct UShortUIntPairVectorPair { }
+    internal unsafe struct EightByteVectorPair { }
+    internal unsafe struct UIntPair { }
+    internal unsafe struct NodeTreeInsertResult { }
+    internal unsafe struct CountMapInsertResult { }
+    internal unsafe struct UIntMap
     {
         public int _Myhead;
         public uint _Mysize;
     }
-    internal unsafe struct asg
+    internal unsafe struct XaPairVector
     {
-        public std.ash* _Myfirst;
-        public std.ash* _Mylast;
-        public std.ash* _Myend;
+        public std.XaPair* _Myfirst;
+        public std.XaPair* _Mylast;
+        public std.XaPair* _Myend;
     }
-    internal unsafe struct ash { }
-    internal unsafe struct asx
+    internal unsafe struct XaPair { }
+    internal unsafe struct UvPairConstIterator
     {
         public int _Ptr;
     }
-    internal unsafe struct asy
+    internal unsafe struct UvPairIterator
     {
         public std.asz* _Ptr;
     }
     internal unsafe struct asz { }
-    internal unsafe struct ata
+    internal unsafe struct UvPairVector
     {
         public std.asz* _Myfirst;
         public std.asz* _Mylast;
         public std.asz* _Myend;
     }
-    internal unsafe struct atb { }
-    internal unsafe struct atc
+    internal unsafe struct UIntMapValue { }
+    internal unsafe struct UIntMapIterator
     {
-        public std.auj* _Ptr;
+        public std.UIntMapNode* _Ptr;
     }
-    internal unsafe struct atd
+    internal unsafe struct UIntMapTree
     {
-        public std.auj* _Myhead;
+        public std.UIntMapNode* _Myhead;
         public uint _Mysize;
     }
-    internal unsafe struct ate
+    internal unsafe struct BthNodePointerVectorIterator
     {
-        public boost.ru* _Ptr;
+        public boost.BthNodePointer* _Ptr;
     }
-    internal unsafe struct atf
+    internal unsafe struct UShortUIntPairIterator
     {
-        public std.aci* _Ptr;
+        public std.UShortUIntPair* _Ptr;
     }
-    internal unsafe struct ath
+    internal unsafe struct EightByteVectorIterator
     {
-        public std.ack* _Ptr;
+        public std.EightByteElement* _Ptr;
     }
     internal unsafe struct atj
     {
@@ -641,223 +641,223 @@ namespace std
     {
         public int _Ptr;
     }
-    internal unsafe struct atl
+    internal unsafe struct PointerUIntPairVectorIterator
     {
-        public std.adl* _Ptr;
+        public std.QqPair* _Ptr;
     }
-    internal unsafe struct atm
+    internal unsafe struct WwPairConstIterator
     {
         public int _Ptr;
     }
-    internal unsafe struct atn
+    internal unsafe struct WwPairIterator
     {
-        public std.akf* _Ptr;
+        public std.WwPair* _Ptr;
     }
     internal unsafe struct atp
     {
         public std.wu* _Ptr;
     }
-    internal unsafe struct atv { }
-    internal unsafe struct aua { }
-    internal unsafe struct aub { }
+    internal unsafe struct SharedObject { }
+    internal unsafe struct TrivialVector { }
+    internal unsafe struct TrivialElement { }
     internal unsafe struct aud { }
     internal unsafe struct auf { }
     internal unsafe struct aug { }
-    internal unsafe struct aui { }
-    internal unsafe struct auj { }
-    internal unsafe struct auk { }
-    internal unsafe struct aul { }
-    internal unsafe struct aun { }
-    internal unsafe struct aut { }
+    internal unsafe struct UIntMapUncheckedIterator { }
+    internal unsafe struct UIntMapNode { }
+    internal unsafe struct UIntMapData { }
+    internal unsafe struct UIntMapBase { }
+    internal unsafe struct BthNodePointerAllocator { }
+    internal unsafe struct PvPointerAllocator { }
     internal unsafe struct auv { }
-    internal unsafe struct aux { }
-    internal unsafe struct auz { }
-    internal unsafe struct avd { }
+    internal unsafe struct PwPointerAllocator { }
+    internal unsafe struct WzAllocator { }
+    internal unsafe struct TrivialVectorBase { }
     internal unsafe struct ave { }
     internal unsafe struct avg { }
     internal unsafe struct avh { }
-    internal unsafe struct avm { }
-    internal unsafe struct avr { }
-    internal unsafe struct avs { }
-    internal unsafe struct avt { }
-    internal unsafe struct awj { }
-    internal unsafe struct awk { }
-    internal unsafe struct awl { }
+    internal unsafe struct UIntMapPair { }
+    internal unsafe struct TrivialVectorStorage { }
+    internal unsafe struct UIntMapNodeAllocator { }
+    internal unsafe struct TrivialVectorPair { }
+    internal unsafe struct XaIntPair { }
+    internal unsafe struct WwIntPair { }
+    internal unsafe struct QqIntPair { }
     internal unsafe struct aws { }
     internal unsafe struct ax
     {
         internal unsafe struct __l2
         {
-            internal unsafe struct ji { }
+            internal unsafe struct DataBlockResizeLambda { }
         }
     }
-    internal unsafe struct axy { }
-    internal unsafe struct ayq { }
-    internal unsafe struct ayr { }
-    internal unsafe struct ays { }
-    internal unsafe struct ayu { }
+    internal unsafe struct TrivialAllocator { }
+    internal unsafe struct EmptyTuple { }
+    internal unsafe struct UIntMoveTuple { }
+    internal unsafe struct UIntRefTuple { }
+    internal unsafe struct AssetStoreRefTuple { }
     internal unsafe struct az
     {
         internal unsafe struct __l2
         {
-            internal unsafe struct jj { }
+            internal unsafe struct ULongResizeLambda { }
         }
     }
     internal unsafe struct bci { }
-    internal unsafe struct bcj { }
-    internal unsafe struct bck { }
+    internal unsafe struct UIntUShortPairVector { }
+    internal unsafe struct UIntUShortPair { }
     internal unsafe struct bcm { }
-    internal unsafe struct bcn { }
+    internal unsafe struct UIntPairVector { }
     internal unsafe struct bcq { }
-    internal unsafe struct bcr { }
+    internal unsafe struct UIntUShortPairVectorBase { }
     internal unsafe struct bcs { }
-    internal unsafe struct bct { }
+    internal unsafe struct UIntPairVectorBase { }
     internal unsafe struct bcu { }
     internal unsafe struct bcv { }
-    internal unsafe struct bcw { }
+    internal unsafe struct UIntUShortPairAllocator { }
     internal unsafe struct bcx { }
     internal unsafe struct bcy { }
-    internal unsafe struct bcz { }
+    internal unsafe struct UIntPairAllocator { }
     internal unsafe struct bda { }
-    internal unsafe struct bdb { }
+    internal unsafe struct UIntUShortPairVectorPair { }
     internal unsafe struct bdc { }
-    internal unsafe struct bdd { }
-    internal unsafe struct bdv { }
-    internal unsafe struct bdw { }
-    internal unsafe struct bdz { }
-    internal unsafe struct bea { }
+    internal unsafe struct UIntPairVectorPair { }
+    internal unsafe struct BcdPair { }
+    internal unsafe struct BcdPairVector { }
+    internal unsafe struct BcgPair { }
+    internal unsafe struct BcgPairVector { }
     internal unsafe struct bej { }
-    internal unsafe struct bek { }
+    internal unsafe struct BcdPairAllocator { }
     internal unsafe struct bem { }
-    internal unsafe struct ben { }
+    internal unsafe struct BcgPairAllocator { }
     internal unsafe struct beo { }
     internal unsafe struct beq { }
-    internal unsafe struct bfa { }
-    internal unsafe struct bfb { }
+    internal unsafe struct BcgIntPair { }
+    internal unsafe struct BcdIntPair { }
     internal unsafe struct bff { }
     internal unsafe struct bfg { }
-    internal unsafe struct bfi { }
-    internal unsafe struct bu { }
-    internal unsafe struct cn { }
+    internal unsafe struct AssetStoreReferenceHolder { }
+    internal unsafe struct TrueTypeTag { }
+    internal unsafe struct FalseTypeTag { }
     internal unsafe struct cx { }
     internal unsafe struct dc { }
-    internal unsafe struct fc { }
+    internal unsafe struct WideStringIterator { }
     internal unsafe struct forward_iterator_tag { }
-    internal unsafe struct ic
+    internal unsafe struct UIntULongPairConstIterator
     {
-        public std.qo* _Ptr;
+        public std.UIntULongPair* _Ptr;
     }
-    internal unsafe struct ie
+    internal unsafe struct SubnodeBlockPointerConstIterator
     {
-        public boost.pd* _Ptr;
+        public boost.SubnodeBlockPointer* _Ptr;
     }
     internal unsafe struct ig
     {
         public std.vn* _Ptr;
     }
     internal unsafe struct input_iterator_tag { }
-    internal unsafe struct ir { }
-    internal unsafe struct iu { }
-    internal unsafe struct iz { }
-    internal unsafe struct jd { }
-    internal unsafe struct je { }
-    internal unsafe struct jf { }
-    internal unsafe struct jg { }
-    internal unsafe struct jh { }
-    internal unsafe struct jp { }
-    internal unsafe struct jq { }
-    internal unsafe struct jr { }
-    internal unsafe struct js { }
-    internal unsafe struct jt { }
-    internal unsafe struct kb { }
-    internal unsafe struct kg { }
-    internal unsafe struct kh { }
+    internal unsafe struct CharVectorIterator { }
+    internal unsafe struct BitIterator { }
+    internal unsafe struct NodeTreeConstIterator { }
+    internal unsafe struct StorePointerVectorConstIterator { }
+    internal unsafe struct StorePointerVectorIterator { }
+    internal unsafe struct FolderTypeIterator { }
+    internal unsafe struct LargeNodeTreeIterator { }
+    internal unsafe struct LargeNodeTreeConstIterator { }
+    internal unsafe struct StringMapIterator { }
+    internal unsafe struct StringMapConstIterator { }
+    internal unsafe struct FolderTypeMapIterator { }
+    internal unsafe struct FolderTypeMapConstIterator { }
+    internal unsafe struct CountMapIterator { }
+    internal unsafe struct StoreMapConstIterator { }
+    internal unsafe struct WzIterator { }
+    internal unsafe struct PwPointerVectorIterator { }
     internal unsafe struct ki
     {
         public std.wu* _Ptr;
     }
-    internal unsafe struct kj { }
+    internal unsafe struct PvPointerIterator { }
     internal unsafe struct kk
     {
         public std.vh* _Ptr;
     }
-    internal unsafe struct kt
+    internal unsafe struct BthNodePointerVectorConstIterator
     {
-        public boost.ru* _Ptr;
+        public boost.BthNodePointer* _Ptr;
     }
-    internal unsafe struct ku
+    internal unsafe struct UShortUIntPairConstIterator
     {
-        public std.aci* _Ptr;
+        public std.UShortUIntPair* _Ptr;
     }
-    internal unsafe struct kv
+    internal unsafe struct EightByteVectorConstIterator
     {
-        public std.ack* _Ptr;
+        public std.EightByteElement* _Ptr;
     }
-    internal unsafe struct lb { }
-    internal unsafe struct lu
+    internal unsafe struct NodeTreeIterator { }
+    internal unsafe struct UIntMapConstIterator
     {
-        public std.auj* _Ptr;
+        public std.UIntMapNode* _Ptr;
     }
     internal unsafe struct ob { }
-    internal unsafe struct pa { }
+    internal unsafe struct CharVector { }
     internal unsafe struct piecewise_construct_t { }
-    internal unsafe struct po { }
-    internal unsafe struct qj { }
-    internal unsafe struct qk
+    internal unsafe struct UIntVector { }
+    internal unsafe struct ULongVector { }
+    internal unsafe struct DataBlockPointerVector
     {
-        public boost.pc* _Myfirst;
-        public boost.pc* _Mylast;
-        public boost.pc* _Myend;
+        public boost.DataBlockPointer* _Myfirst;
+        public boost.DataBlockPointer* _Mylast;
+        public boost.DataBlockPointer* _Myend;
     }
-    internal unsafe struct qm { }
-    internal unsafe struct qn { }
+    internal unsafe struct UIntULongPairVector { }
+    internal unsafe struct SubnodeBlockPointerVector { }
     [StructLayout(LayoutKind.Explicit, Size = 16)]
-    internal unsafe struct qo
+    internal unsafe struct UIntULongPair
     {
         [FieldOffset(0)] public uint first;
         [FieldOffset(8)] public ulong second;
     }
     internal unsafe struct qr { }
     internal unsafe struct random_access_iterator_tag { }
-    internal unsafe struct rd { }
-    internal unsafe struct ro { }
+    internal unsafe struct BbtUpdateActionVector { }
+    internal unsafe struct BbtLeafPagePointer { }
     internal unsafe struct rq
     {
         public std.vh* _Myfirst;
         public std.vh* _Mylast;
         public std.vh* _Myend;
     }
-    internal unsafe struct st { }
-    internal unsafe struct tk { }
-    internal unsafe struct tn { }
-    internal unsafe struct tr { }
-    internal unsafe struct tu { }
+    internal unsafe struct LargeNodeTreeContainer { }
+    internal unsafe struct NodeTreeSet { }
+    internal unsafe struct MemCheckVector { }
+    internal unsafe struct CountMap { }
+    internal unsafe struct FolderTypeVector { }
     internal unsafe struct tw { }
-    internal unsafe struct tx { }
+    internal unsafe struct StorePointerVector { }
     internal unsafe struct ty { }
-    internal unsafe struct tz { }
-    internal unsafe struct ua { }
-    internal unsafe struct ud { }
-    internal unsafe struct ui { }
+    internal unsafe struct CountMapTree { }
+    internal unsafe struct NodeTree { }
+    internal unsafe struct LargeNodeTree { }
+    internal unsafe struct EmbeddedMessageVector { }
     internal unsafe struct vh { }
-    internal unsafe struct vj
+    internal unsafe struct QqPairVector
     {
-        public std.adl* _Myfirst;
-        public std.adl* _Mylast;
-        public std.adl* _Myend;
+        public std.QqPair* _Myfirst;
+        public std.QqPair* _Mylast;
+        public std.QqPair* _Myend;
     }
     internal unsafe struct vl { }
     internal unsafe struct vm { }
     internal unsafe struct vn { }
-    internal unsafe struct vp { }
-    internal unsafe struct vq { }
-    internal unsafe struct vu { }
-    internal unsafe struct vv { }
-    internal unsafe struct vx
+    internal unsafe struct SubnodeBlockPointerIterator { }
+    internal unsafe struct UIntULongPairIterator { }
+    internal unsafe struct DataBlockPointerAllocator { }
+    internal unsafe struct ULongAllocator { }
+    internal unsafe struct WwPairVector
     {
-        public std.akf* _Myfirst;
-        public std.akf* _Mylast;
-        public std.akf* _Myend;
+        public std.WwPair* _Myfirst;
+        public std.WwPair* _Mylast;
+        public std.WwPair* _Myend;
     }
     internal unsafe struct wt
     {
@@ -868,14 +868,14 @@ namespace std
     internal unsafe struct wu { }
     internal unsafe struct wy { }
     internal unsafe struct wz { }
-    internal unsafe struct xi { }
-    internal unsafe struct xj { }
-    internal unsafe struct xk { }
-    internal unsafe struct xl { }
-    internal unsafe struct xm { }
-    internal unsafe struct xp { }
+    internal unsafe struct BbtUpdateActionAllocator { }
+    internal unsafe struct NbtUpdateActionVector { }
+    internal unsafe struct PvPointerVector { }
+    internal unsafe struct PwPointerVector { }
+    internal unsafe struct SubnodeBlockPointerAllocator { }
+    internal unsafe struct PathVector { }
     internal unsafe struct yh { }
-    internal unsafe struct zj { }
+    internal unsafe struct CharAllocator { }
 }
 
 /// <summary>

@@ -14,7 +14,7 @@ internal partial class Module1
     /// <summary>The size of the node's pages: the block payload size DataBlockPayloadSize gives.</summary>
     internal static unsafe uint NodeImplPageSize(pstsdk.node_impl* node, uint index)
     {
-        return DataBlockPayloadSize(DataBlockDereference((boost.pc*)((byte*)node + 36)));
+        return DataBlockPayloadSize(DataBlockDereference((boost.DataBlockPointer*)((byte*)node + 36)));
     }
 
     /// <summary>The node's database context (the word at 44).</summary>
@@ -26,7 +26,7 @@ internal partial class Module1
     /// <summary>Copies the heap page header at page_num * page size + offset of the node's data.</summary>
     internal static unsafe void NodeImplReadHeapPageHeader(pstsdk.node_impl* a, pstsdk.disk.heap_page_header* b, uint c, int d)
     {
-        byte* data = (byte*)DataBlockDereference((boost.pc*)((byte*)a + 36));
+        byte* data = (byte*)DataBlockDereference((boost.DataBlockPointer*)((byte*)a + 36));
         memmove(b, data + (int)(NodeImplPageSize(a, 0u) * c) + d, (uint)sizeof(pstsdk.disk.heap_page_header));
     }
 
@@ -59,32 +59,32 @@ internal partial class Module1
     /// Block reads: copy the structure asked for out of the data block at byte location. The
     /// context is not needed, since the block is there.
     /// </summary>
-    internal static unsafe void DbContextReadHeapFirstHeader(pstsdk.db_context* context, pstsdk.disk.heap_first_header* obj, int location, boost.pc* block)
+    internal static unsafe void DbContextReadHeapFirstHeader(pstsdk.db_context* context, pstsdk.disk.heap_first_header* obj, int location, boost.DataBlockPointer* block)
     {
         memmove(obj, (byte*)DataBlockDereference(block) + location, (uint)sizeof(pstsdk.disk.heap_first_header));
     }
 
-    internal static unsafe void DbContextReadHeapPageFillHeader(pstsdk.db_context* context, pstsdk.disk.heap_page_fill_header* obj, int location, boost.pc* block)
+    internal static unsafe void DbContextReadHeapPageFillHeader(pstsdk.db_context* context, pstsdk.disk.heap_page_fill_header* obj, int location, boost.DataBlockPointer* block)
     {
         memmove(obj, (byte*)DataBlockDereference(block) + location, (uint)sizeof(pstsdk.disk.heap_page_fill_header));
     }
 
-    internal static unsafe void DbContextReadULong(pstsdk.db_context* context, ulong* obj, int location, boost.pc* block)
+    internal static unsafe void DbContextReadULong(pstsdk.db_context* context, ulong* obj, int location, boost.DataBlockPointer* block)
     {
         memmove(obj, (byte*)DataBlockDereference(block) + location, 8u);
     }
 
-    internal static unsafe void DbContextReadUInt(pstsdk.db_context* context, uint* obj, int location, boost.pc* block)
+    internal static unsafe void DbContextReadUInt(pstsdk.db_context* context, uint* obj, int location, boost.DataBlockPointer* block)
     {
         memmove(obj, (byte*)DataBlockDereference(block) + location, 4u);
     }
 
-    internal static unsafe void DbContextReadUShort(pstsdk.db_context* context, ushort* obj, int location, boost.pc* block)
+    internal static unsafe void DbContextReadUShort(pstsdk.db_context* context, ushort* obj, int location, boost.DataBlockPointer* block)
     {
         memmove(obj, (byte*)DataBlockDereference(block) + location, 2u);
     }
 
-    internal static unsafe void DbContextReadByte(pstsdk.db_context* context, byte* obj, int location, boost.pc* block)
+    internal static unsafe void DbContextReadByte(pstsdk.db_context* context, byte* obj, int location, boost.DataBlockPointer* block)
     {
         memmove(obj, (byte*)DataBlockDereference(block) + location, 1u);
     }

@@ -261,113 +261,113 @@ internal partial class Module1
 
     // ---- the comparers of each tree, as its own members order keys ----
 
-    private static unsafe bool OwnerKeyLess(void* tree, byte* left, byte* right) { return UIntKeyLess((std.abd*)tree, (boost.op*)left, (boost.op*)right); }
+    private static unsafe bool OwnerKeyLess(void* tree, byte* left, byte* right) { return UIntKeyLess((std.AssetStorePointerLess*)tree, (boost.AssetStorePointer*)left, (boost.AssetStorePointer*)right); }
 
-    private static unsafe bool StringMapKeyLess(void* tree, byte* left, byte* right) { return StringMapOwnerLess((std.aaz*)tree, (boost.op*)left, (boost.op*)right); }
+    private static unsafe bool StringMapKeyLess(void* tree, byte* left, byte* right) { return StringMapOwnerLess((std.StringMap*)tree, (boost.AssetStorePointer*)left, (boost.AssetStorePointer*)right); }
 
-    private static unsafe bool FolderTypeMapKeyLess(void* tree, byte* left, byte* right) { return FolderTypeMapOwnerLess((std.abb*)tree, (boost.op*)left, (boost.op*)right); }
+    private static unsafe bool FolderTypeMapKeyLess(void* tree, byte* left, byte* right) { return FolderTypeMapOwnerLess((std.FolderTypeMap*)tree, (boost.AssetStorePointer*)left, (boost.AssetStorePointer*)right); }
 
-    private static unsafe bool StoreMapKeyLess(void* tree, byte* left, byte* right) { return StoreMapOwnerLess((std.abk*)tree, (boost.op*)left, (boost.op*)right); }
+    private static unsafe bool StoreMapKeyLess(void* tree, byte* left, byte* right) { return StoreMapOwnerLess((std.StoreMap*)tree, (boost.AssetStorePointer*)left, (boost.AssetStorePointer*)right); }
 
     private static unsafe bool UIntMapKeyLess(void* tree, byte* left, byte* right) { return *(uint*)left < *(uint*)right; }
 
     // ---- head nodes: bought through each tree's node allocator, linked to themselves ----
 
-    internal static unsafe PointerWord<std.ahy> CountMapBuyHead(std.abc* a) { return (std.ahy*)TreeHeadNode((byte*)CountMapNodeAllocate(CountMapNodeAllocator(a), 1u)); }
+    internal static unsafe PointerWord<std.CountMapNode> CountMapBuyHead(std.CountMapBase* a) { return (std.CountMapNode*)TreeHeadNode((byte*)CountMapNodeAllocate(CountMapNodeAllocator(a), 1u)); }
 
-    internal static unsafe PointerWord<std.abe> NodeTreeBuyHead(std.abi* a) { return (std.abe*)TreeHeadNode((byte*)NodeTreeNodeAllocate((std.abg*)a, 1u)); }
+    internal static unsafe PointerWord<std.NodeTreeNode> NodeTreeBuyHead(std.NodeTreeBase* a) { return (std.NodeTreeNode*)TreeHeadNode((byte*)NodeTreeNodeAllocate((std.NodeTreeNodeAllocator*)a, 1u)); }
 
-    internal static unsafe PointerWord<std.abr> TreeBuyHead(std.abu* a) { return (std.abr*)TreeHeadNode((byte*)LargeNodeTreeNodeAllocate(LargeNodeTreeNodeAllocator(a), 1u)); }
+    internal static unsafe PointerWord<std.LargeNodeTreeNode> TreeBuyHead(std.LargeNodeTreeBase* a) { return (std.LargeNodeTreeNode*)TreeHeadNode((byte*)LargeNodeTreeNodeAllocate(LargeNodeTreeNodeAllocator(a), 1u)); }
 
-    internal static unsafe PointerWord<std.ahp> StringMapBuyHead(std.ahr* a) { return (std.ahp*)TreeHeadNode((byte*)StringMapNodeAllocate(StringMapNodeAllocator(a), 1u)); }
+    internal static unsafe PointerWord<std.StringMapNode> StringMapBuyHead(std.StringMapBase* a) { return (std.StringMapNode*)TreeHeadNode((byte*)StringMapNodeAllocate(StringMapNodeAllocator(a), 1u)); }
 
-    internal static unsafe PointerWord<std.ahu> FolderTypeMapBuyHead(std.ahw* a) { return (std.ahu*)TreeHeadNode((byte*)FolderTypeMapNodeAllocate(FolderTypeMapNodeAllocator(a), 1u)); }
+    internal static unsafe PointerWord<std.FolderTypeMapNode> FolderTypeMapBuyHead(std.FolderTypeMapBase* a) { return (std.FolderTypeMapNode*)TreeHeadNode((byte*)FolderTypeMapNodeAllocate(FolderTypeMapNodeAllocator(a), 1u)); }
 
-    internal static unsafe PointerWord<std.aih> StoreMapBuyHead(std.aik* a) { return (std.aih*)TreeHeadNode((byte*)StoreMapNodeAllocate(StoreMapNodeAllocator(a), 1u)); }
+    internal static unsafe PointerWord<std.StoreMapNode> StoreMapBuyHead(std.StoreMapBase* a) { return (std.StoreMapNode*)TreeHeadNode((byte*)StoreMapNodeAllocate(StoreMapNodeAllocator(a), 1u)); }
 
-    internal static unsafe PointerWord<std.auj> UIntMapBuyHead(std.aul* a) { return (std.auj*)TreeHeadNode((byte*)UIntMapNodeAllocate(UIntMapNodeList(a), 1u)); }
+    internal static unsafe PointerWord<std.UIntMapNode> UIntMapBuyHead(std.UIntMapBase* a) { return (std.UIntMapNode*)TreeHeadNode((byte*)UIntMapNodeAllocate(UIntMapNodeList(a), 1u)); }
 
     // ---- whole-tree tidy: erase every node through the tree's own erase, then free the head ----
 
-    internal static unsafe void CountMapTidy(std.tz* a)
+    internal static unsafe void CountMapTidy(std.CountMapTree* a)
     {
-        std.ahy* head = *(std.ahy**)a;
-        CountMapErase(a, *(std.ahy**)((byte*)head + 4));
-        CountMapFreeNode((std.abc*)a, head);
+        std.CountMapNode* head = *(std.CountMapNode**)a;
+        CountMapErase(a, *(std.CountMapNode**)((byte*)head + 4));
+        CountMapFreeNode((std.CountMapBase*)a, head);
     }
 
-    internal static unsafe void NodeTreeTidy(std.ua* a)
+    internal static unsafe void NodeTreeTidy(std.NodeTree* a)
     {
-        std.abe* head = *(std.abe**)a;
-        NodeTreeErase(a, *(std.abe**)((byte*)head + 4));
-        NodeTreeFreeNode((std.abi*)a, head);
+        std.NodeTreeNode* head = *(std.NodeTreeNode**)a;
+        NodeTreeErase(a, *(std.NodeTreeNode**)((byte*)head + 4));
+        NodeTreeFreeNode((std.NodeTreeBase*)a, head);
     }
 
-    internal static unsafe void UIntMapTidy(std.atd* a)
+    internal static unsafe void UIntMapTidy(std.UIntMapTree* a)
     {
-        std.auj* head = a->_Myhead;
-        UIntMapErase(a, *(std.auj**)((byte*)head + 4));
-        UIntMapNodeDeallocate(UIntMapNodeList((std.aul*)a), head, 1u);
+        std.UIntMapNode* head = a->_Myhead;
+        UIntMapErase(a, *(std.UIntMapNode**)((byte*)head + 4));
+        UIntMapNodeDeallocate(UIntMapNodeList((std.UIntMapBase*)a), head, 1u);
     }
 
     // ---- map values: a shared-pointer key (object word, count word), destroyed by its own AssetStorePointerDeletingDestructor,
     // and plain mapped words ----
 
     /// <summary>Destroys a string map value: releases the key's count; the mapped words own nothing.</summary>
-    internal static unsafe void StringPairDestructor(std.aay* a)
+    internal static unsafe void StringPairDestructor(std.StringPair* a)
     {
-        AssetStorePointerDeletingDestructor((boost.op*)a, 0u);
+        AssetStorePointerDeletingDestructor((boost.AssetStorePointer*)a, 0u);
     }
 
     /// <summary>Destroys a folder-type map value the same way.</summary>
-    internal static unsafe void FolderTypePairDestructor(std.aba* a)
+    internal static unsafe void FolderTypePairDestructor(std.FolderTypePair* a)
     {
-        AssetStorePointerDeletingDestructor((boost.op*)a, 0u);
+        AssetStorePointerDeletingDestructor((boost.AssetStorePointer*)a, 0u);
     }
 
     /// <summary>
     /// Destroys a 32-byte store map value (releases the key's count); bit 0 of flags also frees it.
     /// </summary>
-    internal static unsafe void StoreMapValueDeletingDestructor(std.aii* a, uint b)
+    internal static unsafe void StoreMapValueDeletingDestructor(std.StoreMapValue* a, uint b)
     {
-        AssetStorePointerDeletingDestructor((boost.op*)a, 0u);
+        AssetStorePointerDeletingDestructor((boost.AssetStorePointer*)a, 0u);
         if ((b & 1) != 0)
             delete(a, 32u);
     }
 
     // ---- iterator steps: the iterator's word is its node ----
 
-    internal static unsafe void StringMapUncheckedIteratorIncrement(std.aho* a) { *(byte**)a = TreeNext(*(byte**)a); }
+    internal static unsafe void StringMapUncheckedIteratorIncrement(std.StringMapUncheckedIterator* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
-    internal static unsafe void FolderTypeMapUncheckedIteratorIncrement(std.aht* a) { *(byte**)a = TreeNext(*(byte**)a); }
+    internal static unsafe void FolderTypeMapUncheckedIteratorIncrement(std.FolderTypeMapUncheckedIterator* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
-    internal static unsafe void TreeUncheckedIteratorIncrement(std.abq* a) { *(byte**)a = TreeNext(*(byte**)a); }
+    internal static unsafe void TreeUncheckedIteratorIncrement(std.LargeNodeTreeUncheckedIterator* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
-    internal static unsafe void CountMapUncheckedIteratorIncrement(std.aog* a) { *(byte**)a = TreeNext(*(byte**)a); }
+    internal static unsafe void CountMapUncheckedIteratorIncrement(std.CountMapUncheckedIterator* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
-    internal static unsafe void StoreMapUncheckedIteratorIncrement(std.aig* a) { *(byte**)a = TreeNext(*(byte**)a); }
+    internal static unsafe void StoreMapUncheckedIteratorIncrement(std.StoreMapUncheckedIterator* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
-    internal static unsafe void UIntMapUncheckedIteratorIncrement(std.aui* a) { *(byte**)a = TreeNext(*(byte**)a); }
+    internal static unsafe void UIntMapUncheckedIteratorIncrement(std.UIntMapUncheckedIterator* a) { *(byte**)a = TreeNext(*(byte**)a); }
 
     /// <summary>Steps back (the const iterator's decrement, UIntMapConstIteratorDecrement); from the head to the rightmost node.</summary>
-    internal static unsafe void UIntMapUncheckedIteratorDecrement(std.aui* a) { *(byte**)a = TreePrev(*(byte**)a); }
+    internal static unsafe void UIntMapUncheckedIteratorDecrement(std.UIntMapUncheckedIterator* a) { *(byte**)a = TreePrev(*(byte**)a); }
 
     // ---- lower bound and equal range ----
 
-    internal static unsafe std.ahp* StringMapLowerBoundNode(std.aaz* a, boost.op* b) { return (std.ahp*)TreeLowerBound(a, (byte*)b, &StringMapKeyLess); }
+    internal static unsafe std.StringMapNode* StringMapLowerBoundNode(std.StringMap* a, boost.AssetStorePointer* b) { return (std.StringMapNode*)TreeLowerBound(a, (byte*)b, &StringMapKeyLess); }
 
-    internal static unsafe std.ahu* FolderTypeMapLowerBoundNode(std.abb* a, boost.op* b) { return (std.ahu*)TreeLowerBound(a, (byte*)b, &FolderTypeMapKeyLess); }
+    internal static unsafe std.FolderTypeMapNode* FolderTypeMapLowerBoundNode(std.FolderTypeMap* a, boost.AssetStorePointer* b) { return (std.FolderTypeMapNode*)TreeLowerBound(a, (byte*)b, &FolderTypeMapKeyLess); }
 
-    internal static unsafe std.aih* StoreMapLowerBoundNode(std.abk* a, boost.op* b) { return (std.aih*)TreeLowerBound(a, (byte*)b, &StoreMapKeyLess); }
+    internal static unsafe std.StoreMapNode* StoreMapLowerBoundNode(std.StoreMap* a, boost.AssetStorePointer* b) { return (std.StoreMapNode*)TreeLowerBound(a, (byte*)b, &StoreMapKeyLess); }
 
     /// <summary>Writes the lower and upper bound of the key into the pair b.</summary>
-    internal static unsafe void StringMapEqualRangeNodes(std.aaz* a, std.ahs* b, boost.op* c)
+    internal static unsafe void StringMapEqualRangeNodes(std.StringMap* a, std.StringMapIteratorPair* b, boost.AssetStorePointer* c)
     {
         *(byte**)b = TreeLowerBound(a, (byte*)c, &StringMapKeyLess);
         *((byte**)b + 1) = TreeUpperBound(a, (byte*)c, &StringMapKeyLess);
     }
 
-    internal static unsafe void FolderTypeMapEqualRangeNodes(std.abb* a, std.ahx* b, boost.op* c)
+    internal static unsafe void FolderTypeMapEqualRangeNodes(std.FolderTypeMap* a, std.FolderTypeMapRange* b, boost.AssetStorePointer* c)
     {
         *(byte**)b = TreeLowerBound(a, (byte*)c, &FolderTypeMapKeyLess);
         *((byte**)b + 1) = TreeUpperBound(a, (byte*)c, &FolderTypeMapKeyLess);
@@ -376,26 +376,26 @@ internal partial class Module1
     // ---- node buy and insertion ----
 
     /// <summary>Buys a node tree node and copies the shared pointer into it (one more use).</summary>
-    internal static unsafe std.abe* NodeTreeBuyNode(std.abi* a, boost.tl* b)
+    internal static unsafe std.NodeTreeNode* NodeTreeBuyNode(std.NodeTreeBase* a, boost.AssetStoreBasePointer* b)
     {
-        byte* node = TreeNewNode(a, (byte*)NodeTreeNodeAllocate((std.abg*)a, 1u));
+        byte* node = TreeNewNode(a, (byte*)NodeTreeNodeAllocate((std.NodeTreeNodeAllocator*)a, 1u));
         SharedPointerCopy(node + 16, b);
-        return (std.abe*)node;
+        return (std.NodeTreeNode*)node;
     }
 
     /// <summary>Buys a count map node and copies the shared pointer into it (one more use).</summary>
-    internal static unsafe std.ahy* CountMapBuyNode(std.abc* a, boost.op* b)
+    internal static unsafe std.CountMapNode* CountMapBuyNode(std.CountMapBase* a, boost.AssetStorePointer* b)
     {
         byte* node = TreeNewNode(a, (byte*)CountMapNodeAllocate(CountMapNodeAllocator(a), 1u));
         SharedPointerCopy(node + 16, b);
-        return (std.ahy*)node;
+        return (std.CountMapNode*)node;
     }
 
     /// <summary>
     /// Inserts a copy of d unless an equivalent key is there; b gets the node and whether it was
     /// inserted. The node is bought (NodeTreeBuyNode) only when the key is new.
     /// </summary>
-    internal static unsafe void NodeTreeInsert(std.ua* a, std.apx* b, bool c, boost.tl* d, std._Nil e)
+    internal static unsafe void NodeTreeInsert(std.NodeTree* a, std.NodeTreeInsertResult* b, bool c, boost.AssetStoreBasePointer* d, std._Nil e)
     {
         byte* where;
         bool addLeft;
@@ -407,7 +407,7 @@ internal partial class Module1
         *((byte*)b + 4) = (byte)(inserted ? 1 : 0);
     }
 
-    internal static unsafe void CountMapInsert(std.tz* a, std.apy* b, bool c, boost.op* d, std._Nil e)
+    internal static unsafe void CountMapInsert(std.CountMapTree* a, std.CountMapInsertResult* b, bool c, boost.AssetStorePointer* d, std._Nil e)
     {
         byte* where;
         bool addLeft;
@@ -423,21 +423,21 @@ internal partial class Module1
     /// Buys a 28-byte node of the uint map: its key is moved from the tuple d, its 8 mapped bytes
     /// are value-initialised (zero).
     /// </summary>
-    internal static unsafe std.auj* UIntMapBuyNodeMovedKey(std.aul* a, std.piecewise_construct_t* b, std.ayr* c, std.ayq* d)
+    internal static unsafe std.UIntMapNode* UIntMapBuyNodeMovedKey(std.UIntMapBase* a, std.piecewise_construct_t* b, std.UIntMoveTuple* c, std.EmptyTuple* d)
     {
         byte* node = TreeNewNode(a, (byte*)UIntMapNodeAllocate(UIntMapNodeList(a), 1u));
         *(uint*)(node + 16) = *UIntKeyTupleGet(c);
         *(ulong*)(node + 20) = 0;
-        return (std.auj*)node;
+        return (std.UIntMapNode*)node;
     }
 
     /// <summary>The same with the key copied from a tuple of a const reference.</summary>
-    internal static unsafe std.auj* UIntMapBuyNodeCopiedKey(std.aul* a, std.piecewise_construct_t* b, std.ays* c, std.ayq* d)
+    internal static unsafe std.UIntMapNode* UIntMapBuyNodeCopiedKey(std.UIntMapBase* a, std.piecewise_construct_t* b, std.UIntRefTuple* c, std.EmptyTuple* d)
     {
         byte* node = TreeNewNode(a, (byte*)UIntMapNodeAllocate(UIntMapNodeList(a), 1u));
         *(uint*)(node + 16) = **(uint**)c;
         *(ulong*)(node + 20) = 0;
-        return (std.auj*)node;
+        return (std.UIntMapNode*)node;
     }
 
     /// <summary>
@@ -445,23 +445,23 @@ internal partial class Module1
     /// just before or after it, else by a plain descent. When the key is already there, e is freed
     /// and b gets the node that holds it; otherwise b gets e.
     /// </summary>
-    internal static unsafe void UIntMapInsertNodeHint(std.atd* a, std.atc* b, std.lu c, std.atb* d, std.auj* e)
+    internal static unsafe void UIntMapInsertNodeHint(std.UIntMapTree* a, std.UIntMapIterator* b, std.UIntMapConstIterator c, std.UIntMapValue* d, std.UIntMapNode* e)
     {
         byte* head = (byte*)a->_Myhead;
         byte* where = (byte*)c._Ptr;
         byte* key = (byte*)d;
         byte* node = (byte*)e;
-        std.atc next;
+        std.UIntMapIterator next;
         if (a->_Mysize == 0)
         {
-            b->_Ptr = (std.auj*)TreeInsertAt(a, true, head, node);
+            b->_Ptr = (std.UIntMapNode*)TreeInsertAt(a, true, head, node);
             return;
         }
         if (where == TreeLeft(head))
         {
             if (UIntMapKeyLess(a, key, where + 16))
             {
-                b->_Ptr = (std.auj*)TreeInsertAt(a, true, where, node);
+                b->_Ptr = (std.UIntMapNode*)TreeInsertAt(a, true, where, node);
                 return;
             }
         }
@@ -469,29 +469,29 @@ internal partial class Module1
         {
             if (UIntMapKeyLess(a, TreeRight(head) + 16, key))
             {
-                b->_Ptr = (std.auj*)TreeInsertAt(a, false, TreeRight(head), node);
+                b->_Ptr = (std.UIntMapNode*)TreeInsertAt(a, false, TreeRight(head), node);
                 return;
             }
         }
         else if (UIntMapKeyLess(a, key, where + 16))
         {
-            next._Ptr = (std.auj*)where;
+            next._Ptr = (std.UIntMapNode*)where;
             UIntMapConstIteratorDecrement(&next);
             if (UIntMapKeyLess(a, (byte*)next._Ptr + 16, key))
             {
                 bool rightFree = TreeIsNil(TreeRight((byte*)next._Ptr));
-                b->_Ptr = (std.auj*)TreeInsertAt(a, !rightFree, rightFree ? (byte*)next._Ptr : where, node);
+                b->_Ptr = (std.UIntMapNode*)TreeInsertAt(a, !rightFree, rightFree ? (byte*)next._Ptr : where, node);
                 return;
             }
         }
         else if (UIntMapKeyLess(a, where + 16, key))
         {
-            next._Ptr = (std.auj*)where;
+            next._Ptr = (std.UIntMapNode*)where;
             UIntMapIteratorIncrement(&next);
             if ((byte*)next._Ptr == head || UIntMapKeyLess(a, key, (byte*)next._Ptr + 16))
             {
                 bool rightFree = TreeIsNil(TreeRight(where));
-                b->_Ptr = (std.auj*)TreeInsertAt(a, !rightFree, rightFree ? where : (byte*)next._Ptr, node);
+                b->_Ptr = (std.UIntMapNode*)TreeInsertAt(a, !rightFree, rightFree ? where : (byte*)next._Ptr, node);
                 return;
             }
         }
@@ -502,8 +502,8 @@ internal partial class Module1
         if (found == null)
             found = TreeInsertAt(a, addLeft, place, node);
         else
-            UIntMapNodeDeallocate(UIntMapNodeList((std.aul*)a), e, 1u);
-        b->_Ptr = (std.auj*)found;
+            UIntMapNodeDeallocate(UIntMapNodeList((std.UIntMapBase*)a), e, 1u);
+        b->_Ptr = (std.UIntMapNode*)found;
     }
 
     // ---- wide strings: 8 inline characters or a buffer pointer at 0, size at 16, capacity at 20 ----
@@ -580,7 +580,7 @@ internal partial class Module1
     /// Copies f into a (whose vtable word is clear): an empty f leaves a empty; a trivial functor's
     /// buffer is copied; otherwise the manager clones it (operation 0).
     /// </summary>
-    internal static unsafe void FunctionAssignToOwn(boost.xy* a, boost.xy* b)
+    internal static unsafe void FunctionAssignToOwn(boost.FunctionObjectBase* a, boost.FunctionObjectBase* b)
     {
         uint vtable = *(uint*)b;
         if (vtable == 0)
@@ -593,7 +593,7 @@ internal partial class Module1
     }
 
     /// <summary>Clears a function object: a non-trivial functor is destroyed by its manager (operation 2).</summary>
-    internal static unsafe void FunctionClear(boost.xy* a)
+    internal static unsafe void FunctionClear(boost.FunctionObjectBase* a)
     {
         uint vtable = *(uint*)a;
         if (vtable == 0)
@@ -607,7 +607,7 @@ internal partial class Module1
     /// The time facet's destructor. The 8-byte facet holds only its table word and its reference
     /// count, so there is nothing to release.
     /// </summary>
-    internal static unsafe void TimeFacetDestructor(boost.iv* a)
+    internal static unsafe void TimeFacetDestructor(boost.TimeFacet* a)
     {
     }
 }

@@ -153,14 +153,14 @@ internal partial class Module1
 
     // ---- Push-back: append one element (emplace at the end), growing when full.
 
-    internal static unsafe void FolderTypeVectorEmplaceBack(std.tu* a, TallerexMIMEEngineCommon.AssetFolderType* _Val)
+    internal static unsafe void FolderTypeVectorEmplaceBack(std.FolderTypeVector* a, TallerexMIMEEngineCommon.AssetFolderType* _Val)
     {
         TallerexMIMEEngineCommon.AssetFolderType* first = *(TallerexMIMEEngineCommon.AssetFolderType**)a;
         TallerexMIMEEngineCommon.AssetFolderType* last = *((TallerexMIMEEngineCommon.AssetFolderType**)a + 1);
         byte* newvec = VecEmplace(a, (byte*)last, _Val, 4, false, out uint newcap);
         if (newvec != null)
         {
-            FolderTypeVectorUmoveIfNoexcept(a, first, last, (TallerexMIMEEngineCommon.AssetFolderType*)newvec, default(std.bu));
+            FolderTypeVectorUmoveIfNoexcept(a, first, last, (TallerexMIMEEngineCommon.AssetFolderType*)newvec, default(std.TrueTypeTag));
             VecAdopt(a, newvec, newcap, 4);
         }
     }
@@ -171,69 +171,69 @@ internal partial class Module1
         ThirtyTwoByteVectorEmplace(a, (std.vm*)&result, new std.ig { _Ptr = *((std.vn**)a + 1) }, _Val);
     }
 
-    internal static unsafe void UIntULongPairVectorEmplaceBack(std.qm* a, std.qo* _Val)
+    internal static unsafe void UIntULongPairVectorEmplaceBack(std.UIntULongPairVector* a, std.UIntULongPair* _Val)
     {
         int result;
-        UIntULongPairVectorEmplace(a, (std.vq*)&result, new std.ic { _Ptr = *((std.qo**)a + 1) }, _Val);
+        UIntULongPairVectorEmplace(a, (std.UIntULongPairIterator*)&result, new std.UIntULongPairConstIterator { _Ptr = *((std.UIntULongPair**)a + 1) }, _Val);
     }
 
-    internal static unsafe void UIntVectorEmplaceBack(std.po* a, uint* _Val)
+    internal static unsafe void UIntVectorEmplaceBack(std.UIntVector* a, uint* _Val)
     {
         uint* first = *(uint**)a;
         uint* last = *((uint**)a + 1);
         byte* newvec = VecEmplace(a, (byte*)last, _Val, 4, false, out uint newcap);
         if (newvec != null)
         {
-            UIntVectorUmoveIfNoexcept(a, first, last, (uint*)newvec, default(std.bu));
+            UIntVectorUmoveIfNoexcept(a, first, last, (uint*)newvec, default(std.TrueTypeTag));
             VecAdopt(a, newvec, newcap, 4);
         }
     }
 
     /// <summary>The moving push-back; a 4-byte word moves as it copies.</summary>
-    internal static unsafe void UIntVectorEmplaceBackMove(std.po* a, uint* _Val)
+    internal static unsafe void UIntVectorEmplaceBackMove(std.UIntVector* a, uint* _Val)
     {
         UIntVectorEmplaceBack(a, _Val);
     }
 
-    internal static unsafe void BbtUpdateActionVectorPushBack(std.rd* a, pstsdk.bbt_update_action* _Val)
+    internal static unsafe void BbtUpdateActionVectorPushBack(std.BbtUpdateActionVector* a, pstsdk.bbt_update_action* _Val)
     {
         pstsdk.bbt_update_action* first = *(pstsdk.bbt_update_action**)a;
         pstsdk.bbt_update_action* last = *((pstsdk.bbt_update_action**)a + 1);
         byte* newvec = VecEmplace(a, (byte*)last, _Val, 40, false, out uint newcap);
         if (newvec != null)
         {
-            BbtUpdateVectorUmoveIfNoexcept(a, first, last, (pstsdk.bbt_update_action*)newvec, default(std.bu));
+            BbtUpdateVectorUmoveIfNoexcept(a, first, last, (pstsdk.bbt_update_action*)newvec, default(std.TrueTypeTag));
             VecAdopt(a, newvec, newcap, 40);
         }
     }
 
-    internal static unsafe void NbtUpdateActionVectorPushBack(std.xj* a, pstsdk.nbt_update_action* _Val)
+    internal static unsafe void NbtUpdateActionVectorPushBack(std.NbtUpdateActionVector* a, pstsdk.nbt_update_action* _Val)
     {
         pstsdk.nbt_update_action* first = *(pstsdk.nbt_update_action**)a;
         pstsdk.nbt_update_action* last = *((pstsdk.nbt_update_action**)a + 1);
         byte* newvec = VecEmplace(a, (byte*)last, _Val, 40, false, out uint newcap);
         if (newvec != null)
         {
-            NbtUpdateVectorUmoveIfNoexcept(a, first, last, (pstsdk.nbt_update_action*)newvec, default(std.bu));
+            NbtUpdateVectorUmoveIfNoexcept(a, first, last, (pstsdk.nbt_update_action*)newvec, default(std.TrueTypeTag));
             VecAdopt(a, newvec, newcap, 40);
         }
     }
 
-    internal static unsafe void SubnodeBlockPointerVectorPushBack(std.qn* a, boost.pd* _Val)
+    internal static unsafe void SubnodeBlockPointerVectorPushBack(std.SubnodeBlockPointerVector* a, boost.SubnodeBlockPointer* _Val)
     {
         int result;
-        SubnodeBlockPointerVectorInsert(a, (std.vp*)&result, new std.ie { _Ptr = *((boost.pd**)a + 1) }, _Val);
+        SubnodeBlockPointerVectorInsert(a, (std.SubnodeBlockPointerIterator*)&result, new std.SubnodeBlockPointerConstIterator { _Ptr = *((boost.SubnodeBlockPointer**)a + 1) }, _Val);
     }
 
     /// <summary>Push-back of a shared pointer through the vector's own grow-to, allocate, move and replace members.</summary>
-    internal static unsafe void MemCheckVectorEmplaceBack(std.tn* a, boost.iw* _Val)
+    internal static unsafe void MemCheckVectorEmplaceBack(std.MemCheckVector* a, boost.MemCheckPointer* _Val)
     {
-        boost.iw* first = MemCheckVectorBegin(a);
-        boost.iw* last = MemCheckVectorEnd(a);
+        boost.MemCheckPointer* first = MemCheckVectorBegin(a);
+        boost.MemCheckPointer* last = MemCheckVectorEnd(a);
         if (MemCheckVectorHasUnusedCapacity(a))
         {
             SharedPointerCopy(last, _Val);
-            *((boost.iw**)a + 1) = (boost.iw*)((byte*)last + 8);
+            *((boost.MemCheckPointer**)a + 1) = (boost.MemCheckPointer*)((byte*)last + 8);
             return;
         }
 
@@ -241,26 +241,26 @@ internal partial class Module1
         if (size == MemCheckVectorMaxSize(a))
             MemCheckVectorLengthError();
         uint newcap = MemCheckVectorGrowTo(a, size + 1);
-        boost.iw* newvec = MemCheckAllocate((std.agw*)a, newcap);
+        boost.MemCheckPointer* newvec = MemCheckAllocate((std.MemCheckAllocator*)a, newcap);
         SharedPointerCopy((byte*)newvec + size * 8, _Val);
         MemCheckVectorUmove(a, first, last, newvec);
         MemCheckVectorReplace(a, newvec, size + 1, newcap);
     }
 
-    internal static unsafe void PointerUIntPairVectorEmplaceBack(std.asg* _This, std.ash* _Val)
+    internal static unsafe void PointerUIntPairVectorEmplaceBack(std.XaPairVector* _This, std.XaPair* _Val)
     {
         VecInsert(_This, (byte*)_This->_Mylast, _Val, 8, false);
     }
 
-    internal static unsafe void PointerUIntPairVectorEmplaceBack(std.ata* _This, std.asz* _Val)
+    internal static unsafe void PointerUIntPairVectorEmplaceBack(std.UvPairVector* _This, std.asz* _Val)
     {
         VecInsert(_This, (byte*)_This->_Mylast, _Val, 8, false);
     }
 
-    internal static unsafe void UShortUIntPairVectorEmplaceBack(std.ach* _This, std.aci* _Val)
+    internal static unsafe void UShortUIntPairVectorEmplaceBack(std.UShortUIntPairVector* _This, std.UShortUIntPair* _Val)
     {
-        std.atf result;
-        UShortUIntPairVectorEmplace(_This, &result, new std.ku { _Ptr = _This->_Mylast }, _Val);
+        std.UShortUIntPairIterator result;
+        UShortUIntPairVectorEmplace(_This, &result, new std.UShortUIntPairConstIterator { _Ptr = _This->_Mylast }, _Val);
     }
 
     internal static unsafe void ThirtyTwoByteVectorEmplaceBack(std.rq* _This, std.vh* _Val)
@@ -269,26 +269,26 @@ internal partial class Module1
         ThirtyTwoByteVectorEmplace(_This, &result, new std.kk { _Ptr = _This->_Mylast }, _Val);
     }
 
-    internal static unsafe void PointerUIntPairVectorEmplaceBack(std.vj* _This, std.adl* _Val)
+    internal static unsafe void PointerUIntPairVectorEmplaceBack(std.QqPairVector* _This, std.QqPair* _Val)
     {
-        std.adl* first = _This->_Myfirst;
-        std.adl* last = _This->_Mylast;
+        std.QqPair* first = _This->_Myfirst;
+        std.QqPair* last = _This->_Mylast;
         byte* newvec = VecEmplace(_This, (byte*)last, _Val, 8, false, out uint newcap);
         if (newvec != null)
         {
-            PointerUIntPairVectorUmove(_This, first, last, (std.adl*)newvec, default(std.bu));
+            PointerUIntPairVectorUmove(_This, first, last, (std.QqPair*)newvec, default(std.TrueTypeTag));
             VecAdopt(_This, newvec, newcap, 8);
         }
     }
 
-    internal static unsafe void PointerUIntPairVectorEmplaceBack(std.vx* _This, std.akf* _Val)
+    internal static unsafe void PointerUIntPairVectorEmplaceBack(std.WwPairVector* _This, std.WwPair* _Val)
     {
-        std.akf* first = _This->_Myfirst;
-        std.akf* last = _This->_Mylast;
+        std.WwPair* first = _This->_Myfirst;
+        std.WwPair* last = _This->_Mylast;
         byte* newvec = VecEmplace(_This, (byte*)last, _Val, 8, false, out uint newcap);
         if (newvec != null)
         {
-            PointerUIntPairVectorUmove(_This, first, last, (std.akf*)newvec, default(std.bu));
+            PointerUIntPairVectorUmove(_This, first, last, (std.WwPair*)newvec, default(std.TrueTypeTag));
             VecAdopt(_This, newvec, newcap, 8);
         }
     }
@@ -313,28 +313,28 @@ internal partial class Module1
         }
 
         byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
-        ThirtyTwoByteVectorUmoveIfNoexcept(a, first, _Where._Ptr, (std.vn*)newvec, default(std.bu));
-        ThirtyTwoByteVectorUmoveIfNoexcept(a, _Where._Ptr, last, (std.vn*)(slot + 32), default(std.bu));
+        ThirtyTwoByteVectorUmoveIfNoexcept(a, first, _Where._Ptr, (std.vn*)newvec, default(std.TrueTypeTag));
+        ThirtyTwoByteVectorUmoveIfNoexcept(a, _Where._Ptr, last, (std.vn*)(slot + 32), default(std.TrueTypeTag));
         VecAdopt(a, newvec, newcap, 32);
         *(std.vn**)b = (std.vn*)slot;
     }
 
-    internal static unsafe void UIntULongPairVectorEmplace(std.qm* a, std.vq* b, std.ic _Where, std.qo* _Val)
+    internal static unsafe void UIntULongPairVectorEmplace(std.UIntULongPairVector* a, std.UIntULongPairIterator* b, std.UIntULongPairConstIterator _Where, std.UIntULongPair* _Val)
     {
-        std.qo* first = *(std.qo**)a;
-        std.qo* last = *((std.qo**)a + 1);
+        std.UIntULongPair* first = *(std.UIntULongPair**)a;
+        std.UIntULongPair* last = *((std.UIntULongPair**)a + 1);
         byte* newvec = VecEmplace(a, (byte*)_Where._Ptr, _Val, 16, false, out uint newcap);
         if (newvec == null)
         {
-            *(std.qo**)b = _Where._Ptr;
+            *(std.UIntULongPair**)b = _Where._Ptr;
             return;
         }
 
         byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
-        UIntULongPairVectorUmoveIfNoexcept(a, first, _Where._Ptr, (std.qo*)newvec, default(std.bu));
-        UIntULongPairVectorUmoveIfNoexcept(a, _Where._Ptr, last, (std.qo*)(slot + 16), default(std.bu));
+        UIntULongPairVectorUmoveIfNoexcept(a, first, _Where._Ptr, (std.UIntULongPair*)newvec, default(std.TrueTypeTag));
+        UIntULongPairVectorUmoveIfNoexcept(a, _Where._Ptr, last, (std.UIntULongPair*)(slot + 16), default(std.TrueTypeTag));
         VecAdopt(a, newvec, newcap, 16);
-        *(std.qo**)b = (std.qo*)slot;
+        *(std.UIntULongPair**)b = (std.UIntULongPair*)slot;
     }
 
     /// <summary>
@@ -342,65 +342,65 @@ internal partial class Module1
     /// at the end is made an empty pointer and SubnodeBlockPointerMoveBackward moves [_Where, last) up one slot, then the copy
     /// is moved into _Where. When full, the old elements move across through SubnodeBlockVectorUmoveIfNoexcept.
     /// </summary>
-    internal static unsafe void SubnodeBlockPointerVectorInsert(std.qn* a, std.vp* b, std.ie _Where, boost.pd* _Val)
+    internal static unsafe void SubnodeBlockPointerVectorInsert(std.SubnodeBlockPointerVector* a, std.SubnodeBlockPointerIterator* b, std.SubnodeBlockPointerConstIterator _Where, boost.SubnodeBlockPointer* _Val)
     {
-        boost.pd* first = *(boost.pd**)a;
-        boost.pd* last = *((boost.pd**)a + 1);
-        boost.pd* where = _Where._Ptr;
-        if (where != last && last != *((boost.pd**)a + 2))
+        boost.SubnodeBlockPointer* first = *(boost.SubnodeBlockPointer**)a;
+        boost.SubnodeBlockPointer* last = *((boost.SubnodeBlockPointer**)a + 1);
+        boost.SubnodeBlockPointer* where = _Where._Ptr;
+        if (where != last && last != *((boost.SubnodeBlockPointer**)a + 2))
         {
-            boost.pd copy;
+            boost.SubnodeBlockPointer copy;
             SharedPointerCopy(&copy, _Val);
             *(ulong*)last = 0;
-            SubnodeBlockPointerMoveBackward(where, last, (boost.pd*)((byte*)last + 8));
+            SubnodeBlockPointerMoveBackward(where, last, (boost.SubnodeBlockPointer*)((byte*)last + 8));
             SubnodeBlockPointerMoveAssign(where, &copy);
-            *((boost.pd**)a + 1) = (boost.pd*)((byte*)last + 8);
-            *(boost.pd**)b = where;
+            *((boost.SubnodeBlockPointer**)a + 1) = (boost.SubnodeBlockPointer*)((byte*)last + 8);
+            *(boost.SubnodeBlockPointer**)b = where;
             return;
         }
 
         byte* newvec = VecEmplace(a, (byte*)where, _Val, 8, true, out uint newcap);
         if (newvec == null)
         {
-            *(boost.pd**)b = where;
+            *(boost.SubnodeBlockPointer**)b = where;
             return;
         }
 
         byte* slot = newvec + ((byte*)where - (byte*)first);
-        SubnodeBlockVectorUmoveIfNoexcept(a, first, where, (boost.pd*)newvec, default(std.bu));
-        SubnodeBlockVectorUmoveIfNoexcept(a, where, last, (boost.pd*)(slot + 8), default(std.bu));
+        SubnodeBlockVectorUmoveIfNoexcept(a, first, where, (boost.SubnodeBlockPointer*)newvec, default(std.TrueTypeTag));
+        SubnodeBlockVectorUmoveIfNoexcept(a, where, last, (boost.SubnodeBlockPointer*)(slot + 8), default(std.TrueTypeTag));
         SubnodeBlockVectorDestroyRange(a, first, last);
         VecAdopt(a, newvec, newcap, 8);
-        *(boost.pd**)b = (boost.pd*)slot;
+        *(boost.SubnodeBlockPointer**)b = (boost.SubnodeBlockPointer*)slot;
     }
 
     /// <summary>Insert of a shared pointer; in place before the end it shifts through BthNodePointerMoveBackward (BthNodePointerMoveAssign).</summary>
-    internal static unsafe void BthNodePointerVectorEmplace(std.acg* _This, std.ate* _Pnode, std.kt _Where, boost.ru* _Val)
+    internal static unsafe void BthNodePointerVectorEmplace(std.BthNodePointerVector* _This, std.BthNodePointerVectorIterator* _Pnode, std.BthNodePointerVectorConstIterator _Where, boost.BthNodePointer* _Val)
     {
-        boost.ru* last = _This->_Mylast;
+        boost.BthNodePointer* last = _This->_Mylast;
         if (_Where._Ptr != last && last != _This->_Myend)
         {
             ulong copy;
             SharedPointerCopy(&copy, _Val);
             *(ulong*)last = 0;
-            BthNodePointerMoveBackward(_Where._Ptr, last, (boost.ru*)((byte*)last + 8), default(std._General_ptr_iterator_tag));
-            BthNodePointerMoveAssign(_Where._Ptr, (boost.ru*)&copy);
-            _This->_Mylast = (boost.ru*)((byte*)last + 8);
+            BthNodePointerMoveBackward(_Where._Ptr, last, (boost.BthNodePointer*)((byte*)last + 8), default(std._General_ptr_iterator_tag));
+            BthNodePointerMoveAssign(_Where._Ptr, (boost.BthNodePointer*)&copy);
+            _This->_Mylast = (boost.BthNodePointer*)((byte*)last + 8);
             _Pnode->_Ptr = _Where._Ptr;
             return;
         }
 
-        _Pnode->_Ptr = (boost.ru*)VecInsert(_This, (byte*)_Where._Ptr, _Val, 8, true);
+        _Pnode->_Ptr = (boost.BthNodePointer*)VecInsert(_This, (byte*)_Where._Ptr, _Val, 8, true);
     }
 
-    internal static unsafe void UShortUIntPairVectorEmplace(std.ach* _This, std.atf* _Pnode, std.ku _Where, std.aci* _Val)
+    internal static unsafe void UShortUIntPairVectorEmplace(std.UShortUIntPairVector* _This, std.UShortUIntPairIterator* _Pnode, std.UShortUIntPairConstIterator _Where, std.UShortUIntPair* _Val)
     {
-        _Pnode->_Ptr = (std.aci*)VecInsert(_This, (byte*)_Where._Ptr, _Val, 8, false);
+        _Pnode->_Ptr = (std.UShortUIntPair*)VecInsert(_This, (byte*)_Where._Ptr, _Val, 8, false);
     }
 
-    internal static unsafe void EightByteVectorEmplace(std.acj* _This, std.ath* _Pnode, std.kv _Where, std.ack* _Val)
+    internal static unsafe void EightByteVectorEmplace(std.EightByteVector* _This, std.EightByteVectorIterator* _Pnode, std.EightByteVectorConstIterator _Where, std.EightByteElement* _Val)
     {
-        _Pnode->_Ptr = (std.ack*)VecInsert(_This, (byte*)_Where._Ptr, _Val, 8, false);
+        _Pnode->_Ptr = (std.EightByteElement*)VecInsert(_This, (byte*)_Where._Ptr, _Val, 8, false);
     }
 
     internal static unsafe void ThirtyTwoByteVectorEmplace(std.rq* _This, std.atj* _Pnode, std.kk _Where, std.vh* _Val)
@@ -415,8 +415,8 @@ internal partial class Module1
         }
 
         byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
-        ThirtyTwoByteVectorUmoveIfNoexcept(_This, first, _Where._Ptr, (std.vh*)newvec, default(std.bu));
-        ThirtyTwoByteVectorUmoveIfNoexcept(_This, _Where._Ptr, last, (std.vh*)(slot + 32), default(std.bu));
+        ThirtyTwoByteVectorUmoveIfNoexcept(_This, first, _Where._Ptr, (std.vh*)newvec, default(std.TrueTypeTag));
+        ThirtyTwoByteVectorUmoveIfNoexcept(_This, _Where._Ptr, last, (std.vh*)(slot + 32), default(std.TrueTypeTag));
         VecAdopt(_This, newvec, newcap, 32);
         _Pnode->_Ptr = (std.vh*)slot;
     }
@@ -433,17 +433,17 @@ internal partial class Module1
         }
 
         byte* slot = newvec + ((byte*)_Where._Ptr - (byte*)first);
-        TwentyFourByteVectorUmove(_This, first, _Where._Ptr, (std.wu*)newvec, default(std.bu));
-        TwentyFourByteVectorUmove(_This, _Where._Ptr, last, (std.wu*)(slot + 24), default(std.bu));
+        TwentyFourByteVectorUmove(_This, first, _Where._Ptr, (std.wu*)newvec, default(std.TrueTypeTag));
+        TwentyFourByteVectorUmove(_This, _Where._Ptr, last, (std.wu*)(slot + 24), default(std.TrueTypeTag));
         VecAdopt(_This, newvec, newcap, 24);
         _Pnode->_Ptr = (std.wu*)slot;
     }
 
     // ---- Tidy: destroy the elements (shared pointers release their counts), free by capacity.
 
-    internal static unsafe void FolderTypeVectorTidy(std.tu* a) { VecFree(a, 4); }
+    internal static unsafe void FolderTypeVectorTidy(std.FolderTypeVector* a) { VecFree(a, 4); }
 
-    internal static unsafe void EmbeddedMessageVectorTidy(std.ui* a)
+    internal static unsafe void EmbeddedMessageVectorTidy(std.EmbeddedMessageVector* a)
     {
         EmbeddedMessageVectorDestroyRange(a, *(pstsdk.message.embeded_message_data**)a, *((pstsdk.message.embeded_message_data**)a + 1));
         VecFree(a, 12);
@@ -451,35 +451,35 @@ internal partial class Module1
 
     internal static unsafe void ThirtyTwoByteVectorTidy(std.rq* a) { VecFree(a, 32); }
 
-    internal static unsafe void PointerUIntPairVectorTidy(std.vj* a) { VecFree(a, 8); }
+    internal static unsafe void PointerUIntPairVectorTidy(std.QqPairVector* a) { VecFree(a, 8); }
 
     internal static unsafe void ThirtyTwoByteVectorTidy(std.qr* a) { VecFree(a, 32); }
 
-    internal static unsafe void UIntULongPairVectorTidy(std.qm* a) { VecFree(a, 16); }
+    internal static unsafe void UIntULongPairVectorTidy(std.UIntULongPairVector* a) { VecFree(a, 16); }
 
-    internal static unsafe void DataBlockPointerVectorTidy(std.qk* a)
+    internal static unsafe void DataBlockPointerVectorTidy(std.DataBlockPointerVector* a)
     {
         DataBlockVectorDestroyRange(a, a->_Myfirst, a->_Mylast);
         VecFree(a, 8);
     }
 
-    internal static unsafe void ULongVectorTidy(std.qj* a) { VecFree(a, 8); }
+    internal static unsafe void ULongVectorTidy(std.ULongVector* a) { VecFree(a, 8); }
 
-    internal static unsafe void UIntVectorTidy(std.po* a) { VecFree(a, 4); }
+    internal static unsafe void UIntVectorTidy(std.UIntVector* a) { VecFree(a, 4); }
 
-    internal static unsafe void BbtUpdateActionVectorTidy(std.rd* a) { VecFree(a, 40); }
+    internal static unsafe void BbtUpdateActionVectorTidy(std.BbtUpdateActionVector* a) { VecFree(a, 40); }
 
-    internal static unsafe void NbtUpdateActionVectorTidy(std.xj* a) { VecFree(a, 40); }
+    internal static unsafe void NbtUpdateActionVectorTidy(std.NbtUpdateActionVector* a) { VecFree(a, 40); }
 
-    internal static unsafe void SubnodeBlockPointerVectorTidy(std.qn* a)
+    internal static unsafe void SubnodeBlockPointerVectorTidy(std.SubnodeBlockPointerVector* a)
     {
-        SubnodeBlockVectorDestroyRange(a, *(boost.pd**)a, *((boost.pd**)a + 1));
+        SubnodeBlockVectorDestroyRange(a, *(boost.SubnodeBlockPointer**)a, *((boost.SubnodeBlockPointer**)a + 1));
         VecFree(a, 8);
     }
 
-    internal static unsafe void MemCheckVectorFreeStorage(std.tn* a) { MemCheckVectorTidy(a); }
+    internal static unsafe void MemCheckVectorFreeStorage(std.MemCheckVector* a) { MemCheckVectorTidy(a); }
 
-    internal static unsafe void UShortUIntPairVectorTidy(std.ach* _This) { VecFree(_This, 8); }
+    internal static unsafe void UShortUIntPairVectorTidy(std.UShortUIntPairVector* _This) { VecFree(_This, 8); }
 
     // ---- Uninitialised move of a range into raw storage (the allocator argument is unused).
 
@@ -487,41 +487,41 @@ internal partial class Module1
 
     internal static unsafe std.vn* ThirtyTwoByteUmove(std.vn* _First, std.vn* _Last, std.vn* _Dest, std.ado* _Al) { return (std.vn*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.qo* UIntULongPairUmove(std.qo* _First, std.qo* _Last, std.qo* _Dest, std.adv* _Al) { return (std.qo*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.UIntULongPair* UIntULongPairUmove(std.UIntULongPair* _First, std.UIntULongPair* _Last, std.UIntULongPair* _Dest, std.UIntULongPairAllocator* _Al) { return (std.UIntULongPair*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe void SubnodeBlockPointerUmove(boost.pd* _First, boost.pd* _Last, boost.pd* _Dest, std.xm* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void SubnodeBlockPointerUmove(boost.SubnodeBlockPointer* _First, boost.SubnodeBlockPointer* _Last, boost.SubnodeBlockPointer* _Dest, std.SubnodeBlockPointerAllocator* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe void MemCheckUmove(boost.iw* _First, boost.iw* _Last, boost.iw* _Dest, std.agw* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void MemCheckUmove(boost.MemCheckPointer* _First, boost.MemCheckPointer* _Last, boost.MemCheckPointer* _Dest, std.MemCheckAllocator* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe void AssetStoreUmove(boost.op* _First, boost.op* _Last, boost.op* _Dest, std.ahn* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void AssetStoreUmove(boost.AssetStorePointer* _First, boost.AssetStorePointer* _Last, boost.AssetStorePointer* _Dest, std.AssetStorePointerAllocator* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe void StorePointerUmove(boost.os* _First, boost.os* _Last, boost.os* _Dest, std.aid* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void StorePointerUmove(boost.AssetStoreMutablePointer* _First, boost.AssetStoreMutablePointer* _Last, boost.AssetStoreMutablePointer* _Dest, std.StorePointerAllocator* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe void DataBlockPointerUmove(boost.pc* _First, boost.pc* _Last, boost.pc* _Dest, std.vu* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void DataBlockPointerUmove(boost.DataBlockPointer* _First, boost.DataBlockPointer* _Last, boost.DataBlockPointer* _Dest, std.DataBlockPointerAllocator* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe void PointerUIntPairUmove(std.adl* _First, std.adl* _Last, std.adl* _Dest, std.adj* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe void PointerUIntPairUmove(std.QqPair* _First, std.QqPair* _Last, std.QqPair* _Dest, std.QqPairAllocator* _Al) { VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe void PointerUIntPairUmove(std.akf* _First, std.akf* _Last, std.akf* _Dest, std.akg* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe void PointerUIntPairUmove(std.WwPair* _First, std.WwPair* _Last, std.WwPair* _Dest, std.WwPairAllocator* _Al) { VecMoveBytes(_First, _Last, _Dest); }
 
     internal static unsafe void TwentyFourByteUmove(std.wu* _First, std.wu* _Last, std.wu* _Dest, std.auv* _Al) { VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe void TwentyFourByteUmove(std.wz* _First, std.wz* _Last, std.wz* _Dest, std.auz* _Al) { VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe void TwentyFourByteUmove(std.wz* _First, std.wz* _Last, std.wz* _Dest, std.WzAllocator* _Al) { VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe void PvPointerUmove(boost.pu* _First, boost.pu* _Last, boost.pu* _Dest, std.aut* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void PvPointerUmove(boost.PvPointer* _First, boost.PvPointer* _Last, boost.PvPointer* _Dest, std.PvPointerAllocator* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe void PwPointerUmove(boost.ps* _First, boost.ps* _Last, boost.ps* _Dest, std.aux* _Al) { VecMoveShared(_First, _Last, _Dest); }
+    internal static unsafe void PwPointerUmove(boost.PwPointer* _First, boost.PwPointer* _Last, boost.PwPointer* _Dest, std.PwPointerAllocator* _Al) { VecMoveShared(_First, _Last, _Dest); }
 
-    internal static unsafe std.aub* PlainElementUcopy(std.aub* _First, std.aub* _Last, std.aub* _Dest, std.axy* _Al) { return (std.aub*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.TrivialElement* PlainElementUcopy(std.TrivialElement* _First, std.TrivialElement* _Last, std.TrivialElement* _Dest, std.TrivialAllocator* _Al) { return (std.TrivialElement*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.aub* PlainElementUmove(std.aub* _First, std.aub* _Last, std.aub* _Dest, std.axy* _Al) { return (std.aub*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.TrivialElement* PlainElementUmove(std.TrivialElement* _First, std.TrivialElement* _Last, std.TrivialElement* _Dest, std.TrivialAllocator* _Al) { return (std.TrivialElement*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.bck* UIntUShortPairUcopy(std.bck* _First, std.bck* _Last, std.bck* _Dest, std.bcw* _Al) { return (std.bck*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.UIntUShortPair* UIntUShortPairUcopy(std.UIntUShortPair* _First, std.UIntUShortPair* _Last, std.UIntUShortPair* _Dest, std.UIntUShortPairAllocator* _Al) { return (std.UIntUShortPair*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.api* UIntPairUcopy(std.api* _First, std.api* _Last, std.api* _Dest, std.bcz* _Al) { return (std.api*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.UIntPair* UIntPairUcopy(std.UIntPair* _First, std.UIntPair* _Last, std.UIntPair* _Dest, std.UIntPairAllocator* _Al) { return (std.UIntPair*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.bck* UIntUShortPairUmove(std.bck* _First, std.bck* _Last, std.bck* _Dest, std.bcw* _Al) { return (std.bck*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.UIntUShortPair* UIntUShortPairUmove(std.UIntUShortPair* _First, std.UIntUShortPair* _Last, std.UIntUShortPair* _Dest, std.UIntUShortPairAllocator* _Al) { return (std.UIntUShortPair*)VecMoveBytes(_First, _Last, _Dest); }
 
-    internal static unsafe std.api* UIntPairUmove(std.api* _First, std.api* _Last, std.api* _Dest, std.bcz* _Al) { return (std.api*)VecMoveBytes(_First, _Last, _Dest); }
+    internal static unsafe std.UIntPair* UIntPairUmove(std.UIntPair* _First, std.UIntPair* _Last, std.UIntPair* _Dest, std.UIntPairAllocator* _Al) { return (std.UIntPair*)VecMoveBytes(_First, _Last, _Dest); }
 
     internal static unsafe boost.abz* SharedPointerUmove(boost.abz* _First, boost.abz* _Last, boost.abz* _Dest, std.beo* _Al) { return (boost.abz*)VecMoveShared(_First, _Last, _Dest); }
 
@@ -529,13 +529,13 @@ internal partial class Module1
 
     // ---- Shared-pointer move-assignment, used by the backward moves (SubnodeBlockPointerMoveBackward, BthNodePointerMoveBackward, PvPointerMoveBackward, PwPointerMoveBackward and both SharedPointerMoveBackward overloads).
 
-    internal static unsafe void BthNodePointerMoveAssign(boost.ru* _This, boost.ru* _Right) { VecMoveAssign(_This, _Right); }
+    internal static unsafe void BthNodePointerMoveAssign(boost.BthNodePointer* _This, boost.BthNodePointer* _Right) { VecMoveAssign(_This, _Right); }
 
-    internal static unsafe void SubnodeBlockPointerMoveAssign(boost.pd* _This, boost.pd* _Right) { VecMoveAssign(_This, _Right); }
+    internal static unsafe void SubnodeBlockPointerMoveAssign(boost.SubnodeBlockPointer* _This, boost.SubnodeBlockPointer* _Right) { VecMoveAssign(_This, _Right); }
 
-    internal static unsafe void PwPointerMoveAssign(boost.ps* _This, boost.ps* _Right) { VecMoveAssign(_This, _Right); }
+    internal static unsafe void PwPointerMoveAssign(boost.PwPointer* _This, boost.PwPointer* _Right) { VecMoveAssign(_This, _Right); }
 
-    internal static unsafe void PvPointerMoveAssign(boost.pu* _This, boost.pu* _Right) { VecMoveAssign(_This, _Right); }
+    internal static unsafe void PvPointerMoveAssign(boost.PvPointer* _This, boost.PvPointer* _Right) { VecMoveAssign(_This, _Right); }
 
     internal static unsafe void SharedPointerMoveAssign(boost.abz* _This, boost.abz* _Right) { VecMoveAssign(_This, _Right); }
 
@@ -543,26 +543,26 @@ internal partial class Module1
 
     // ---- Value construction of _Count elements in raw storage (empty shared pointers), and fill.
 
-    internal static unsafe boost.pc* DataBlockPointerValueConstructN(boost.pc* _First, uint _Count, std.vu* _Al, std.cn _Tag) { return (boost.pc*)VecFill((ulong*)_First, _Count, 0); }
+    internal static unsafe boost.DataBlockPointer* DataBlockPointerValueConstructN(boost.DataBlockPointer* _First, uint _Count, std.DataBlockPointerAllocator* _Al, std.FalseTypeTag _Tag) { return (boost.DataBlockPointer*)VecFill((ulong*)_First, _Count, 0); }
 
     /// <summary>
     /// Fills _Count elements with copies of *_Val: the caller (ULongResizeLambdaInvoke, the resize-with-value lambda)
     /// passes the value it captured.
     /// </summary>
-    internal static unsafe ulong* ULongUfillN(ulong* _First, uint _Count, ulong* _Val, std.vv* _Al, std.cn _Tag) { return VecFill(_First, _Count, *_Val); }
+    internal static unsafe ulong* ULongUfillN(ulong* _First, uint _Count, ulong* _Val, std.ULongAllocator* _Al, std.FalseTypeTag _Tag) { return VecFill(_First, _Count, *_Val); }
 
-    internal static unsafe boost.pu* PvPointerValueConstructN(boost.pu* _First, uint _Count, std.aut* _Al, std.cn _Tag) { return (boost.pu*)VecFill((ulong*)_First, _Count, 0); }
+    internal static unsafe boost.PvPointer* PvPointerValueConstructN(boost.PvPointer* _First, uint _Count, std.PvPointerAllocator* _Al, std.FalseTypeTag _Tag) { return (boost.PvPointer*)VecFill((ulong*)_First, _Count, 0); }
 
-    internal static unsafe boost.ps* PwPointerValueConstructN(boost.ps* _First, uint _Count, std.aux* _Al, std.cn _Tag) { return (boost.ps*)VecFill((ulong*)_First, _Count, 0); }
+    internal static unsafe boost.PwPointer* PwPointerValueConstructN(boost.PwPointer* _First, uint _Count, std.PwPointerAllocator* _Al, std.FalseTypeTag _Tag) { return (boost.PwPointer*)VecFill((ulong*)_First, _Count, 0); }
 
-    internal static unsafe boost.abz* SharedPointerValueConstructN(boost.abz* _First, uint _Count, std.beo* _Al, std.cn _Tag) { return (boost.abz*)VecFill((ulong*)_First, _Count, 0); }
+    internal static unsafe boost.abz* SharedPointerValueConstructN(boost.abz* _First, uint _Count, std.beo* _Al, std.FalseTypeTag _Tag) { return (boost.abz*)VecFill((ulong*)_First, _Count, 0); }
 
-    internal static unsafe boost.acb* SharedPointerValueConstructN(boost.acb* _First, uint _Count, std.beq* _Al, std.cn _Tag) { return (boost.acb*)VecFill((ulong*)_First, _Count, 0); }
+    internal static unsafe boost.acb* SharedPointerValueConstructN(boost.acb* _First, uint _Count, std.beq* _Al, std.FalseTypeTag _Tag) { return (boost.acb*)VecFill((ulong*)_First, _Count, 0); }
 
     // ---- Byte vector from a range.
 
     /// <summary>Buys exactly the range's length and copies the bytes in; an empty range buys nothing.</summary>
-    internal static unsafe void CharVectorConstructRange(std.pa* a, byte* _First, byte* _Last, std.forward_iterator_tag _Tag)
+    internal static unsafe void CharVectorConstructRange(std.CharVector* a, byte* _First, byte* _Last, std.forward_iterator_tag _Tag)
     {
         if (CharVectorBuy(a, (uint)(_Last - _First)))
         {

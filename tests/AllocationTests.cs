@@ -60,7 +60,7 @@ public unsafe class AllocationTests
     public void MemCheckVectorTidyDisposesLastUseAndOnlyDecrementsShared() => Twice(check =>
     {
         int* v = stackalloc int[3];
-        Assert.True(Module1.MemCheckVectorBuy((std.tn*)v, 4));
+        Assert.True(Module1.MemCheckVectorBuy((std.MemCheckVector*)v, 4));
         int* table = Table((int)(IntPtr)(delegate*<void*, void>)&RecordDispose);
         int* last = Block(table, 1, 1);
         int* shared = Block(table, 2, 1);
@@ -71,7 +71,7 @@ public unsafe class AllocationTests
         v[1] = (int)(first + 6);
         disposed = 0;
 
-        Module1.MemCheckVectorTidy((std.tn*)v);
+        Module1.MemCheckVectorTidy((std.MemCheckVector*)v);
 
         bool freed = Freed(last, 16) & Freed(first, 32);
         Assert.True(freed || !check);
@@ -87,9 +87,9 @@ public unsafe class AllocationTests
     public void ImplBlockDisposeDeletesOwnedObject() => Twice(check =>
     {
         // The module's impl members of azf: untyped deleter, deleter, dispose (PlainObjectCountedDispose -> CountedObjectDelete).
-        int* table = Table((int)(IntPtr)(delegate*<boost.detail.azf*, void>)&Module1.PlainObjectCountedDispose);
-        table[0] = (int)(IntPtr)(delegate*<boost.detail.azf*, void*>)&Module1.PlainObjectCountedGetUntypedDeleter;
-        table[1] = (int)(IntPtr)(delegate*<boost.detail.azf*, type_info*, void*>)&Module1.PlainObjectCountedGetDeleter;
+        int* table = Table((int)(IntPtr)(delegate*<boost.detail.PlainObjectCountedImpl*, void>)&Module1.PlainObjectCountedDispose);
+        table[0] = (int)(IntPtr)(delegate*<boost.detail.PlainObjectCountedImpl*, void*>)&Module1.PlainObjectCountedGetUntypedDeleter;
+        table[1] = (int)(IntPtr)(delegate*<boost.detail.PlainObjectCountedImpl*, type_info*, void*>)&Module1.PlainObjectCountedGetDeleter;
         void* owned = Module1.RawAllocate(1, 64, true);
         int* block = Block(table, 1, 1, owned);
 
@@ -104,8 +104,8 @@ public unsafe class AllocationTests
     public void VectorBuyPastLimitThrowsLengthError()
     {
         IntPtr v = (IntPtr)Module1.RawAllocate(3, 4, true);
-        Assert.Throws<InvalidOperationException>(() => Module1.PathVectorBuy((std.xp*)v, 178956971u));
-        Assert.Throws<InvalidOperationException>(() => Module1.MemCheckVectorBuy((std.tn*)v, 0x20000000u));
+        Assert.Throws<InvalidOperationException>(() => Module1.PathVectorBuy((std.PathVector*)v, 178956971u));
+        Assert.Throws<InvalidOperationException>(() => Module1.MemCheckVectorBuy((std.MemCheckVector*)v, 0x20000000u));
         Assert.Equal(0, ((int*)v)[0]);
         Module1.RawDeallocate((void*)v, 3, 4);
     }
@@ -114,11 +114,11 @@ public unsafe class AllocationTests
     public void CharVectorReplaceFreesOldAndTakesNew() => Twice(check =>
     {
         int* v = stackalloc int[3];
-        Assert.True(Module1.CharVectorBuy((std.pa*)v, 8));
+        Assert.True(Module1.CharVectorBuy((std.CharVector*)v, 8));
         byte* old = (byte*)v[0];
         byte* fresh = (byte*)Module1.RawAllocate(24, 1, true);
 
-        Module1.CharVectorReplace((std.pa*)v, fresh, 5, 24);
+        Module1.CharVectorReplace((std.CharVector*)v, fresh, 5, 24);
 
         Assert.True(Freed(old, 8) || !check);
         Assert.Equal(new[] { (int)fresh, (int)(fresh + 5), (int)(fresh + 24) }, new[] { v[0], v[1], v[2] });
@@ -132,7 +132,7 @@ public unsafe class AllocationTests
 
         // An empty weak_this (no count block) is left alone.
         int* empty = stackalloc int[2] { 0, 0 };
-        Module1.NonleafBlockSharedFromThisDestructor((boost.vr*)empty);
+        Module1.NonleafBlockSharedFromThisDestructor((boost.NonleafBlockSharedFromThis*)empty);
 
         // A copied weak pointer adds a weak reference and gives it back; the use count stays.
         int* block = Block(table, 1, 1);
@@ -145,7 +145,7 @@ public unsafe class AllocationTests
 
         // The last weak reference frees the block.
         block[1] = 0;
-        Module1.NonleafBlockSharedFromThisDestructor((boost.vr*)source);
+        Module1.NonleafBlockSharedFromThisDestructor((boost.NonleafBlockSharedFromThis*)source);
         Assert.True(Freed(block, 16) || !check);
         Module1.RawDeallocate(table, 3, 4);
     });
@@ -161,16 +161,16 @@ public unsafe class AllocationTests
         int* ppx2 = stackalloc int[2] { (int)obj, (int)second };
 
         // weak_this at byte 88: empty, so it takes the first owner.
-        Module1.UIntKeyPageEnableSharedFromThis((boost.apq*)ppx, (pstsdk.pr*)obj);
+        Module1.UIntKeyPageEnableSharedFromThis((boost.NbtNonleafPagePointer*)ppx, (pstsdk.NbtNonleafPage*)obj);
         Assert.Equal(new[] { (int)obj, (int)first, 1, 2 }, new[] { obj[22], obj[23], first[1], first[2] });
 
         // Still alive: a second owner leaves it alone.
-        Module1.UIntKeyPageEnableSharedFromThis((boost.apq*)ppx2, (pstsdk.pr*)obj);
+        Module1.UIntKeyPageEnableSharedFromThis((boost.NbtNonleafPagePointer*)ppx2, (pstsdk.NbtNonleafPage*)obj);
         Assert.Equal(new[] { (int)first, 2, 1 }, new[] { obj[23], first[2], second[2] });
 
         // Expired: it moves to the new owner and gives back its weak reference on the old block.
         first[1] = 0;
-        Module1.UIntKeyPageEnableSharedFromThis((boost.apq*)ppx2, (pstsdk.pr*)obj);
+        Module1.UIntKeyPageEnableSharedFromThis((boost.NbtNonleafPagePointer*)ppx2, (pstsdk.NbtNonleafPage*)obj);
         Assert.Equal(new[] { (int)second, 1, 2 }, new[] { obj[23], first[2], second[2] });
 
         Module1.RawDeallocate(first, 1, 16);
@@ -185,13 +185,13 @@ public unsafe class AllocationTests
         int* guard = stackalloc int[2] { (int)mutex, 1 };
 
         // Held: the lock flag is cleared, the two waiters stay counted.
-        Module1.ScopedLockDestructor((boost.nt*)guard);
+        Module1.ScopedLockDestructor((boost.TimedMutexScopedLock*)guard);
         Assert.Equal(2, mutex[0]);
 
         // Not held: the lock word is not touched.
         mutex[0] = unchecked((int)0x80000000u);
         guard[1] = 0;
-        Module1.ScopedLockDestructor((boost.nt*)guard);
+        Module1.ScopedLockDestructor((boost.TimedMutexScopedLock*)guard);
         Assert.Equal(unchecked((int)0x80000000u), mutex[0]);
     }
 }

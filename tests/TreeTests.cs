@@ -54,8 +54,8 @@ public unsafe class TreeTests
         const int n = 20;
         byte* blocks = Blocks(n, 1);
         byte* nodeTree = Zeroed(8), countMap = Zeroed(8);
-        Module1.NodeTreeInit((std.abi*)nodeTree, null);
-        Module1.CountMapInit((std.abc*)countMap, null);
+        Module1.NodeTreeInit((std.NodeTreeBase*)nodeTree, null);
+        Module1.CountMapInit((std.CountMapBase*)countMap, null);
         byte* val = stackalloc byte[8];
         byte* result = stackalloc byte[8];
         var expected = new List<uint>();
@@ -64,11 +64,11 @@ public unsafe class TreeTests
             expected.Add((uint)(blocks + 16 * i));
             *(int*)val = 0x1000 + i;
             *(int*)(val + 4) = (int)(blocks + 16 * i);
-            Module1.NodeTreeInsertValue((std.ua*)nodeTree, (std.apx*)result, (boost.tl*)val);
+            Module1.NodeTreeInsertValue((std.NodeTree*)nodeTree, (std.NodeTreeInsertResult*)result, (boost.AssetStoreBasePointer*)val);
             Assert.Equal(1, result[4]);
             Assert.Equal(0x1000 + i, *(int*)(*(byte**)result + 16));
             *(int*)(val + 4) = (int)(blocks + 16 * (i % 2 == 0 ? n - 1 - i / 2 : i / 2));
-            Module1.CountMapInsertValue((std.tz*)countMap, (std.apy*)result, (boost.op*)val);
+            Module1.CountMapInsertValue((std.CountMapTree*)countMap, (std.CountMapInsertResult*)result, (boost.AssetStorePointer*)val);
             Assert.Equal(1, result[4]);
         }
         AssertRedBlack(nodeTree, 20, expected);
@@ -77,14 +77,14 @@ public unsafe class TreeTests
 
         // A key already there is not added: the pair holds its node and false, and no use is taken.
         *(int*)(val + 4) = (int)(blocks + 16 * 5);
-        Module1.CountMapInsertValue((std.tz*)countMap, (std.apy*)result, (boost.op*)val);
+        Module1.CountMapInsertValue((std.CountMapTree*)countMap, (std.CountMapInsertResult*)result, (boost.AssetStorePointer*)val);
         Assert.Equal(0, result[4]);
         Assert.Equal(nodes[5], (IntPtr)(*(byte**)result));
         Assert.Equal((uint)n, *(uint*)(countMap + 4));
         Assert.Equal(3, *(int*)(blocks + 16 * 5 + 4));
 
-        Module1.NodeTreeDestructor((std.tk*)nodeTree);
-        Module1.CountMapDestructor((std.tr*)countMap);
+        Module1.NodeTreeDestructor((std.NodeTreeSet*)nodeTree);
+        Module1.CountMapDestructor((std.CountMap*)countMap);
         for (int i = 0; i < n; i++) Assert.Equal(1, *(int*)(blocks + 16 * i + 4));
     }
 
@@ -118,29 +118,29 @@ public unsafe class TreeTests
     public void StringMapWalksInOrderAndBracketsKeys()
     {
         byte* map = Zeroed(8);
-        Module1.StringMapInit((std.aaz*)map, null);
+        Module1.StringMapInit((std.StringMap*)map, null);
         byte*[] n = Build(map, 32, new uint[] { 10, 20, 30, 40, 50, 60, 70 });
         byte* head = *(byte**)map;
         byte* it = n[0];
         for (int i = 0; i < 7; i++)
         {
             Assert.True(it == n[i]);
-            Module1.StringMapIteratorIncrement((std.jq*)&it);
+            Module1.StringMapIteratorIncrement((std.StringMapConstIterator*)&it);
         }
         Assert.True(it == head);
-        Module1.StringMapIteratorIncrement((std.jq*)&it);
+        Module1.StringMapIteratorIncrement((std.StringMapConstIterator*)&it);
         Assert.True(it == head);
 
         byte* key = stackalloc byte[8];
         byte** range = stackalloc byte*[2];
         *(uint*)(key + 4) = 30;
-        Module1.StringMapEqualRange((std.aaz*)map, (std.ahs*)range, (boost.op*)key);
+        Module1.StringMapEqualRange((std.StringMap*)map, (std.StringMapIteratorPair*)range, (boost.AssetStorePointer*)key);
         Assert.True(range[0] == n[2] && range[1] == n[3]);
         *(uint*)(key + 4) = 55;
-        Module1.StringMapEqualRange((std.aaz*)map, (std.ahs*)range, (boost.op*)key);
+        Module1.StringMapEqualRange((std.StringMap*)map, (std.StringMapIteratorPair*)range, (boost.AssetStorePointer*)key);
         Assert.True(range[0] == n[5] && range[1] == n[5]);
         *(uint*)(key + 4) = 70;
-        Module1.StringMapEqualRange((std.aaz*)map, (std.ahs*)range, (boost.op*)key);
+        Module1.StringMapEqualRange((std.StringMap*)map, (std.StringMapIteratorPair*)range, (boost.AssetStorePointer*)key);
         Assert.True(range[0] == n[6] && range[1] == head);
     }
 
@@ -151,7 +151,7 @@ public unsafe class TreeTests
         var keys = new uint[7];
         for (int i = 0; i < 7; i++) keys[i] = (uint)(blocks + 16 * i);
         byte* map = Zeroed(8);
-        Module1.StoreMapInit((std.abk*)map, null);
+        Module1.StoreMapInit((std.StoreMap*)map, null);
         byte*[] n = Build(map, 48, keys);
         byte* head = *(byte**)map;
         byte* key = stackalloc byte[8];
@@ -159,18 +159,18 @@ public unsafe class TreeTests
         for (int i = 0; i < 7; i++)
         {
             *(uint*)(key + 4) = keys[i];
-            Module1.StoreMapLowerBound((std.abk*)map, (std.abl*)&found, (boost.op*)key);
+            Module1.StoreMapLowerBound((std.StoreMap*)map, (std.StoreMapIterator*)&found, (boost.AssetStorePointer*)key);
             Assert.True(found == n[i]);
             *(uint*)(key + 4) = keys[i] + 8;
-            Module1.StoreMapLowerBound((std.abk*)map, (std.abl*)&found, (boost.op*)key);
+            Module1.StoreMapLowerBound((std.StoreMap*)map, (std.StoreMapIterator*)&found, (boost.AssetStorePointer*)key);
             Assert.True(found == (i < 6 ? n[i + 1] : head));
         }
         *(uint*)(key + 4) = keys[0] - 8;
-        Module1.StoreMapLowerBound((std.abk*)map, (std.abl*)&found, (boost.op*)key);
+        Module1.StoreMapLowerBound((std.StoreMap*)map, (std.StoreMapIterator*)&found, (boost.AssetStorePointer*)key);
         Assert.True(found == n[0]);
 
-        Module1.StoreMapErase((std.abk*)map, (std.aih*)n[3]);
-        Module1.StoreMapFreeHead((std.aik*)map);
+        Module1.StoreMapErase((std.StoreMap*)map, (std.StoreMapNode*)n[3]);
+        Module1.StoreMapFreeHead((std.StoreMapBase*)map);
         for (int i = 0; i < 7; i++) Assert.Equal(1, *(int*)(blocks + 16 * i + 4));
     }
 
@@ -203,11 +203,11 @@ public unsafe class TreeTests
     public void UIntMapEmplaceHintPlacesEachKeyAndFreesARepeat()
     {
         byte* map = Zeroed(8);
-        Module1.UIntMapInit((std.arx*)map);
+        Module1.UIntMapInit((std.UIntMap*)map);
         std.piecewise_construct_t pc;
-        std.ayq none;
+        std.EmptyTuple none;
         byte* tuple = stackalloc byte[4];
-        std.atc result;
+        std.UIntMapIterator result;
         byte* head = *(byte**)map;
         // hint: 0 end, 1 begin, else the node holding that key
         var steps = new (uint key, int hint)[] { (50, 0), (70, 0), (10, 1), (30, 50), (60, 50), (90, 1), (20, 70), (40, 30) };
@@ -216,8 +216,8 @@ public unsafe class TreeTests
         {
             uint key = k;
             byte* where = hint == 0 ? head : hint == 1 ? *(byte**)head : (byte*)seen[(uint)hint];
-            Module1.UIntMoveTupleInit((std.ayr*)tuple, &key);
-            Module1.UIntMapEmplaceHintMoveKey((std.atd*)map, &result, new std.lu { _Ptr = (std.auj*)where }, &pc, (std.ayr*)tuple, &none);
+            Module1.UIntMoveTupleInit((std.UIntMoveTuple*)tuple, &key);
+            Module1.UIntMapEmplaceHintMoveKey((std.UIntMapTree*)map, &result, new std.UIntMapConstIterator { _Ptr = (std.UIntMapNode*)where }, &pc, (std.UIntMoveTuple*)tuple, &none);
             Assert.Equal(key, *(uint*)((byte*)result._Ptr + 16));
             Assert.Equal(0ul, *(ulong*)((byte*)result._Ptr + 20));
             seen[key] = (IntPtr)result._Ptr;
@@ -227,20 +227,20 @@ public unsafe class TreeTests
 
         // A repeat hands back the node that holds the key; the new node is freed.
         uint again = 30;
-        Module1.UIntRefTupleInit((std.ays*)tuple, &again);
-        Module1.UIntMapEmplaceHintCopyKey((std.atd*)map, &result, new std.lu { _Ptr = (std.auj*)head }, &pc, (std.ays*)tuple, &none);
+        Module1.UIntRefTupleInit((std.UIntRefTuple*)tuple, &again);
+        Module1.UIntMapEmplaceHintCopyKey((std.UIntMapTree*)map, &result, new std.UIntMapConstIterator { _Ptr = (std.UIntMapNode*)head }, &pc, (std.UIntRefTuple*)tuple, &none);
         Assert.Equal(seen[30], (IntPtr)result._Ptr);
         Assert.Equal(8u, *(uint*)(map + 4));
 
         var forward = new List<uint>();
         var back = new List<uint>();
-        std.lu it = new std.lu { _Ptr = *(std.auj**)head };
+        std.UIntMapConstIterator it = new std.UIntMapConstIterator { _Ptr = *(std.UIntMapNode**)head };
         for (; (byte*)it._Ptr != head; Module1.UIntMapConstIteratorIncrement(&it)) forward.Add(*(uint*)((byte*)it._Ptr + 16));
-        std.atc at = new std.atc { _Ptr = (std.auj*)head };
+        std.UIntMapIterator at = new std.UIntMapIterator { _Ptr = (std.UIntMapNode*)head };
         for (int i = 0; i < 8; i++) back.Insert(0, *(uint*)((byte*)Module1.UIntMapConstIteratorDecrement(&at)->_Ptr + 16));
         Assert.Equal(expected, forward);
         Assert.Equal(expected, back);
-        Module1.UIntMapDestroy((std.arx*)map);
+        Module1.UIntMapDestroy((std.UIntMap*)map);
     }
 
     static int calls, lastOp;
@@ -262,24 +262,24 @@ public unsafe class TreeTests
         *(int*)(f + 4) = 41;
         *(int*)g = 0xBAD;
         calls = 0;
-        Module1.FunctionCopyConstruct((boost.xy*)g, (boost.xy*)f);
+        Module1.FunctionCopyConstruct((boost.FunctionObjectBase*)g, (boost.FunctionObjectBase*)f);
         Assert.True(calls == 1 && lastOp == 0);
         Assert.Equal((int)vtable, *(int*)g);
         Assert.Equal(42, *(int*)(g + 4));
-        Module1.FunctionDestructor((boost.xy*)g);
+        Module1.FunctionDestructor((boost.FunctionObjectBase*)g);
         Assert.True(calls == 2 && lastOp == 2);
         Assert.Equal(0, *(int*)g);
 
         // Trivial functors (bit 0) are copied as bytes and cleared without the manager.
         *(int*)f = (int)vtable | 1;
         for (int i = 1; i < 6; i++) *(int*)(f + 4 * i) = i;
-        Module1.FunctionCopyConstruct((boost.xy*)g, (boost.xy*)f);
+        Module1.FunctionCopyConstruct((boost.FunctionObjectBase*)g, (boost.FunctionObjectBase*)f);
         for (int i = 0; i < 6; i++) Assert.Equal(*(int*)(f + 4 * i), *(int*)(g + 4 * i));
-        Module1.FunctionDestructor((boost.xy*)g);
+        Module1.FunctionDestructor((boost.FunctionObjectBase*)g);
         Assert.Equal(0, *(int*)g);
         // An empty source leaves the target empty.
         *(int*)f = 0;
-        Module1.FunctionCopyConstruct((boost.xy*)g, (boost.xy*)f);
+        Module1.FunctionCopyConstruct((boost.FunctionObjectBase*)g, (boost.FunctionObjectBase*)f);
         Assert.Equal(0, *(int*)g);
         Assert.Equal(2, calls);
     }

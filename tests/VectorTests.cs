@@ -19,7 +19,7 @@ public unsafe class VectorTests
     public void SharedPointerVectorGrowsPopsInsertsAndTidies()
     {
         int* v = stackalloc int[3];
-        Module1.SubnodeBlockVectorConstruct((std.qn*)v);
+        Module1.SubnodeBlockVectorConstruct((std.SubnodeBlockPointerVector*)v);
         int** counts = stackalloc int*[5];
         long* source = stackalloc long[1];
         for (int i = 0; i < 5; i++)
@@ -27,34 +27,34 @@ public unsafe class VectorTests
             counts[i] = NewCount(1);
             ((int*)source)[0] = 100 + i;
             ((int*)source)[1] = (int)counts[i];
-            Module1.SubnodeBlockVectorPushBack((std.qn*)v, (boost.pd*)source);
+            Module1.SubnodeBlockVectorPushBack((std.SubnodeBlockPointerVector*)v, (boost.SubnodeBlockPointer*)source);
         }
 
         // Capacities 1, 2, 3, 4, 6: five elements in order, each count one use more.
-        Assert.Equal(6u, Module1.SubnodeBlockVectorCapacity((std.qn*)v));
+        Assert.Equal(6u, Module1.SubnodeBlockVectorCapacity((std.SubnodeBlockPointerVector*)v));
         for (int i = 0; i < 5; i++)
         {
-            int* element = (int*)Module1.SubnodeBlockVectorAt((std.qn*)v, (uint)i);
+            int* element = (int*)Module1.SubnodeBlockVectorAt((std.SubnodeBlockPointerVector*)v, (uint)i);
             Assert.Equal(100 + i, element[0]);
             Assert.Equal((int)counts[i], element[1]);
             Assert.Equal(2, counts[i][1]);
         }
 
-        Module1.SubnodeBlockVectorPopBack((std.qn*)v);
+        Module1.SubnodeBlockVectorPopBack((std.SubnodeBlockPointerVector*)v);
         Assert.Equal(1, counts[4][1]);
         Assert.Equal(Word(v, 0) + 32, Word(v, 1));
 
         // In place before the first element (room for two more): order and counts kept.
         int result;
-        Module1.SubnodeBlockVectorInsert((std.qn*)v, (std.vp*)&result, new std.ie { _Ptr = (boost.pd*)Word(v, 0) }, Module1.SubnodeBlockVectorAt((std.qn*)v, 2));
+        Module1.SubnodeBlockVectorInsert((std.SubnodeBlockPointerVector*)v, (std.SubnodeBlockPointerIterator*)&result, new std.SubnodeBlockPointerConstIterator { _Ptr = (boost.SubnodeBlockPointer*)Word(v, 0) }, Module1.SubnodeBlockVectorAt((std.SubnodeBlockPointerVector*)v, 2));
         Assert.Equal(Word(v, 0), result);
         int[] order = { 102, 100, 101, 102, 103 };
         for (int i = 0; i < 5; i++)
-            Assert.Equal(order[i], *(int*)Module1.SubnodeBlockVectorAt((std.qn*)v, (uint)i));
+            Assert.Equal(order[i], *(int*)Module1.SubnodeBlockVectorAt((std.SubnodeBlockPointerVector*)v, (uint)i));
         Assert.Equal(3, counts[2][1]);
         Assert.Equal(2, counts[0][1]);
 
-        Module1.SubnodeBlockVectorDestructor((std.qn*)v);
+        Module1.SubnodeBlockVectorDestructor((std.SubnodeBlockPointerVector*)v);
         Assert.Equal(0, Word(v, 0) | Word(v, 1) | Word(v, 2));
         for (int i = 0; i < 5; i++)
         {
@@ -63,7 +63,7 @@ public unsafe class VectorTests
         }
 
         // Tidy of an empty vector leaves it empty.
-        Module1.SubnodeBlockVectorDestructor((std.qn*)v);
+        Module1.SubnodeBlockVectorDestructor((std.SubnodeBlockPointerVector*)v);
         Assert.Equal(0, Word(v, 0) | Word(v, 1) | Word(v, 2));
     }
 
@@ -71,20 +71,20 @@ public unsafe class VectorTests
     public void PushOfOwnElementWhileFullCopiesItBeforeTheOldStorageGoes()
     {
         int* v = stackalloc int[3];
-        Module1.MemCheckVectorConstruct((std.tn*)v);
+        Module1.MemCheckVectorConstruct((std.MemCheckVector*)v);
         int* count = NewCount(1);
         long* source = stackalloc long[1];
         ((int*)source)[0] = 7;
         ((int*)source)[1] = (int)count;
-        Module1.MemCheckVectorPushBack((std.tn*)v, (boost.iw*)source);
-        Module1.MemCheckVectorPushBack((std.tn*)v, (boost.iw*)source);
+        Module1.MemCheckVectorPushBack((std.MemCheckVector*)v, (boost.MemCheckPointer*)source);
+        Module1.MemCheckVectorPushBack((std.MemCheckVector*)v, (boost.MemCheckPointer*)source);
         // Full at two: the element pushed lies in the storage that is replaced.
-        Module1.MemCheckVectorPushBack((std.tn*)v, Module1.MemCheckVectorBegin((std.tn*)v));
-        Assert.Equal(3u, Module1.MemCheckVectorSize((std.tn*)v));
-        Assert.Equal(3u, Module1.MemCheckVectorCapacity((std.tn*)v));
-        Assert.Equal(7, *(int*)((byte*)Module1.MemCheckVectorBegin((std.tn*)v) + 16));
+        Module1.MemCheckVectorPushBack((std.MemCheckVector*)v, Module1.MemCheckVectorBegin((std.MemCheckVector*)v));
+        Assert.Equal(3u, Module1.MemCheckVectorSize((std.MemCheckVector*)v));
+        Assert.Equal(3u, Module1.MemCheckVectorCapacity((std.MemCheckVector*)v));
+        Assert.Equal(7, *(int*)((byte*)Module1.MemCheckVectorBegin((std.MemCheckVector*)v) + 16));
         Assert.Equal(4, count[1]);
-        Module1.MemCheckVectorDestructor((std.tn*)v);
+        Module1.MemCheckVectorDestructor((std.MemCheckVector*)v);
         Assert.Equal(1, count[1]);
         Module1.delete(count);
     }
@@ -131,7 +131,7 @@ public unsafe class VectorTests
         byte* bytes = stackalloc byte[5];
         for (int i = 0; i < 5; i++)
             bytes[i] = (byte)(i + 1);
-        Module1.CharVectorInitRange((std.pa*)v, bytes, bytes + 5, null);
+        Module1.CharVectorInitRange((std.CharVector*)v, bytes, bytes + 5, null);
         Assert.Equal(5, Word(v, 1) - Word(v, 0));
         Assert.Equal(5, Word(v, 2) - Word(v, 0));
         for (int i = 0; i < 5; i++)
@@ -139,7 +139,7 @@ public unsafe class VectorTests
         Module1.delete((void*)Word(v, 0));
 
         v[0] = v[1] = v[2] = -1;
-        Module1.CharVectorInitRange((std.pa*)v, bytes, bytes, null);
+        Module1.CharVectorInitRange((std.CharVector*)v, bytes, bytes, null);
         Assert.Equal(0, Word(v, 0) | Word(v, 1) | Word(v, 2));
     }
 
@@ -150,7 +150,7 @@ public unsafe class VectorTests
         for (int i = 0; i < 4; i++)
             storage[i] = ulong.MaxValue;
         int lambda = 0;
-        boost.pc* end = Module1.DataBlockResizeLambdaInvoke((std.ax.__l2.ji*)&lambda, (boost.pc*)storage, 3);
+        boost.DataBlockPointer* end = Module1.DataBlockResizeLambdaInvoke((std.ax.__l2.DataBlockResizeLambda*)&lambda, (boost.DataBlockPointer*)storage, 3);
         Assert.Equal((long)(storage + 3), (long)end);
         Assert.Equal(0ul, storage[0] | storage[1] | storage[2]);
         Assert.Equal(ulong.MaxValue, storage[3]);
@@ -162,8 +162,8 @@ public unsafe class VectorTests
         ulong* pairs = stackalloc ulong[4];
         uint first = 7;
         ulong second = 0x1122334455667788;
-        Module1.UIntULongPairConstruct((std.qo*)pairs, &first, &second);
-        Module1.UIntULongPairAssign((std.qo*)(pairs + 2), (std.qo*)pairs);
+        Module1.UIntULongPairConstruct((std.UIntULongPair*)pairs, &first, &second);
+        Module1.UIntULongPairAssign((std.UIntULongPair*)(pairs + 2), (std.UIntULongPair*)pairs);
         Assert.Equal(7u, (uint)pairs[2]);
         Assert.Equal(second, pairs[3]);
     }

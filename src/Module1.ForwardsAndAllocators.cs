@@ -258,7 +258,7 @@ internal partial class Module1
         return (uint)(*(int*)((int)a + 8) - *(int*)a >> 3);
     }
 
-    internal static unsafe std.TrivialVectorStorage* AvdAsAvr(std.TrivialVectorBase* a) {
+    internal static unsafe std.TrivialVectorStorage* TrivialVectorBaseAsStorage(std.TrivialVectorBase* a) {
         return (std.TrivialVectorStorage*)a;
     }
 
@@ -354,7 +354,7 @@ internal partial class Module1
         return (std.WwPairAllocator*)a;
     }
 
-    internal static unsafe std.TrivialVectorStorage* AvtAsAvr(std.TrivialVectorPair* a) {
+    internal static unsafe std.TrivialVectorStorage* TrivialVectorPairAsStorage(std.TrivialVectorPair* a) {
         return (std.TrivialVectorStorage*)a;
     }
 
